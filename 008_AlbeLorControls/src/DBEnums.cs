@@ -1,0 +1,18 @@
+namespace AlbeLor.Controls
+{
+    /// <summary>
+    /// Mode a practises browser opens in.
+    /// </summary>
+    public enum DBPractisesBrowserType
+    {
+        PractisesBrowser,
+        Commander
+    }
+
+    public enum DBPlayersTransferTypes
+    {
+        Switch,
+        Import,
+        Export
+    }
+}

@@ -1,0 +1,45 @@
+using System.ComponentModel;
+using System.Drawing.Printing;
+using System.Windows.Forms;
+
+using AlbeLor.Modules;
+using AlbeLor.Global;
+
+namespace AlbeLor.Controls
+{
+  public partial class DBPlanItemControl : UserControl
+  {
+    private DBPlanItem planItem;
+
+    public DBPlanItemControl()
+    {
+      InitializeComponent();
+    }
+
+    [Browsable( false )]
+    public DBPlanItem PlanItem
+    {
+      get { return planItem; }
+      // The value must not be null: TextBlocks is read from it after the picture control has
+      // already been given it.
+      set
+      {
+        planItem = value;
+
+        this.ucPlayContent.PlanItem = planItem;
+
+        this.ucTextBlocks.TextBlocks = planItem.TextBlocks;
+      }
+    }
+
+    /// <summary>
+    /// Refreshes both child controls.
+    /// </summary>
+    public void RefreshContent()
+    {
+      this.ucTextBlocks.RefreshContent();
+      this.ucPlayContent.RefreshContent();
+    }
+
+  }
+}

@@ -1,0 +1,11 @@
+namespace AlbeLor.GraphicsVectorLogic
+{
+    /// <summary>
+    /// The member names keep this spelling.
+    /// </summary>
+    public enum DBGripState
+    {
+        GripMaster,
+        GrepSlave
+    }
+}

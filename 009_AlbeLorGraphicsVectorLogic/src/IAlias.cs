@@ -1,0 +1,10 @@
+namespace AlbeLor.GraphicsVectorLogic
+{
+    /// <summary>
+    /// Alternative name for an object.
+    /// </summary>
+    public interface IAlias
+    {
+        string Alias { get; set; }
+    }
+}

@@ -1,0 +1,7 @@
+namespace AlbeLor.Modules
+{
+	/// <summary>
+	/// Lower-case names match the file extensions of the export formats.
+	/// </summary>
+	public enum DBVideoExportType{wmv, gif}
+}
