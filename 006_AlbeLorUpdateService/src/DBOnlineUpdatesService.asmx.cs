@@ -17,7 +17,7 @@ namespace AlbeLor.UpdateService
         [WebMethod]
         public string GetVersionsDirectoryOnFtp()
         {
-            return "D:\\DB Work\\Work\\AlbeLor Profesional\\AlbeLor Update Service\\App_Data\\Updates\\";
+            return Server.MapPath("~/App_Data/Updates") + Path.DirectorySeparatorChar;
         }
 
         /// <summary>
@@ -25,7 +25,7 @@ namespace AlbeLor.UpdateService
         /// </summary>
         public string GetVersionsDirectoryOnService()
         {
-            return "D:\\DB Work\\Work\\AlbeLor Profesional\\AlbeLor Update Service\\App_Data\\Updates\\";
+            return Server.MapPath("~/App_Data/Updates") + Path.DirectorySeparatorChar;
         }
 
         #region CheckUpdate

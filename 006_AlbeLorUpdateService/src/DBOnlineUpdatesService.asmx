@@ -1,0 +1,1 @@
+<%@ WebService Language="C#" CodeBehind="DBOnlineUpdatesService.asmx.cs" Class="AlbeLor.UpdateService.DBOnlineUpdatesService" %>
