@@ -282,10 +282,10 @@ namespace Albelor.StartUp
 				foreach (string sourceFilePath in filesInUpdateDirectory)
 				{
 					// E.g. "...\Updates\2_1_3\bin\a.dll" becomes "\bin\a.dll". The leading
-					// backslash is then removed, because Path.Combine would treat a rooted second
+					// separator is then removed, because Path.Combine would treat a rooted second
 					// part as the whole result.
 					string destinationFilePath = sourceFilePath.Replace(updateDirectoryPath, "");
-					if (destinationFilePath.StartsWith("\\"))
+					if (destinationFilePath.StartsWith(Path.DirectorySeparatorChar.ToString()))
 					{
 						destinationFilePath = destinationFilePath.Substring(1);
 					}
