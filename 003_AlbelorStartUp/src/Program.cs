@@ -69,7 +69,7 @@ namespace Albelor.StartUp
 			{
 				// The type needs a public parameterless constructor; "as Form" yields null if the
 				// type is not a Form.
-				return Assembly.LoadFile(Path.Combine(Path.GetDirectoryName(Application.ExecutablePath), "AlbeLor.dll"), Assembly.GetExecutingAssembly().Evidence).GetModule("AlbeLor.dll").GetType("AlbeLor.FormWelcomeScreen").GetConstructor(new Type[] { }).Invoke(new object[] { }) as Form;
+				return Assembly.LoadFile(Path.Combine(Path.GetDirectoryName(Application.ExecutablePath), "AlbeLor.dll")).GetModule("AlbeLor.dll").GetType("AlbeLor.FormWelcomeScreen").GetConstructor(new Type[] { }).Invoke(new object[] { }) as Form;
 			}
 			catch
 			{
