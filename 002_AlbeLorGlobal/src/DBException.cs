@@ -15,5 +15,23 @@ namespace AlbeLor
         {
 
         }
+
+        /// <summary>
+        /// Takes the message of the error.
+        /// </summary>
+        public DBException(string message)
+            : base(message)
+        {
+
+        }
+
+        /// <summary>
+        /// Takes the message and the error that caused it.
+        /// </summary>
+        public DBException(string message, Exception innerException)
+            : base(message, innerException)
+        {
+
+        }
     }
 }

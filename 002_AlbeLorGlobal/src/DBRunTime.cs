@@ -26,7 +26,7 @@ namespace AlbeLor.Global
             set { moduleLogic = value; }
         }
 
-        private DBModuleWorkingMode workingMode = DBModuleWorkingMode.ViewMode;
+        private DBModuleWorkingMode workingMode = DBModuleWorkingMode.View;
         public DBModuleWorkingMode WorkingMode
         {
             get { return workingMode; }

@@ -118,6 +118,14 @@ namespace AlbeLor.Global
 
         public DBTranslationItem BackupNotificationQuestion;
 
+        public DBTranslationItem ActivationCDInfo;
+        public DBTranslationItem CDPaymentInfo;
+        public DBTranslationItem GenerateConfirmationNumber;
+        public DBTranslationItem OnLineOrderPaymentInfo;
+        public DBTranslationItem OnlineRegistrationOverViewInfo;
+        public DBTranslationItem OrderCDCountryInfo;
+        public DBTranslationItem PurchaseOverViewInfo;
+
         public DBTranslatorMessages() { }
     }
 }

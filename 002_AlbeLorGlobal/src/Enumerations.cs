@@ -1,14 +1,17 @@
 namespace AlbeLor.Global
 {
     /// <summary>
-    /// Zero is NotActivated, so a default or unset value reads as not activated.
+    /// Zero is None (no licence), so a default or unset value reads as not activated.
+    /// Full is the same value as CompleteLicence.
     /// </summary>
     public enum DBApplicationMode
     {
-        NotActivated = 0,
-        Activated,
-        Blocked,
-        Demo
+        None = 0,
+        CompleteLicence,
+        NotWork,
+        Demo,
+        Debug,
+        Full = CompleteLicence
     }
 
     /// <summary>
@@ -23,13 +26,25 @@ namespace AlbeLor.Global
         UpToDate,
         AddedOnServer,
         DeletedOnLocal,
-        DeletedOnServer
+        DeletedOnServer,
+        OK,
+        ClusterFileCreated,
+        ClusterFileWasDeleted,
+        LocalFileCreated,
+        LocalFileWasDeleted,
+        DifferentForUpload,
+        DifferentForDownload,
+        NotOnCluster
     }
 
     public enum DBFileSystemValue
     {
         FileKey,
         FileName,
+        Key = FileKey,
+        Name = FileName,
+        Path = FileName,
+        NAME_VALUE = FileName,
     }
 
     /// <summary>
@@ -81,12 +96,47 @@ namespace AlbeLor.Global
         Circle,         // Alt!
         Ellipse,        // Alt!
         Polygon,        // Alt!
+        // Vzhled car (nastaveni vzhledu tvaru)
+        Arrow,
+        ArrowCenter,
+        Block,
+        Bold,
+        BoldDash,
+        BoldLineAndArc,
+        Continous,
+        CurveWithoutRubberBands,
+        DashArc,
+        DashPointsLine,
+        DoublearArc,
+        Line,
+        Line2LinesDash,
+        LineAndArc,
+        LineBoldHeadTail,
+        LineDashes,
+        Normal,
+        SmallBold,
+        SolidArrowCenter,
+        SolidInDashFewPoints,
+        SolidInDashPoints,
+        SquareSolidPoints,
+        ThinDash,
+        Triangle,
+        TwoLines,
+        WingDash,
     }
 
+    /// <summary>
+    /// Edit and View names are translation keys (ToString), so they have no aliases.
+    /// </summary>
     public enum DBModuleWorkingMode
     {
-        EditMode,
-        ViewMode
+        Edit,
+        View,
+        Show,
+        ModuleBrowser,
+        NotSet,
+        Classic,
+        OnlyAnimation
     }
 
     public enum DBPlayGroundSettingsMode
@@ -108,7 +158,12 @@ namespace AlbeLor.Global
         FootBallUS = 4,
         Lacrosse = 5,
         HandBall = 6,
-        Bowling = 7
+        Bowling = 7,
+        Volleyball = 8,
+        Tennis = 9,
+        HorseBall = 10,
+        BallGames = 11,
+        Custom = 12
     }
 
     public enum DBVideoType
@@ -133,6 +188,29 @@ namespace AlbeLor.Global
         AlreadyActivated,
         Blocked,
         WrongUserKey,
-        WrongUserID
+        WrongUserID,
+        OK = Ok,
+        FailedKey = WrongUserKey,
+        ForeignId = WrongUserID,
+        UserLicenceConfirmed = AlreadyActivated,
+        UserBlocked = Blocked
+    }
+
+    /// <summary>
+    /// Result of logging in to a cluster; the aliases are the names the callers use for the same results.
+    /// </summary>
+    public enum DBLogInResult
+    {
+        None = 0,
+        Ok,
+        NotExists,
+        InvalidPassword,
+        Error,
+        NotSet = None,
+        OK = Ok,
+        LoggedIn = Ok,
+        DoesntExists = NotExists,
+        ClusterNotFound = NotExists,
+        LogInFailed = InvalidPassword
     }
 }

@@ -160,14 +160,21 @@ namespace AlbeLor.XmlLogic
                     switch (serializableType)
                     {
                         case DBXmlSerializableType.Data:
+                        case DBXmlSerializableType.CompleteEncrypted:
+                        case DBXmlSerializableType.Binary:
+                        case DBXmlSerializableType.User:
                             {
                                 return DataFilePath;
                             }
                         case DBXmlSerializableType.Program:
+                        case DBXmlSerializableType.WholeObject:
+                        case DBXmlSerializableType.CompleteUnencrypted:
+                        case DBXmlSerializableType.Application:
                             {
                                 return ProgramFilePath;
                             }
                         case DBXmlSerializableType.Service:
+                        case DBXmlSerializableType.ObjectFile:
                             {
                                 return string.Format("{0}.xml", FileName);
                             }
@@ -258,6 +265,46 @@ namespace AlbeLor.XmlLogic
         /// <summary>
         /// Service = cesta je dana primo nazvem souboru.
         /// </summary>
-        Service
+        Service,
+
+        /// <summary>
+        /// Cely objekt v ProgramRootDirectory (Settings).
+        /// </summary>
+        WholeObject,
+
+        /// <summary>
+        /// Sifrovany soubor v DataRootDirectory (LocalSettings).
+        /// </summary>
+        CompleteEncrypted,
+
+        /// <summary>
+        /// Nesifrovany soubor v ProgramRootDirectory (preklady).
+        /// </summary>
+        CompleteUnencrypted,
+
+        /// <summary>
+        /// Soubor v DataRootDirectory (FileManager).
+        /// </summary>
+        Binary,
+
+        /// <summary>
+        /// Soubor aplikace v ProgramRootDirectory.
+        /// </summary>
+        Application,
+
+        /// <summary>
+        /// Soubor uzivatele v DataRootDirectory.
+        /// </summary>
+        User,
+
+        /// <summary>
+        /// Cesta je dana primo nazvem souboru.
+        /// </summary>
+        ObjectFile,
+
+        /// <summary>
+        /// Null = None.
+        /// </summary>
+        Null = None
     };
 }

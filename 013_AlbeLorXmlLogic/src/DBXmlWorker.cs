@@ -186,6 +186,25 @@ namespace AlbeLor.XmlLogic
         }
 
         /// <summary>
+        /// Universal xml serializer for FileObject; sifruje se jen typ CompleteEncrypted.
+        /// </summary>
+        /// <param name="data">Data, se kterymi se ma pracovat.</param>
+        public static void SerializeToXml(DBXmlSerializable data)
+        {
+            SerializeToXml(data, data.SerializableType == DBXmlSerializableType.CompleteEncrypted);
+        }
+
+        /// <summary>
+        /// Universal xml deserializer for FileObject; desifruje se jen typ CompleteEncrypted.
+        /// </summary>
+        /// <param name="data">Datovy objekt s cestou k souboru.</param>
+        /// <returns>Nactena data</returns>
+        public static DBXmlSerializable DeserializeFromXml(DBXmlSerializable data)
+        {
+            return DeserializeFromXml(data, data.SerializableType == DBXmlSerializableType.CompleteEncrypted);
+        }
+
+        /// <summary>
         /// Zasifruje file.
         /// </summary>
         /// <param name="inFileName">File, ktery bude zakodovan.</param>
