@@ -131,5 +131,15 @@ namespace AlbeLor.Global
         /// Url of AlbeLor application updates.
         /// </summary>
         public DBXmlSerializableItem<string> USACadUpdateUrl;
+
+        /// <summary>
+        /// Url of the desktop activation service (DBSqlWorker).
+        /// </summary>
+        public DBXmlSerializableItem<string> ActivationServiceUrl;
+
+        /// <summary>
+        /// Url of the AlbeLor cloud service (clusters).
+        /// </summary>
+        public DBXmlSerializableItem<string> CloudServiceUrl;
     }
 }

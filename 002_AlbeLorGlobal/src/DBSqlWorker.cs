@@ -54,8 +54,8 @@ namespace AlbeLor.Global
       else if (query.StartsWith("INSERT")) command = "insert";
       else if (query.StartsWith("UPDATE")) command = "update";
 
-      string requestText = String.Format("http://activation.example/aop/desktopActivate.php?psd={0}&type={1}&query={2}",
-        "ACTIVATION_PASSWORD_PLACEHOLDER", command, Uri.EscapeDataString(query));
+      string requestText = String.Format("{3}?psd={0}&type={1}&query={2}",
+        "ACTIVATION_PASSWORD_PLACEHOLDER", command, Uri.EscapeDataString(query), DBCurrent.Settings.PathsAndAddresses.ActivationServiceUrl.Value);
       // create request object
       HttpWebRequest req = (HttpWebRequest)WebRequest.Create(new Uri(requestText));
       // get response associated with request
