@@ -1,0 +1,106 @@
+using System;
+using System.CodeDom.Compiler;
+using System.Collections.Generic;
+using System.Diagnostics;
+using System.IO;
+using AlbeLor.Global;
+using Microsoft.CSharp;
+using Xunit;
+
+namespace AlbeLor.Tests
+{
+	public class GlobalTests
+	{
+		// DBCurrent finds Data/ next to the running exe (Application.StartupPath) and keeps user data in
+		// Application.UserAppDataPath, so each start is a small program run by mono from a copy of the
+		// program folder, with its own fresh config home.
+		private const string StartSource = @"
+using System; using System.IO; using AlbeLor.Global;
+class Start { static void Main(string[] args) {
+	Console.WriteLine(""ready="" + DBCurrent.IsReady);
+	Console.WriteLine(""modules="" + DBCurrent.Settings.Modules.ModulesIDs.Count);
+	Console.WriteLine(""local="" + File.Exists(DBCurrent.LocalSettings.FilePath));
+	Console.WriteLine(""files="" + File.Exists(DBCurrent.FileSystemManager.FilePath));
+	Console.WriteLine(""cards="" + (DBCurrent.FileSystemManager.ModuleLevels[DBCurrent.Settings.Modules.CardsID.Value] != null));
+	Console.WriteLine(""text="" + string.Format(DBCurrent.Translator.Messages.RemoveQuestion.Text, ""Plan1""));
+	Console.WriteLine(""module="" + DBCurrent.RunTime.ActivModuleID);
+	Console.WriteLine(""name="" + DBCurrent.LocalSettings.FirstName.Value);
+	Console.WriteLine(""backups="" + (Directory.Exists(Path.Combine(Path.GetDirectoryName(DBCurrent.FileSystemManager.FilePath), ""Backup"")) ? Directory.GetFiles(Path.Combine(Path.GetDirectoryName(DBCurrent.FileSystemManager.FilePath), ""Backup"")).Length : 0));
+	if (args.Length > 0) { DBCurrent.LocalSettings.FirstName.Value = args[0]; DBCurrent.SaveAll(); }
+} }";
+
+		private static Dictionary<string, string> Start(string programDir, string configHome, string arg)
+		{
+			ProcessStartInfo psi = new ProcessStartInfo("mono", "Start.exe " + arg)
+			{
+				WorkingDirectory = programDir,
+				UseShellExecute = false,
+				RedirectStandardOutput = true,
+			};
+			psi.EnvironmentVariables["XDG_CONFIG_HOME"] = configHome;
+			psi.EnvironmentVariables["MONO_IOMAP"] = "all";
+			Dictionary<string, string> values = new Dictionary<string, string>();
+			using (Process process = Process.Start(psi))
+			{
+				string line;
+				while ((line = process.StandardOutput.ReadLine()) != null)
+				{
+					int eq = line.IndexOf('=');
+					if (eq > 0) values[line.Substring(0, eq)] = line.Substring(eq + 1);
+				}
+				process.WaitForExit();
+			}
+			return values;
+		}
+
+		[Fact]
+		public void DBCurrentLoadsOnFreshDataFolderAndReadsItBackOnNextStart()
+		{
+			string bin = AppDomain.CurrentDomain.BaseDirectory;
+			string root = Path.Combine(Path.GetTempPath(), "albelor-global-" + Guid.NewGuid().ToString("N"));
+			string programDir = Path.Combine(root, "program");
+			Directory.CreateDirectory(programDir);
+			foreach (string file in Directory.GetFiles(Path.Combine(bin, "Data"), "*", SearchOption.AllDirectories))
+			{
+				string target = Path.Combine(programDir, file.Substring(bin.TrimEnd('/').Length + 1));
+				Directory.CreateDirectory(Path.GetDirectoryName(target));
+				File.Copy(file, target);
+			}
+			foreach (string dll in new[] { "AlbeLor.Global.dll", "AlbeLor.XmlLogic.dll" })
+				File.Copy(Path.Combine(bin, dll), Path.Combine(programDir, dll));
+
+			CompilerParameters parameters = new CompilerParameters(new[] { "System.dll", "System.Xml.dll", "System.Web.dll", "System.Windows.Forms.dll",
+				Path.Combine(programDir, "AlbeLor.Global.dll"), Path.Combine(programDir, "AlbeLor.XmlLogic.dll") }, Path.Combine(programDir, "Start.exe")) { GenerateExecutable = true };
+			CompilerResults compiled = new CSharpCodeProvider().CompileAssemblyFromSource(parameters, StartSource);
+			Assert.False(compiled.Errors.HasErrors);
+
+			string configHome = Path.Combine(root, "config");
+			Dictionary<string, string> first = Start(programDir, configHome, "Coach");
+			Assert.Equal("True", first["ready"]);
+			Assert.Equal("10", first["modules"]);
+			Assert.Equal("True", first["local"]);
+			Assert.Equal("True", first["files"]);
+			Assert.Equal("True", first["cards"]);
+			Assert.Contains("Plan1", first["text"]);
+			Assert.Equal("Plays", first["module"]);
+			Assert.Equal("", first["name"]);
+			Assert.Equal("0", first["backups"]);
+
+			// Next start: the encrypted local settings and the file manager written by the first one are read back.
+			Dictionary<string, string> second = Start(programDir, configHome, "");
+			Assert.Equal("True", second["ready"]);
+			Assert.Equal("Coach", second["name"]);
+			Assert.Equal("1", second["backups"]);
+			Directory.Delete(root, true);
+		}
+
+		[Fact]
+		public void CompleteLicencePassesTheFullModeGate()
+		{
+			// FormMain sets CompleteLicence; 008 allows rename/copy/delete only when the mode is not != Full.
+			DBApplicationMode licensed = DBApplicationMode.CompleteLicence;
+			Assert.False(licensed != DBApplicationMode.Full);
+			Assert.True(DBApplicationMode.None != DBApplicationMode.Full);
+		}
+	}
+}
