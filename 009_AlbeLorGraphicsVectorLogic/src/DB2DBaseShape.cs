@@ -10,6 +10,9 @@ namespace AlbeLor.GraphicsVectorLogic
     /// Базовый класс для 2D позиций (всех)
     /// </summary>
     [Serializable]
+    [XmlInclude(typeof(DB2DArc)), XmlInclude(typeof(DB2DCircle)), XmlInclude(typeof(DB2DLine)), XmlInclude(typeof(DB2DPoint))]
+    [XmlInclude(typeof(DB2DPolygon)), XmlInclude(typeof(DB2DRectangle)), XmlInclude(typeof(DB2DEllipse)), XmlInclude(typeof(DB2DBaseText))]
+    [XmlInclude(typeof(DB2DRotateText)), XmlInclude(typeof(DB2DFergusonCurve)), XmlInclude(typeof(DB2DBezierCurve)), XmlInclude(typeof(DB2DStrightCurve))]
     public abstract class DB2DBaseShape : ISelectableShape, IDraw, IAppearanceInfo, ICloneableShape, IAlias
     {
         /// <summary>

@@ -567,7 +567,7 @@ namespace AlbeLor.GraphicsVectorLogic
 							// AppearanceInfo, so they do not use currentPen.
 							DrawTwiddleLine(size, drawingTool, 6.5f);
 							break;
-						case DBLineType.EndOnTwiddle:
+						case DBLineType.EndTwiddle:
 							DrawEndTwiddleLine(size, drawingTool, 6.5f, currentPen);
 							break;			
 						case DBLineType.SemiCircle:
@@ -588,7 +588,7 @@ namespace AlbeLor.GraphicsVectorLogic
 						case DBLineType.SolidDash:
 							DrawSolidDashLine(size, drawingTool, currentPen);
 							break;	
-						case DBLineType.SolidDotLine:
+						case DBLineType.SolidDot:
 							DrawSolidDotLine(size, drawingTool, currentPen);
 							break;	
 						case DBLineType.ZigZag:
@@ -1021,7 +1021,7 @@ namespace AlbeLor.GraphicsVectorLogic
 			{
 				case DBLineType.Twiddle : case DBLineType.ZigZag: case DBLineType.ZigZagSolid:
 				case DBLineType.TwiddleSolid: case DBLineType.SolidDashZig: case DBLineType.ZigZagRect:
-				case DBLineType.EndOnTwiddle:
+				case DBLineType.EndTwiddle:
 				
 				// Room left at the end for an arrow or a bare end. Cross, DbCross and Arc ends
 				// need less. Other end types keep 0 here.
@@ -1068,7 +1068,7 @@ namespace AlbeLor.GraphicsVectorLogic
 				tDistanceSum = 15 * sizeModifier;
 				break;
 					
-				case DBLineType.SolidDash: case DBLineType.SolidDotLine : case DBLineType.DoubleSolid :
+				case DBLineType.SolidDash: case DBLineType.SolidDot : case DBLineType.DoubleSolid :
 				case DBLineType.OverlapedDash: case DBLineType.StrikeoutDoubleSolid:
 					
 				if (LineEndType == DBLineEndType.None || LineEndType == DBLineEndType.SolidArrow ||
@@ -1095,7 +1095,7 @@ namespace AlbeLor.GraphicsVectorLogic
 			{
 				// lineParam 1 is the plain lead-in drawn under EndOnTwiddle. It stops 20 *
 				// sizeModifier short of the end, where the single end arc is drawn.
-				if (lineType == DBLineType.EndOnTwiddle)
+				if (lineType == DBLineType.EndTwiddle)
 				{
 					tDistanceSum = 0;
 					rectDistanceSum = 20 * sizeModifier;

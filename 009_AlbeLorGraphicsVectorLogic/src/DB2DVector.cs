@@ -82,6 +82,8 @@ namespace AlbeLor.GraphicsVectorLogic {
 
 		public PointF PointF { get { return new PointF(VectorX, VectorY); } }
 
+		public static implicit operator DB2DVector(PointF point) { return new DB2DVector(point); }
+
 		public static DB2DVector Center { get { return new DB2DVector(0, 0); } }
 
 		/// <summary>

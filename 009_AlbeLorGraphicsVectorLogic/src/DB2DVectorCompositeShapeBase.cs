@@ -9,7 +9,7 @@ using AlbeLor.XmlLogic;
 namespace AlbeLor.GraphicsVectorLogic
     {
     [Serializable]
-    public abstract class DB2DVectorCompositeShapeBase : DBXmlSerializable, ICloneableShape, ISelectableShape, IDraw, IAlias, IAnimationShape
+    public abstract class DB2DVectorCompositeShapeBase : DBXmlSerializable, ICloneableShape, ISelectableShape, IDraw, IAlias, IAnimationShape, IVectorShape
         {
         #region Members
         protected bool isInitialized;
@@ -497,7 +497,7 @@ namespace AlbeLor.GraphicsVectorLogic
             if ((!isInitialized) || force)
                 {
                 //Init baseShape if not exist and Has Text
-                if ((!GetBaseShapeAliases().Contains("Text")) && EnableText && !Text.IsNullOrEmpty())
+                if ((!GetBaseShapeAliases().Contains("Text")) && EnableText && !string.IsNullOrEmpty(Text))
                     {
                     DB2DBaseText baseShape = new DB2DBaseText(new DB2DVector(0f, 0f), Text);
 

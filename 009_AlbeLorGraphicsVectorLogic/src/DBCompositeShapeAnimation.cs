@@ -1,6 +1,6 @@
 using System.Collections.Generic;
 using System.Xml.Serialization;
-using XmlLogic;
+using AlbeLor.XmlLogic;
 using System.Resources;
 
 namespace AlbeLor.GraphicsVectorLogic

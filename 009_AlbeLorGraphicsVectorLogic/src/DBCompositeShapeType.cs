@@ -8,6 +8,27 @@ namespace AlbeLor.GraphicsVectorLogic
         Unknown = -1,
         PlayGround,
         CompositeShape,
-        OtherShape
+        OtherShape,
+        /// <summary>Hráči (adresář GraphicsVectorPlayers).</summary>
+        Player,
+        /// <summary>Objekty (adresář GraphicsVectorObjects).</summary>
+        Objects,
+        // Jiná jména téhož významu (volající ve 007/008/011).
+        None = Unknown,
+        Undefined = Unknown,
+        PlayGrounds = PlayGround,
+        Playground = PlayGround,
+        DefaultBall = PlayGround,
+        GarteRa = PlayGround,
+        Default = PlayGround,
+        DrillPlay = PlayGround,
+        Selection = PlayGround,
+        Key58430 = CompositeShape,
+        Primary = CompositeShape,
+        Shape = CompositeShape,
+        SimpleShape = CompositeShape,
+        Curve = CompositeShape,
+        Ellipse = CompositeShape,
+        Players = Player
     }
 }

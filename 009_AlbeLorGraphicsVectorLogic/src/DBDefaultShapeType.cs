@@ -92,6 +92,19 @@ namespace AlbeLor.GraphicsVectorLogic
         FootBallDM,
         FootBallW,
         FootBallF,
-        FootBallS
+        FootBallS,
+        PlayerLine,
+        ArrowLine,
+        ArrowStickHandsomeNumbered,
+        OBergTri,
+        OReferee,
+        OOneOnOneHat,
+        OOneOnOne,
+        ODLtrianglewLong,
+        ODLtrianglewShort,
+        ODLtimer,
+        ODLCentralCircle,
+        ODLWTA2000Referee,
+        Identifiable
     }
 }

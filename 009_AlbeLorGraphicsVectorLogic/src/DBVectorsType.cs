@@ -6,6 +6,13 @@ namespace AlbeLor.GraphicsVectorLogic
     public enum DBVectorsType
     {
         Relativ,
-        Absolut
+        Absolut,
+        /// <summary>Neurčený typ: vektory se nepřepočítávají velikostí.</summary>
+        Unknown = -1,
+        // Jiná jména téhož významu (volající ve 008/011).
+        Relative = Relativ,
+        Bezier = Relativ,
+        SceenPercentage = Absolut,
+        Collection = Absolut
     }
 }
