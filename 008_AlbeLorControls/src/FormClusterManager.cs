@@ -547,7 +547,7 @@ namespace AlbeLor.Controls
                     DBCurrent.SaveFileSystemManager();
 
                     // v pripade, ze nelze uvolnit zamek clusteru, informuj uzivatele
-                    if (!(useLock && DBClusterWorker.ReleaseLock(ref clusterLock)))
+                    if (!(useLock && DBClusterWorker.ReleaseLock(out clusterLock)))
                     {
                         HandleClusterReleaseLockResult(clusterLock);
                     }
@@ -644,7 +644,7 @@ namespace AlbeLor.Controls
                     DBCurrent.SaveFileSystemManager();
 
                     // v pripade, ze nelze uvolnit zamek clusteru, informuj uzivatele
-                    if (!(useLock && DBClusterWorker.ReleaseLock(ref clusterLock)))
+                    if (!(useLock && DBClusterWorker.ReleaseLock(out clusterLock)))
                     {
                         HandleClusterReleaseLockResult(clusterLock);
                     }
@@ -759,7 +759,7 @@ namespace AlbeLor.Controls
                     }
 
                     // v pripade, ze nelze uvolnit zamek clusteru, informuj uzivatele
-                    if (!DBClusterWorker.ReleaseLock(ref clusterLock))
+                    if (!DBClusterWorker.ReleaseLock(out clusterLock))
                     {
                         HandleClusterReleaseLockResult(clusterLock);
                     }
@@ -853,7 +853,7 @@ namespace AlbeLor.Controls
                     }
 
                     // v pripade, ze nelze uvolnit zamek clusteru, informuj uzivatele
-                    if (!(useLock && DBClusterWorker.ReleaseLock(ref clusterLock)))
+                    if (!(useLock && DBClusterWorker.ReleaseLock(out clusterLock)))
                     {
                         HandleClusterReleaseLockResult(clusterLock);
                     }

@@ -19,6 +19,14 @@ namespace AlbeLor.NetLogic
     public class DBFtpWorker
     {
         /// <summary>
+        /// Uzivatel, pod kterym se pracuje s ftp; volajici predavaji hodnotu jako pocet opakovani akce (iterationsCount).
+        /// </summary>
+        public enum AuthenticationType : byte
+        {
+            DBUser = 1
+        }
+
+        /// <summary>
         /// Raised only by the instance UploadFile and DownloadFile overloads, and only when
         /// monitorProgress is true.
         /// </summary>

@@ -29,4 +29,6 @@ namespace AlbeLor.NetLogic
             this.progress = progress;
         }
     }
+
+    public delegate void DBProgressDelegate(object sender, DBProgressEventArgs e);
 }
