@@ -30,16 +30,6 @@ namespace AlbeLor.GraphicsVectorLogic
         CapRoundAndSquare,
         RoundCapOpenedLine,
         RoundCapClosedLine,
-        RoundCapOpenedClosed,
-        // Jiná jména téhož významu (volající ve 008).
-        NoArrow = None,
-        Line = None,
-        oneWay = None,
-        Head = Arrow,
-        FilledArrow = SolidArrow,
-        DoubleArrow = BothSideArrow,
-        DoubleCross = DbCross,
-        Undefined = NotSet,
-        Transparent = NotSet,
+        RoundCapOpenedClosed
     }
 }
