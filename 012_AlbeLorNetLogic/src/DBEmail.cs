@@ -45,7 +45,9 @@ namespace AlbeLor.NetLogic
 
             mailMessage.From = EmailAddressFrom;
             // ReplyTo is null when no local reply address is set, so replies go to From.
-            mailMessage.ReplyTo = EmailAddressReplyTo;
+            // (Mono's MailMessage refuses a null ReplyTo, so it is set only when there is one.)
+            if (EmailAddressReplyTo != null)
+                mailMessage.ReplyTo = EmailAddressReplyTo;
         }
         public DBEmail()
             : this(SmtpClientName)
