@@ -38,7 +38,9 @@ namespace AlbeLor.Controls
         /// needs a new member here.
         /// </summary>
         Natural,
-        Numeric
+        Numeric,
+        None,
+        Integer
     }
 
     /*

@@ -2,12 +2,9 @@ using System;
 using System.Drawing;
 using System.Drawing.Drawing2D;
 using System.Windows.Forms;
-using AlbeLor.Global.Data;
-using AlbeLor.Logs;
 using AlbeLor.Modules;
 using AlbeLor.GraphicsVectorLogic;
 using AlbeLor.Global;
-using AlbeLor.Global.Logic;
 
 
 namespace AlbeLor.Controls

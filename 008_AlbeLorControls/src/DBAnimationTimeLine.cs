@@ -5,7 +5,6 @@ using System.Windows.Forms;
 
 using AlbeLor.Global;
 using AlbeLor.GraphicsVectorLogic;
-using AlbeLor.XmlLogic.Tags;
 using AlbeLor.XmlLogic;
 using AlbeLor.Controls.Properties;
 

@@ -4,8 +4,6 @@ namespace AlbeLor.Controls
     using System.ComponentModel;
     using System.Drawing;
     using System.Windows.Forms;
-    using AlbeLor.Base.Events;
-    using AlbeLor.Base.Handlers;
     using AlbeLor.GraphicsVectorLogic;
     
     /// <summary>

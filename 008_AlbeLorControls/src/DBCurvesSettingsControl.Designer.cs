@@ -401,7 +401,7 @@ namespace AlbeLor.Controls
             this.cLineCrosswiseButton.Enabled = false;
             this.cLineCrosswiseButton.FlatStyle = System.Windows.Forms.FlatStyle.Popup;
             this.cLineCrosswiseButton.IsVectorShapeResetNeeded = false;
-            this.cLineCrosswiseButton.LineType = AlbeLor.Global.DBLineType.CrossWise;
+            this.cLineCrosswiseButton.LineType = AlbeLor.Global.DBLineType.Crosswise;
             this.cLineCrosswiseButton.Location = new System.Drawing.Point(5, 74);
             this.cLineCrosswiseButton.Margin = new System.Windows.Forms.Padding(0);
             this.cLineCrosswiseButton.Name = "cLineCrosswiseButton";
@@ -423,7 +423,7 @@ namespace AlbeLor.Controls
             this.cLineCrosswiseSolidButton.Enabled = false;
             this.cLineCrosswiseSolidButton.FlatStyle = System.Windows.Forms.FlatStyle.Popup;
             this.cLineCrosswiseSolidButton.IsVectorShapeResetNeeded = false;
-            this.cLineCrosswiseSolidButton.LineType = AlbeLor.Global.DBLineType.CrossWiseSolid;
+            this.cLineCrosswiseSolidButton.LineType = AlbeLor.Global.DBLineType.CrosswiseSolid;
             this.cLineCrosswiseSolidButton.Location = new System.Drawing.Point(5, 97);
             this.cLineCrosswiseSolidButton.Margin = new System.Windows.Forms.Padding(0);
             this.cLineCrosswiseSolidButton.Name = "cLineCrosswiseSolidButton";

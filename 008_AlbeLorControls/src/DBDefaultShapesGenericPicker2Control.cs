@@ -69,7 +69,7 @@ namespace AlbeLor.Controls
           tlpContent.Controls.Remove(cGymLabel);
           tlpContent.Controls.Remove(cGymShapesPickerControl);
         }
-        else if (DBCurrent.LocalSettings.PlayersSettings[DBCurrent.LocalSettings.SelectedSport.Value].AdditionalShapesVisible && (DBCurrent.LocalSettings.SelectedSport.Value == DBSportKind.Basketball2) && (DBCurrent.LocalSettings.PlayersSettings[DBCurrent.LocalSettings.SelectedSport.Value].GymShapesVisible))
+        else if (DBCurrent.LocalSettings.PlayersSettings[DBCurrent.LocalSettings.SelectedSport.Value].AdditionalShapesVisible && (DBCurrent.LocalSettings.SelectedSport.Value == DBSportKind.BasketBall) && (DBCurrent.LocalSettings.PlayersSettings[DBCurrent.LocalSettings.SelectedSport.Value].GymShapesVisible))
         {
           // ... Not generic, just for completeness
           tlpContent.ColumnStyles[2].SizeType = SizeType.Absolute;
@@ -239,7 +239,7 @@ namespace AlbeLor.Controls
       this.cGymShapesPickerControl.Name = "cGymShapesPickerControl";
       this.cGymShapesPickerControl.Size = new System.Drawing.Size(1004, 23);
       this.cGymShapesPickerControl.TabIndex = 12;
-      this.cGymShapesPickerControl.ShapeClick += new System.EventHandler<AlbeLor.GraphicsVectorLogic.DBSelectedVectorImageInfoEventArgs>(this.cGymShapesPickerControl_ShapeClick);
+      this.cGymShapesPickerControl.ShapeClick += new System.EventHandler<DBSelectedVectorImageInfoEventArgs>(this.cGymShapesPickerControl_ShapeClick);
       // 
       // DBDefaultShapesGenericPicker2Control
       // 

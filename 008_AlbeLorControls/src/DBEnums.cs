@@ -6,7 +6,9 @@ namespace AlbeLor.Controls
     public enum DBPractisesBrowserType
     {
         PractisesBrowser,
-        Commander
+        Commander,
+        PractisesManager = PractisesBrowser,
+        ModuleCommander = Commander
     }
 
     public enum DBPlayersTransferTypes

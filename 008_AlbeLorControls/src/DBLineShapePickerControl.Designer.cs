@@ -39,7 +39,7 @@ namespace AlbeLor.Controls
             this.cLineTwidleButton.BackgroundImage = AlbeLor.Controls.Properties.Resources.LineTwiddle;
             this.cLineTwidleButton.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Center;
             this.cLineTwidleButton.FlatStyle = System.Windows.Forms.FlatStyle.Popup;
-            this.cLineTwidleButton.LineEndType = AlbeLor.GraphicsVectorLogic.DBLineEndType.Line;
+            this.cLineTwidleButton.LineEndType = AlbeLor.GraphicsVectorLogic.DBLineEndType.None;
             this.cLineTwidleButton.LineType = Global.DBLineType.SolidInDashPoints;
             this.cLineTwidleButton.Location = new System.Drawing.Point(23, 0);
             this.cLineTwidleButton.Margin = new System.Windows.Forms.Padding(0);
@@ -61,7 +61,7 @@ namespace AlbeLor.Controls
             this.cLineSemiCircleButton.BackgroundImage = AlbeLor.Controls.Properties.Resources.LineSemiCircle;
             this.cLineSemiCircleButton.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Center;
             this.cLineSemiCircleButton.FlatStyle = System.Windows.Forms.FlatStyle.Popup;
-            this.cLineSemiCircleButton.LineEndType = AlbeLor.GraphicsVectorLogic.DBLineEndType.Line;
+            this.cLineSemiCircleButton.LineEndType = AlbeLor.GraphicsVectorLogic.DBLineEndType.None;
             this.cLineSemiCircleButton.LineType = Global.DBLineType.SolidInDashFewPoints;
             this.cLineSemiCircleButton.Location = new System.Drawing.Point(46, 0);
             this.cLineSemiCircleButton.Margin = new System.Windows.Forms.Padding(0);
@@ -83,7 +83,7 @@ namespace AlbeLor.Controls
             this.cLineCrosswiseButton.BackgroundImage = AlbeLor.Controls.Properties.Resources.LineCrosswise;
             this.cLineCrosswiseButton.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Center;
             this.cLineCrosswiseButton.FlatStyle = System.Windows.Forms.FlatStyle.Popup;
-            this.cLineCrosswiseButton.LineEndType = AlbeLor.GraphicsVectorLogic.DBLineEndType.Line;
+            this.cLineCrosswiseButton.LineEndType = AlbeLor.GraphicsVectorLogic.DBLineEndType.None;
             this.cLineCrosswiseButton.LineType = Global.DBLineType.Crosswise;
             this.cLineCrosswiseButton.Location = new System.Drawing.Point(69, 0);
             this.cLineCrosswiseButton.Margin = new System.Windows.Forms.Padding(0);
@@ -105,7 +105,7 @@ namespace AlbeLor.Controls
             this.cLineCrosswiseSolidButton.BackgroundImage = AlbeLor.Controls.Properties.Resources.LineCrosswiseSolid;
             this.cLineCrosswiseSolidButton.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Center;
             this.cLineCrosswiseSolidButton.FlatStyle = System.Windows.Forms.FlatStyle.Popup;
-            this.cLineCrosswiseSolidButton.LineEndType = AlbeLor.GraphicsVectorLogic.DBLineEndType.Line;
+            this.cLineCrosswiseSolidButton.LineEndType = AlbeLor.GraphicsVectorLogic.DBLineEndType.None;
             this.cLineCrosswiseSolidButton.LineType = Global.DBLineType.CrosswiseSolid;
             this.cLineCrosswiseSolidButton.Location = new System.Drawing.Point(92, 0);
             this.cLineCrosswiseSolidButton.Margin = new System.Windows.Forms.Padding(0);
@@ -127,7 +127,7 @@ namespace AlbeLor.Controls
             this.cLineDashButton.BackgroundImage = AlbeLor.Controls.Properties.Resources.LineDash;
             this.cLineDashButton.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Center;
             this.cLineDashButton.FlatStyle = System.Windows.Forms.FlatStyle.Popup;
-            this.cLineDashButton.LineEndType = AlbeLor.GraphicsVectorLogic.DBLineEndType.Line;
+            this.cLineDashButton.LineEndType = AlbeLor.GraphicsVectorLogic.DBLineEndType.None;
             this.cLineDashButton.LineType = Global.DBLineType.Dash;
             this.cLineDashButton.Location = new System.Drawing.Point(115, 0);
             this.cLineDashButton.Margin = new System.Windows.Forms.Padding(0);
@@ -149,7 +149,7 @@ namespace AlbeLor.Controls
             this.cLineDoubleSolidButton.BackgroundImage = AlbeLor.Controls.Properties.Resources.LineDoubleSolid;
             this.cLineDoubleSolidButton.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Center;
             this.cLineDoubleSolidButton.FlatStyle = System.Windows.Forms.FlatStyle.Popup;
-            this.cLineDoubleSolidButton.LineEndType = AlbeLor.GraphicsVectorLogic.DBLineEndType.Line;
+            this.cLineDoubleSolidButton.LineEndType = AlbeLor.GraphicsVectorLogic.DBLineEndType.None;
             this.cLineDoubleSolidButton.LineType = Global.DBLineType.DoubleSolid;
             this.cLineDoubleSolidButton.Location = new System.Drawing.Point(138, 0);
             this.cLineDoubleSolidButton.Margin = new System.Windows.Forms.Padding(0);
@@ -171,7 +171,7 @@ namespace AlbeLor.Controls
             this.cLineSolidDashButton.BackgroundImage = AlbeLor.Controls.Properties.Resources.LineSolidDash;
             this.cLineSolidDashButton.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Center;
             this.cLineSolidDashButton.FlatStyle = System.Windows.Forms.FlatStyle.Popup;
-            this.cLineSolidDashButton.LineEndType = AlbeLor.GraphicsVectorLogic.DBLineEndType.Line;
+            this.cLineSolidDashButton.LineEndType = AlbeLor.GraphicsVectorLogic.DBLineEndType.None;
             this.cLineSolidDashButton.LineType = Global.DBLineType.DashPointsLine;
             this.cLineSolidDashButton.Location = new System.Drawing.Point(161, 0);
             this.cLineSolidDashButton.Margin = new System.Windows.Forms.Padding(0);
@@ -193,7 +193,7 @@ namespace AlbeLor.Controls
             this.cLineSolidDotButton.BackgroundImage = AlbeLor.Controls.Properties.Resources.LineSolidDot;
             this.cLineSolidDotButton.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Center;
             this.cLineSolidDotButton.FlatStyle = System.Windows.Forms.FlatStyle.Popup;
-            this.cLineSolidDotButton.LineEndType = AlbeLor.GraphicsVectorLogic.DBLineEndType.Line;
+            this.cLineSolidDotButton.LineEndType = AlbeLor.GraphicsVectorLogic.DBLineEndType.None;
             this.cLineSolidDotButton.LineType = Global.DBLineType.SquareSolidPoints;
             this.cLineSolidDotButton.Location = new System.Drawing.Point(184, 0);
             this.cLineSolidDotButton.Margin = new System.Windows.Forms.Padding(0);
@@ -215,7 +215,7 @@ namespace AlbeLor.Controls
             this.cLineZigZagButton.BackgroundImage = AlbeLor.Controls.Properties.Resources.LineZigZag;
             this.cLineZigZagButton.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Center;
             this.cLineZigZagButton.FlatStyle = System.Windows.Forms.FlatStyle.Popup;
-            this.cLineZigZagButton.LineEndType = AlbeLor.GraphicsVectorLogic.DBLineEndType.Line;
+            this.cLineZigZagButton.LineEndType = AlbeLor.GraphicsVectorLogic.DBLineEndType.None;
             this.cLineZigZagButton.LineType = Global.DBLineType.ZigZag;
             this.cLineZigZagButton.Location = new System.Drawing.Point(207, 0);
             this.cLineZigZagButton.Margin = new System.Windows.Forms.Padding(0);
@@ -237,7 +237,7 @@ namespace AlbeLor.Controls
             this.cLineSolidButton.BackgroundImage = AlbeLor.Controls.Properties.Resources.LineSolid;
             this.cLineSolidButton.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Center;
             this.cLineSolidButton.FlatStyle = System.Windows.Forms.FlatStyle.Popup;
-            this.cLineSolidButton.LineEndType = AlbeLor.GraphicsVectorLogic.DBLineEndType.Line;
+            this.cLineSolidButton.LineEndType = AlbeLor.GraphicsVectorLogic.DBLineEndType.None;
             this.cLineSolidButton.LineType = Global.DBLineType.Solid;
             this.cLineSolidButton.Location = new System.Drawing.Point(0, 0);
             this.cLineSolidButton.Margin = new System.Windows.Forms.Padding(0);

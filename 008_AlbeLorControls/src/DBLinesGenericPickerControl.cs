@@ -111,7 +111,7 @@ namespace AlbeLor.Controls
 			result.Add( DBLineEndType.Wifi );
 			switch( DBCurrent.LocalSettings.SelectedSport.Value )
 			{
-				case DBSportKind.Soccer:
+				case DBSportKind.FootBall:
 					result.Add( DBLineEndType.Dribble );
 					result.Add( DBLineEndType.Press );
 					break;

@@ -129,7 +129,7 @@ namespace AlbeLor.Controls
             this.cLineEndDbCrossButton.DrawShapeToBackGround = false;
             this.cLineEndDbCrossButton.FlatStyle = System.Windows.Forms.FlatStyle.Popup;
             this.cLineEndDbCrossButton.IsVectorShapeResetNeeded = false;
-            this.cLineEndDbCrossButton.LineEndType = AlbeLor.GraphicsVectorLogic.DBLineEndType.DoubleCross;
+            this.cLineEndDbCrossButton.LineEndType = AlbeLor.GraphicsVectorLogic.DBLineEndType.DbCross;
             this.cLineEndDbCrossButton.Location = new System.Drawing.Point(61, 0);
             this.cLineEndDbCrossButton.Margin = new System.Windows.Forms.Padding(0);
             this.cLineEndDbCrossButton.Name = "cLineEndDbCrossButton";

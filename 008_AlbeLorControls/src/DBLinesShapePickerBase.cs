@@ -92,7 +92,7 @@ namespace AlbeLor.Controls
 
             if (DBGraphicsVectorWorker.IsShapeCurve(((IShapeInfo)sender).ShapeKey))
             {
-                ((IShapeInfo)sender).LineEndType = (lineEndType == DBLineEndType.None ? DBLineEndType.oneWay : lineEndType);
+                ((IShapeInfo)sender).LineEndType = (lineEndType == DBLineEndType.None ? DBLineEndType.Arrow : lineEndType);
             }
             ((IShapeInfo)sender).PenColor = penColor;
             OnShapeClick((IShapeInfo)sender);

@@ -166,7 +166,7 @@ namespace AlbeLor.Controls
 
                 // Team and player commands are enabled only when the cards module already has at
                 // least one sub-level; with none, only AddTeam is available.
-                bool hasPartLevels = DBCurrent.FileSystemManager.ModuleLevels[(int)DBCurrent.Settings.Modules.CardsID].SubLevels.Count > 0;
+                bool hasPartLevels = DBCurrent.FileSystemManager.ModuleLevels[DBCurrent.Settings.Modules.CardsID.Value].SubLevels.Count > 0;
                 items.Add(CreateMenuItem("RemoveTeam", "PractisesBrowser", hasPartLevels));
                 
                 items.Add(GetMenuSeparator());

@@ -2,9 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
 using AlbeLor.Modules;
-using AlbeLor.Global.Logic;
-using AlbeLor.Global.Data;
-using AlbeLor.Logs;
 using AlbeLor.Global;
 using System.Drawing;
 

@@ -45,10 +45,10 @@ namespace AlbeLor.Controls
             base.SetWorkingMode(userClick);
             // Adding text blocks and editing the header fields are allowed only outside Normal
             // mode.
-            cAddTextBlockButton.Enabled = !(DBCurrent.RunTime.ActivModule.WorkingMode == DBModuleWorkingMode.Normal);
-            cDate.ReadOnly = DBCurrent.RunTime.ActivModule.WorkingMode == DBModuleWorkingMode.Normal;
-            cOverallTime.ReadOnly = DBCurrent.RunTime.ActivModule.WorkingMode == DBModuleWorkingMode.Normal;
-            cNote.ReadOnly = DBCurrent.RunTime.ActivModule.WorkingMode == DBModuleWorkingMode.Normal;
+            cAddTextBlockButton.Enabled = !(DBCurrent.RunTime.ActivModule.WorkingMode == DBModuleWorkingMode.View);
+            cDate.ReadOnly = DBCurrent.RunTime.ActivModule.WorkingMode == DBModuleWorkingMode.View;
+            cOverallTime.ReadOnly = DBCurrent.RunTime.ActivModule.WorkingMode == DBModuleWorkingMode.View;
+            cNote.ReadOnly = DBCurrent.RunTime.ActivModule.WorkingMode == DBModuleWorkingMode.View;
         }
 
         protected override void LoadValues(bool changeEventsEnabled)
@@ -226,7 +226,7 @@ namespace AlbeLor.Controls
             IPictureItemControl itemControl = null;
             switch (ModuleData.ViewType)
             {
-                case DBPlanViewType.TypeDefault:
+                case DBPlanViewType.Default:
                     itemControl = new DBPlanPictureItemControl();
                     break;
                 case DBPlanViewType.Type2:
@@ -610,7 +610,7 @@ namespace AlbeLor.Controls
         {
             switch (ModuleData.ViewType)
             {
-                case DBPlanViewType.TypeDefault:
+                case DBPlanViewType.Default:
                     ResizePictureItemsDefault();
                     break;
                 case DBPlanViewType.Type2:

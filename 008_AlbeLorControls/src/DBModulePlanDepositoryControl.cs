@@ -73,7 +73,7 @@ namespace AlbeLor.Controls
 
             // Evaluation is the only field that is editable, and only in EditItem mode. Date, time
             // and note are read-only in the designer.
-            if (DBCurrent.RunTime.ActivModule.WorkingMode == DBModuleWorkingMode.EditItem)
+            if (DBCurrent.RunTime.ActivModule.WorkingMode == DBModuleWorkingMode.Edit)
             {
                 this.cEvaluation.ReadOnly = false;
             }
@@ -233,11 +233,11 @@ namespace AlbeLor.Controls
             {
                 switch (this.ModuleData.ViewType)
                 {
-                    case DBPlanViewType.Custom_1:
+                    case DBPlanViewType.Default:
                         this.RefreshPictureItemsDefault();
                         break;
 
-                    case DBPlanViewType.Custom_2:
+                    case DBPlanViewType.Type2:
                         this.RefreshPictureItemsType2();
                         break;
                 }
@@ -387,10 +387,10 @@ namespace AlbeLor.Controls
             {
                 switch (this.ModuleData.ViewType)
                 {
-                    case DBPlanViewType.Custom_1:
+                    case DBPlanViewType.Default:
                         break;
 
-                    case DBPlanViewType.Custom_2:
+                    case DBPlanViewType.Type2:
                         this.RefreshPictureItemsType2();
                         break;
                 }

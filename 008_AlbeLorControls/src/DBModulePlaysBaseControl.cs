@@ -90,7 +90,7 @@ namespace AlbeLor.Controls
         protected virtual void RefreshActivPlaysTable()
         {
             // refresh table content and model data
-            if (DBCurrent.RunTime.ActivModule.WorkingMode == DBModuleWorkingMode.DrawingModuleWorkingMode)
+            if (DBCurrent.RunTime.ActivModule.WorkingMode == DBModuleWorkingMode.Edit)
             {
                 DrawingTable.RefreshContent();
                 ViewTable.NeedRefresh = true;
@@ -109,7 +109,7 @@ namespace AlbeLor.Controls
         {
             base.SetWorkingMode(userClick);
 
-            if (DBCurrent.RunTime.ActivModule.WorkingMode == DBModuleWorkingMode.DrawingModuleWorkingMode)
+            if (DBCurrent.RunTime.ActivModule.WorkingMode == DBModuleWorkingMode.Edit)
             {
                 ViewTable.Visible = false;
                 DrawingTable.Visible = true;

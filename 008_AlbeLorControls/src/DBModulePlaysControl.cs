@@ -72,7 +72,7 @@ namespace AlbeLor.Controls
                 this.ModuleData.SelectedPlay.Invalidate();
             }
 
-            if (DBCurrent.RunTime.ActivModule.WorkingMode == DBModuleWorkingMode.EditMode)
+            if (DBCurrent.RunTime.ActivModule.WorkingMode == DBModuleWorkingMode.Edit)
             {
                 // The drawing table is only bound lazily on the first switch into edit mode;
                 // ClearValues sets it back to null, so the next edit switch rebinds it.
@@ -236,7 +236,7 @@ namespace AlbeLor.Controls
         /// </summary>
         private void pdtPlays_SelectedPlayChanging(Object sender, EventArgs e)
         {
-            if (DBCurrent.RunTime.ActivModule.WorkingMode == DBModuleWorkingMode.EditMode)
+            if (DBCurrent.RunTime.ActivModule.WorkingMode == DBModuleWorkingMode.Edit)
             {
                 // In view mode the text box is read-only and holds the stored text, so copying it
                 // back is skipped.

@@ -1,10 +1,8 @@
 using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
-using AlbeLor.BinaryLogic.Mpeg;
 using AlbeLor.Global;
 using AlbeLor.Modules;
-using NetLogic.WPF;
 
 namespace AlbeLor.Controls
 {

@@ -18,7 +18,7 @@ namespace AlbeLor.Controls
         /// <summary>
         /// Module data
         /// </summary>
-        public Modules.DBModuleFileDataTextPractises ModuleData
+        public AlbeLor.Modules.DBModuleFileDataTextPractises ModuleData
         {
             get
             {

@@ -2,9 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
 
-using AlbeLor.Forms;
 using AlbeLor.Global;
-using AlbeLor.Global.DataDefinitions;
 using AlbeLor.Modules;
 
 namespace AlbeLor.Controls

@@ -260,7 +260,7 @@ namespace AlbeLor.Controls
                            // Decreasing maps the lowest padded value to y 0, and the other
                            // orientation maps the highest to y 0. For example, with 9 to 21, the
                            // value 12 gives 0.25 when Decreasing and 0.75 otherwise.
-                           if (playerPerformanceItem.GraphOrientation == DBGraphOrientation.Decreasing)
+                           if (playerPerformanceItem.GraphOrientation == DBGraphOrientation.Indirect)
                               y = (performanceValue.Value - minValue) / (maxValue - minValue);
                            else
                               y = (maxValue - performanceValue.Value) / (maxValue - minValue);

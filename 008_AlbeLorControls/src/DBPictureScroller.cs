@@ -7,7 +7,7 @@ namespace AlbeLor.Controls
     using System.ComponentModel;
 
     using GraphicsVectorLogic;
-    using Modules;
+    using AlbeLor.Modules;
     using Global;
 
     /// <summary>

@@ -351,7 +351,7 @@ namespace AlbeLor.Controls
 		private void cPlayPicture_MouseDoubleClick(object sender, MouseEventArgs e)
 		{
 			if (e.Button == MouseButtons.Left &&
-				DBCurrent.RunTime.ActivModule.WorkingMode == DBModuleWorkingMode.Normal &&
+				DBCurrent.RunTime.ActivModule.WorkingMode == DBModuleWorkingMode.View &&
 				this.planItem != null && this.planItem.FileLink != null)
 			{
 				DBFileSystemLevel level = DBCurrent.FileSystemManager.ModuleLevels[this.planItem.FileLink.ModuleID].FindLevel(this.planItem.FileLink.RealFileName);
@@ -366,7 +366,7 @@ namespace AlbeLor.Controls
 					// call.
 					DBCurrent.RunTime.Modules[this.planItem.FileLink.ModuleID].SelectedFileLevels.Clear();
 					DBCurrent.RunTime.Modules[this.planItem.FileLink.ModuleID].SelectedFileLevels.AddRange(level.ParentLevels.ToArray());
-					this.OnSwitchModule(this.planItem.FileLink.ModuleID, DBModuleWorkingMode.Normal);
+					this.OnSwitchModule(this.planItem.FileLink.ModuleID, DBModuleWorkingMode.View);
 					
 				}
 			}

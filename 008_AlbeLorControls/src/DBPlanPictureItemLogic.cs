@@ -60,17 +60,17 @@ namespace AlbeLor.Controls
         {
             if (this.Control.PlanItem != null)
             {
-                this.Control.DeleteButton.Visible = (Global.DBCurrent.RunTime.ActivModule.WorkingMode != DBModuleWorkingMode.Entertainment);
-                this.Control.MoveButtons.Visible = (Global.DBCurrent.RunTime.ActivModule.WorkingMode != DBModuleWorkingMode.Entertainment);
-                this.Control.EditDescriptionButton.Visible = (Global.DBCurrent.RunTime.ActivModule.WorkingMode != DBModuleWorkingMode.Entertainment);
-                this.Control.PractiseIndex.Visible = (Global.DBCurrent.RunTime.ActivModule.WorkingMode != DBModuleWorkingMode.Entertainment);
-                this.control.PractiseIndexLabel.Visible = (Global.DBCurrent.RunTime.ActivModule.WorkingMode != DBModuleWorkingMode.Entertainment);
-                this.Control.PractiseNumber.ReadOnly = (Global.DBCurrent.RunTime.ActivModule.WorkingMode == DBModuleWorkingMode.Entertainment);
-                this.Control.PractiseTime.ReadOnly = (Global.DBCurrent.RunTime.ActivModule.WorkingMode == DBModuleWorkingMode.Entertainment);
+                this.Control.DeleteButton.Visible = (Global.DBCurrent.RunTime.ActivModule.WorkingMode != DBModuleWorkingMode.View);
+                this.Control.MoveButtons.Visible = (Global.DBCurrent.RunTime.ActivModule.WorkingMode != DBModuleWorkingMode.View);
+                this.Control.EditDescriptionButton.Visible = (Global.DBCurrent.RunTime.ActivModule.WorkingMode != DBModuleWorkingMode.View);
+                this.Control.PractiseIndex.Visible = (Global.DBCurrent.RunTime.ActivModule.WorkingMode != DBModuleWorkingMode.View);
+                this.control.PractiseIndexLabel.Visible = (Global.DBCurrent.RunTime.ActivModule.WorkingMode != DBModuleWorkingMode.View);
+                this.Control.PractiseNumber.ReadOnly = (Global.DBCurrent.RunTime.ActivModule.WorkingMode == DBModuleWorkingMode.View);
+                this.Control.PractiseTime.ReadOnly = (Global.DBCurrent.RunTime.ActivModule.WorkingMode == DBModuleWorkingMode.View);
                 // The description boxes also stay read-only while the original description is in
                 // use, so only the Edit/Original button can unlock them.
-                this.Control.Description.ReadOnly = (Global.DBCurrent.RunTime.ActivModule.WorkingMode == DBModuleWorkingMode.Entertainment || Control.PlanItem.UseOriginalDescription);
-                this.Control.PractiseDescription.ReadOnly = (Global.DBCurrent.RunTime.ActivModule.WorkingMode == DBModuleWorkingMode.Entertainment || Control.PlanItem.UseOriginalDescription);
+                this.Control.Description.ReadOnly = (Global.DBCurrent.RunTime.ActivModule.WorkingMode == DBModuleWorkingMode.View || Control.PlanItem.UseOriginalDescription);
+                this.Control.PractiseDescription.ReadOnly = (Global.DBCurrent.RunTime.ActivModule.WorkingMode == DBModuleWorkingMode.View || Control.PlanItem.UseOriginalDescription);
 
             }
         }
@@ -156,7 +156,7 @@ namespace AlbeLor.Controls
             // The delete handler reads the plan entry from this tag.
             this.Control.DeleteButton.Tag = this.Control.PlanItem;
             RefreshEditDescription();
-            if ((DBModuleWorkingMode)Global.DBCurrent.RunTime.ActivModule.WorkingMode == DBModuleWorkingMode.Entertainment)
+            if ((DBModuleWorkingMode)Global.DBCurrent.RunTime.ActivModule.WorkingMode == DBModuleWorkingMode.View)
             {
                 this.Control.PractiseTime.ReadOnly = true;
             }

@@ -513,7 +513,7 @@ namespace AlbeLor.Controls
             // The active module must exist here, and it is read only for a left double-click. The
             // slide view opens only in Run mode, in the Play or Preview draw mode, and only when
             // Data is a DBPlaysItem; graphs and other data are ignored.
-            if (e.Button == MouseButtons.Left && DBCurrent.RunTime.ActivModule.WorkingMode == DBModuleWorkingMode.Run)
+            if (e.Button == MouseButtons.Left && DBCurrent.RunTime.ActivModule.WorkingMode == DBModuleWorkingMode.View)
             {
                 switch (DrawMode)
                 {

@@ -290,7 +290,7 @@ namespace AlbeLor.Controls
             // Only absolute URIs are opened. Relative or malformed text is ignored without a
             // message.
             if (!string.IsNullOrEmpty(cLink.Text) && Uri.TryCreate(cLink.Text, UriKind.Absolute, out link))
-                DBControlsWorker.OpenUrl(link);
+                DBControlsWorker.OpenUrl(link.ToString());
 
         }
 

@@ -119,7 +119,7 @@ namespace AlbeLor.Controls
 			if (DBCurrent.IsReady)
 			{
 				DBSportKind selectedSport = DBCurrent.LocalSettings.SelectedSport.Value;
-				if (selectedSport == DBSportKind.Basketball)
+				if (selectedSport == DBSportKind.BasketBall)
 				{
 					if (DBCurrent.LocalSettings.PlayersSettings[DBCurrent.LocalSettings.SelectedSport.Value].AdditionalShapesVisible || DBCurrent.LocalSettings.PlayersSettings[DBCurrent.LocalSettings.SelectedSport.Value].GymShapesVisible)
 					{

@@ -59,7 +59,7 @@ namespace AlbeLor.Controls
             if (DBCurrent.IsReady)
             {
                 if (DBCurrent.LocalSettings.PlayersSettings[DBCurrent.LocalSettings.SelectedSport.Value].AdditionalShapesVisible
-                    && DBCurrent.LocalSettings.SelectedSport.Value == DBSportKind.Soccer)
+                    && DBCurrent.LocalSettings.SelectedSport.Value == DBSportKind.FootBall)
                 {
                     cExtrasLabel.Visible = true;
                     cSportShapePicker.Visible = true;

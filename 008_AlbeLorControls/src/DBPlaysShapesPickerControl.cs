@@ -111,7 +111,7 @@ namespace AlbeLor.Controls
             // whichever style is chosen applies to that shape.
             SetLineTypesPopupShapeKey(vectorBtn.ShapeKey);
             // Lines from this button are set to end with a head before the style popup opens.
-            vectorBtn.LineEndType = DBLineEndType.Head;
+            vectorBtn.LineEndType = DBLineEndType.Arrow;
             cLineTypes.Show(vectorBtn, 0, 0);
         }
 

@@ -7,11 +7,13 @@ using AlbeLor.Global;
 
 namespace AlbeLor.Controls
 {
+#if IPLAYSTABLE_SHORT // declared in full in AlbeLorControlsInterfaces.cs
 	public interface IPlaysTable
 	{
 		Boolean Visible { get; set; }
 		DBModuleFileDataPlays ModuleData { get; set; }
 	}
+#endif
 
 	public partial class DBPlaysTableBase : UserControl, IPlaysTable
 	{

@@ -82,7 +82,7 @@ namespace AlbeLor.Controls
         {
             if (!DesignMode && DBCurrent.IsReady&cLevelsTab.TabPages!=null)
             {
-                var am=DBCurrent.RunTime.ActivModule.ModuleLogic as Modules.DBModuleBase;
+                var am=DBCurrent.RunTime.ActivModule.ModuleLogic as AlbeLor.Modules.DBModuleBase;
 
                 int i=0;
                 foreach (string s in am.LevelTitles)

@@ -15,7 +15,7 @@ namespace AlbeLor.Controls
 		private string shapeKey;
 		private DBVectorShapeGroup shapeGroup;
 		private DBLineType lineType = DBLineType.Rectangle;
-		private DBLineEndType lineEndType = DBLineEndType.NoArrow;
+		private DBLineEndType lineEndType = DBLineEndType.None;
 		private Color penColor = Color.Black;
 		private DB2DVectorCompositeShapeBase shape = null;
 		private bool isVectorShapeResetNeeded = false;

@@ -1,9 +1,8 @@
 using System;
 using System.Windows.Forms;
-using AlbeLor.Global.Logic;
+using System.ComponentModel;
 using AlbeLor.Modules;
 using AlbeLor.Global;
-using AlbeLor.Logs;
 
 namespace AlbeLor.Controls
 {

@@ -58,7 +58,7 @@ namespace AlbeLor.Controls
             // base.Init iterates the overridden SettingsControls, so both groups are loaded before
             // the default group is shown.
             base.Init();
-            ShowSport(DBSportKind.Default);
+            ShowSport(DBSportKind.None);
         }
 
         /// <summary>
@@ -78,7 +78,7 @@ namespace AlbeLor.Controls
         {
             // The Default, Empty, Custom and HorseBall kinds share the default shape set. Any kind
             // not listed here or below hides both groups.
-            this.cDefaultShapes.Visible = selectedSport == DBSportKind.Default || selectedSport == DBSportKind.Empty || selectedSport == DBSportKind.Custom || selectedSport == DBSportKind.HorseBall;
+            this.cDefaultShapes.Visible = selectedSport == DBSportKind.None || selectedSport == DBSportKind.None || selectedSport == DBSportKind.Custom || selectedSport == DBSportKind.HorseBall;
             this.cBasketBallShapes.Visible = selectedSport == DBSportKind.BasketBall;
         }
 

@@ -32,7 +32,7 @@ namespace AlbeLor.Controls
         private DBVectorImageButton cDefaultGaolieButton;
         private DBVectorImageButton cDefaultFreeButton;
 
-        private DBLineEndType lineEndType = DBLineEndType.Undefined;
+        private DBLineEndType lineEndType = DBLineEndType.NotSet;
         private DBCompositeShapesSizeControl cCompositeShapesSize;
         private DBPictureScroller cPictureScroller;
 
@@ -54,7 +54,7 @@ namespace AlbeLor.Controls
         }
 
         [Browsable(false)]
-        [DefaultValue(DBLineEndType.Undefined)]
+        [DefaultValue(DBLineEndType.NotSet)]
         public DBLineEndType LineEndType
         {
             get { return lineEndType; }
@@ -85,14 +85,14 @@ namespace AlbeLor.Controls
 
         private void ucBaseShapesPicker_ShapeClick(object sender, DBSelectedVectorImageInfoEventArgs e)
         {
-            if (LineEndType != DBLineEndType.Undefined)
+            if (LineEndType != DBLineEndType.NotSet)
             {
                 e.LineEndType = lineEndType;
             }
             OnShapeClick(e);
             // Cleared after raising, so a pending line-end style applies to one base-shape pick
             // only. Handlers of ShapeClick still see it set.
-            LineEndType = DBLineEndType.Undefined;
+            LineEndType = DBLineEndType.NotSet;
         }
 
         /// <summary>
@@ -201,7 +201,7 @@ namespace AlbeLor.Controls
             // 
             // ucBaseShapesPicker
             // 
-            this.ucBaseShapesPicker.Direction = AlbeLor.GraphicsVectorLogic.DBPictureLayoutStyle.Horizotal;
+            this.ucBaseShapesPicker.Direction = DBPictureLayoutStyle.Horizotal;
             this.ucBaseShapesPicker.Dock = System.Windows.Forms.DockStyle.Fill;
             this.ucBaseShapesPicker.Location = new System.Drawing.Point(0, 0);
             this.ucBaseShapesPicker.Margin = new System.Windows.Forms.Padding(0);
@@ -209,7 +209,7 @@ namespace AlbeLor.Controls
             this.ucBaseShapesPicker.Size = new System.Drawing.Size(210, 25);
             this.ucBaseShapesPicker.TabIndex = 0;
             this.ucBaseShapesPicker.TextButtonVisible = false;
-            this.ucBaseShapesPicker.ShapeClick += new System.EventHandler<AlbeLor.GraphicsVectorLogic.DBSelectedVectorImageInfoEventArgs>(this.ucBaseShapesPicker_ShapeClick);
+            this.ucBaseShapesPicker.ShapeClick += new System.EventHandler<DBSelectedVectorImageInfoEventArgs>(this.ucBaseShapesPicker_ShapeClick);
             // 
             // ucLineEndTypePicker
             // 
@@ -219,7 +219,7 @@ namespace AlbeLor.Controls
             this.ucLineEndTypePicker.Name = "ucLineEndTypePicker";
             this.ucLineEndTypePicker.Size = new System.Drawing.Size(210, 25);
             this.ucLineEndTypePicker.TabIndex = 1;
-            this.ucLineEndTypePicker.ShapeClick += new System.EventHandler<AlbeLor.GraphicsVectorLogic.DBSelectedVectorImageInfoEventArgs>(this.ucLineEndTypePicker_ShapeClick);
+            this.ucLineEndTypePicker.ShapeClick += new System.EventHandler<DBSelectedVectorImageInfoEventArgs>(this.ucLineEndTypePicker_ShapeClick);
             // 
             // cDefaultTextButton
             // 
@@ -432,7 +432,7 @@ namespace AlbeLor.Controls
             this.cPictureScroller.AllowDragAndDrop = false;
             this.cPictureScroller.AutoScroll = true;
             this.tlpContent.SetColumnSpan(this.cPictureScroller, 2);
-            this.cPictureScroller.Direction = AlbeLor.GraphicsVectorLogic.DBPictureLayoutStyle.Horizotal;
+            this.cPictureScroller.Direction = DBPictureLayoutStyle.Horizotal;
             this.cPictureScroller.Dock = System.Windows.Forms.DockStyle.Fill;
             this.cPictureScroller.Location = new System.Drawing.Point(0, 50);
             this.cPictureScroller.Margin = new System.Windows.Forms.Padding(0);
@@ -441,7 +441,7 @@ namespace AlbeLor.Controls
             this.cPictureScroller.ShapesGroupe = AlbeLor.GraphicsVectorLogic.DBVectorShapeGroup.HasValue;
             this.cPictureScroller.Size = new System.Drawing.Size(453, 25);
             this.cPictureScroller.TabIndex = 4;
-            this.cPictureScroller.ImageClick += new System.EventHandler<AlbeLor.GraphicsVectorLogic.DBSelectedVectorImageInfoEventArgs>(this.cPictureScroller_ImageClick);
+            this.cPictureScroller.ImageClick += new System.EventHandler<DBSelectedVectorImageInfoEventArgs>(this.cPictureScroller_ImageClick);
             // 
             // DBShapesPickerControl
             // 

@@ -118,7 +118,7 @@ namespace AlbeLor.Controls
         /// </summary>
         protected void SetCurvesVisibility()
         {
-            if (DBCurrent.RunTime.ActivModule.WorkingMode == DBModuleWorkingMode.Design)
+            if (DBCurrent.RunTime.ActivModule.WorkingMode == DBModuleWorkingMode.Edit)
                 SetCurvesVisibility(curvesVisible);
             else
                 SetCurvesVisibility(false);
@@ -728,11 +728,11 @@ namespace AlbeLor.Controls
                     break;
                 // Recording is ignored outside Design mode.
                 case DBAnimationAction.Record:
-                    if (DBCurrent.RunTime.ActivModule.WorkingMode == DBModuleWorkingMode.Design)
+                    if (DBCurrent.RunTime.ActivModule.WorkingMode == DBModuleWorkingMode.Edit)
                         RecordAnimation(e.Value);
                     break;
                 case DBAnimationAction.RecordSelected:
-                    if (DBCurrent.RunTime.ActivModule.WorkingMode == DBModuleWorkingMode.Design)
+                    if (DBCurrent.RunTime.ActivModule.WorkingMode == DBModuleWorkingMode.Edit)
                         RecordSelectedShapesAnimation(e.Value);
                     break;
                 case DBAnimationAction.GripShape:

@@ -92,7 +92,7 @@ namespace AlbeLor.Controls
         }
         public void SetWorkinMode()
         {
-            if (DBCurrent.RunTime.ActivModule.WorkingMode == DBModuleWorkingMode.Editable)
+            if (DBCurrent.RunTime.ActivModule.WorkingMode == DBModuleWorkingMode.Edit)
             {
                 cDescription.ReadOnly = false;
                 cDeleteButton.Enabled = true;

@@ -149,7 +149,7 @@ namespace AlbeLor.Controls
         }
         public void SetWorkingMode()
         {
-            if (DBCurrent.RunTime.ActivModule.WorkingMode == DBModuleWorkingMode.Editable)
+            if (DBCurrent.RunTime.ActivModule.WorkingMode == DBModuleWorkingMode.Edit)
             {
                 cAddPictureButton.Enabled = true;
             }

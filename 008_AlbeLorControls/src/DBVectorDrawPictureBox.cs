@@ -164,7 +164,7 @@ namespace AlbeLor.Controls
                 {
                     // In Play working mode, drawings in PlayGround mode take the parent playground
                     // as background instead of their own background shape.
-                    if (DrawMode == DBDrawMode.PlayGround && Data is DBModuleFileDataDrawing && DBCurrent.RunTime.ActivModule.WorkingMode == DBModuleWorkingMode.Play)
+                    if (DrawMode == DBDrawMode.PlayGround && Data is DBModuleFileDataDrawing && DBCurrent.RunTime.ActivModule.WorkingMode == DBModuleWorkingMode.View)
                     {
                         backgroundShape = (data as DBModuleFileDataDrawing).ParentPlayGround;
                     }
@@ -367,7 +367,7 @@ namespace AlbeLor.Controls
 
             if (!DesignMode)
             {
-                if (DBCurrent.RunTime.ActivModule.WorkingMode != DBModuleWorkingMode.Play)
+                if (DBCurrent.RunTime.ActivModule.WorkingMode != DBModuleWorkingMode.View)
                 {
                     // Preview, slide view and button boards are display only and ignore editing
                     // clicks.
@@ -698,7 +698,7 @@ namespace AlbeLor.Controls
                 // cancel a tool.
                 if (e.Button == MouseButtons.Right && !findUsingRigthButton && String.IsNullOrEmpty(SelectedShapeKey) && Data != null)
                 {
-                    if (DBCurrent.RunTime.ActivModule.WorkingMode != DBModuleWorkingMode.Play)
+                    if (DBCurrent.RunTime.ActivModule.WorkingMode != DBModuleWorkingMode.View)
                     {
                         ISelectableShape shape = SelectShapes(e);
 
@@ -715,7 +715,7 @@ namespace AlbeLor.Controls
         {
             base.OnDoubleClick(e);
 
-            if (DBCurrent.RunTime.ActivModule.WorkingMode != DBModuleWorkingMode.Play)
+            if (DBCurrent.RunTime.ActivModule.WorkingMode != DBModuleWorkingMode.View)
             {
 
                 // Uses the button stored in OnMouseDown, because double-click arguments do not
@@ -972,7 +972,7 @@ namespace AlbeLor.Controls
 
             if (!DesignMode)
             {
-                if (DBCurrent.RunTime.ActivModule.WorkingMode != DBModuleWorkingMode.Play)
+                if (DBCurrent.RunTime.ActivModule.WorkingMode != DBModuleWorkingMode.View)
                 {
                     if (gripStarted)
                     {
@@ -1158,7 +1158,7 @@ namespace AlbeLor.Controls
 
         private DB2DStrightCurve GetNearAxisSignalizationLine(DB2DVector vectorFrom, DB2DVector vectorTo)
         {
-            DB2DStrightCurve canvas = new DB2DStrightCurve(DBLineType.StraightLine, DBLineEndType.Arrow);
+            DB2DStrightCurve canvas = new DB2DStrightCurve(DBLineType.Solid, DBLineEndType.Arrow);
             canvas.AppearanceInfo.PenColor = Color.DarkGray;
             canvas.AppendPoint(PlayGround.Size, vectorFrom.Point);
             canvas.AppendPoint(PlayGround.Size, vectorTo.Point);
@@ -1262,7 +1262,7 @@ namespace AlbeLor.Controls
             if (!DesignMode)
             {
 
-                if (DBCurrent.RunTime.ActivModule.WorkingMode != DBModuleWorkingMode.Play)
+                if (DBCurrent.RunTime.ActivModule.WorkingMode != DBModuleWorkingMode.View)
                 {
                     if (Data != null && drawMode != DBDrawMode.Preview && drawMode != DBDrawMode.ZoomedCompositeShape && drawMode != DBDrawMode.SlideView && drawMode != DBDrawMode.Button)
                     {
@@ -1450,7 +1450,7 @@ namespace AlbeLor.Controls
                     if (!isMoution || drawMode == DBDrawMode.ZoomedCompositeShape)
                     {
                         G = Graphics.FromImage(backgroundImage);
-                        if ((Data is DBModuleFileDataDrawing && DBCurrent.RunTime.ActivModule.WorkingMode == DBModuleWorkingMode.Editor) || (Data != null && drawMode == DBDrawMode.Preview && drawMode == DBDrawMode.Button))
+                        if ((Data is DBModuleFileDataDrawing && DBCurrent.RunTime.ActivModule.WorkingMode == DBModuleWorkingMode.Edit) || (Data != null && drawMode == DBDrawMode.Preview && drawMode == DBDrawMode.Button))
                         {
                             if (Data is DBModuleFileDataDrawing)
                                 DrawShape((Data as DBModuleFileDataDrawing).ParentPlayGround, G);
@@ -1818,7 +1818,7 @@ namespace AlbeLor.Controls
         /// </summary>
         public void ProcessKeyDown(KeyEventArgs e)
         {
-            if (DBCurrent.RunTime.ActivModule.WorkingMode == DBModuleWorkingMode.Editor)
+            if (DBCurrent.RunTime.ActivModule.WorkingMode == DBModuleWorkingMode.Edit)
             {
                 PointF moveVector = PointF.Empty;
                 switch (e.KeyCode)
@@ -1981,7 +1981,7 @@ namespace AlbeLor.Controls
 
         public void ProcessKeyUp(KeyEventArgs e)
         {
-            if (DBCurrent.RunTime.ActivModule.WorkingMode == DBModuleWorkingMode.Editor)
+            if (DBCurrent.RunTime.ActivModule.WorkingMode == DBModuleWorkingMode.Edit)
             {
                 // Releasing Shift clears the snap guides and commits any pending keyboard move to
                 // history.
@@ -2069,7 +2069,7 @@ namespace AlbeLor.Controls
                 }
 
                 DrawShape(BackgroundShape, drawingTool);
-                if (DBCurrent.RunTime.ActivModule.WorkingMode == DBModuleWorkingMode.Editor)
+                if (DBCurrent.RunTime.ActivModule.WorkingMode == DBModuleWorkingMode.Edit)
                 {
                     if (drawMode == DBDrawMode.Play || drawMode == DBDrawMode.Tactics)
                     {
@@ -2333,7 +2333,7 @@ namespace AlbeLor.Controls
             if (mouseButton == MouseButtons.Right)
             {
 
-                if (DBCurrent.RunTime.ActivModule.WorkingMode == DBModuleWorkingMode.Editor)
+                if (DBCurrent.RunTime.ActivModule.WorkingMode == DBModuleWorkingMode.Edit)
                 {
                     //Pokud se jedná o složený základní objekt (šipky, atd.), který má text, umožníme uživateli změnit text
                     if (selectedShape is DB2DVectorCompositeShapeBase && (selectedShape as DB2DVectorCompositeShapeBase).EnableText || selectedShape is DB2DBaseText)
@@ -2586,7 +2586,7 @@ namespace AlbeLor.Controls
                 cm.Items.Add(saveImage);
                 saveImage.Click += new EventHandler(item_Click);
 
-                if (DBCurrent.RunTime.ActivModule.WorkingMode == DBModuleWorkingMode.Editor && selectedShape != null)
+                if (DBCurrent.RunTime.ActivModule.WorkingMode == DBModuleWorkingMode.Edit && selectedShape != null)
                 {
                     switch (selectedShape.ShapeKey)
                     {
@@ -2623,7 +2623,7 @@ namespace AlbeLor.Controls
 
                 }
 
-                if (DBCurrent.RunTime.ActivModule.WorkingMode == DBModuleWorkingMode.Editor)
+                if (DBCurrent.RunTime.ActivModule.WorkingMode == DBModuleWorkingMode.Edit)
                 {
                     if (selectedShape != null)
                     {

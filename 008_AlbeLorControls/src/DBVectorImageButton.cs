@@ -162,9 +162,9 @@ namespace AlbeLor.Controls
     #endregion
 
     #region LineEndType
-    DBLineEndType lineEndType = DBLineEndType.Transparent;
+    DBLineEndType lineEndType = DBLineEndType.NotSet;
     [Browsable(true)]
-    [DefaultValue(DBLineEndType.Transparent)]
+    [DefaultValue(DBLineEndType.NotSet)]
     [Category("AlbeLor")]
     public DBLineEndType LineEndType
       {

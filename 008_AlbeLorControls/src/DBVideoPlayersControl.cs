@@ -4,7 +4,6 @@ using System.ComponentModel;
 using System.Windows.Forms;
 using System.IO;
 
-using BinaryLogic;
 using AlbeLor.Global;
 using AlbeLor.Modules;
 
@@ -194,7 +193,7 @@ namespace AlbeLor.Controls
                 cVideoLabel.TextTranslated = true;
                 switch (VideoType)
                 {
-                    case DBVideoType.WindowsMediaPlayer:
+                    case DBVideoType.LocalVideo:
                         cWMPlayer.Visible = true;
                         string sPath = DBControlsWorker.GetVideoFilePath(ModuleData.VideoInfo.VideoPath);
                         if (File.Exists(sPath))
@@ -209,7 +208,7 @@ namespace AlbeLor.Controls
                             DBControlsWorker.ShowErrorMessage(DBCurrent.Translator.Errors.VideoNotFoundError.Text, null);
                         }
                         break;
-                    case DBVideoType.YourTube:
+                    case DBVideoType.RemoteVideo:
                         cYoutubePlayer.Visible = true;
                         // new Uri throws UriFormatException for a relative or malformed path; it
                         // is not caught here.
@@ -227,11 +226,11 @@ namespace AlbeLor.Controls
         {
             switch (VideoType)
             {
-                case DBVideoType.WindowsMediaPlayer:
+                case DBVideoType.LocalVideo:
                     cWMPlayer.Visible = false;
                     cWMPlayer.Stop();
                     break;
-                case DBVideoType.YourTube:
+                case DBVideoType.RemoteVideo:
                     cYoutubePlayer.Visible = false;
                     cYoutubePlayer.Url = null;
                     break;

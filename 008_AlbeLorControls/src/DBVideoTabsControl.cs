@@ -46,13 +46,13 @@ namespace AlbeLor.Controls
         private void cWindoesMediaPlayerButton_Click(object sender, EventArgs e)
         {
             // The field is set before raising, so handlers that read VideoType see the new value.
-            videoType = DBVideoType.WindowsMediaPlayer;
+            videoType = DBVideoType.LocalVideo;
             OnVideoTypeChanged(videoType);
         }
 
         private void cYouTubeButton_Click(object sender, EventArgs e)
         {
-            videoType = DBVideoType.YourTube;
+            videoType = DBVideoType.RemoteVideo;
             OnVideoTypeChanged(videoType);
         }
     }

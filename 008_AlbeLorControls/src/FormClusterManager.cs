@@ -146,7 +146,7 @@ namespace AlbeLor.Controls
                         DBClusterState clusterState = DBClusterWorker.GetClusterState(clusterFileSystemLevel, localFileSystemLevel, clusterFileSystem.DeletedFiles, DBCurrent.FileSystemManager.DeletedFiles);
 
                         // pokud stav souboru neni NotInCluster, pak jej pridej do seznamu
-                        if (clusterState != DBClusterState.NotInCluster)
+                        if (clusterState != DBClusterState.NotOnCluster)
                         {
                             string createdBy = "";
                             string modifiedBy = "";
@@ -214,7 +214,7 @@ namespace AlbeLor.Controls
                         {
                             // Only files missing locally are added here. Files present on both
                             // sides were added in the first pass, so no file gets two rows.
-                            if (localFileSystemLevel == null && clusterState != DBClusterState.NotInCluster)
+                            if (localFileSystemLevel == null && clusterState != DBClusterState.NotOnCluster)
                             {
                                 this.cPractisesGrid.Rows.Add(
                                     false,
@@ -782,12 +782,12 @@ namespace AlbeLor.Controls
         {
             // The upload and download states do not overlap, so a new row never has both actions
             // preset.
-            return state == DBClusterState.OnlyLocal || state == DBClusterState.NewerThatUploaded;
+            return state == DBClusterState.LocalFileCreated || state == DBClusterState.DifferentForUpload;
         }
 
         private static bool CanDownload(DBClusterState state)
         {
-            return state == DBClusterState.OnlyCluster || state == DBClusterState.OlderThatDownloaded;
+            return state == DBClusterState.ClusterFileCreated || state == DBClusterState.DifferentForDownload;
         }
 
         private object UploadFileToClusterOperation(BackgroundWorker worker, params object[] parameters)
@@ -954,11 +954,11 @@ namespace AlbeLor.Controls
             {
                 // Download can be chosen in these states. Choosing it clears upload and delete, so
                 // a row keeps at most one action.
-                if (state == DBClusterState.OlderThatDownloaded
-                    || state == DBClusterState.OnlyCluster
-                    || state == DBClusterState.SameAsOnCluster
-                    || state == DBClusterState.ClusterDeleted
-                    || state == DBClusterState.NewerThatUploaded)
+                if (state == DBClusterState.DifferentForDownload
+                    || state == DBClusterState.ClusterFileCreated
+                    || state == DBClusterState.OK
+                    || state == DBClusterState.ClusterFileWasDeleted
+                    || state == DBClusterState.DifferentForUpload)
                 {
                     row.Cells[cPractisesGrid.Columns[cDownloadActionColumn.Name].Index].Value = true;
                     row.Cells[cPractisesGrid.Columns[cUploadActionColumn.Name].Index].Value = false;
@@ -969,11 +969,11 @@ namespace AlbeLor.Controls
             if (cPractisesGrid.Columns[cUploadActionColumn.Name].Index == e.ColumnIndex)
             {
                 // Upload can be chosen in these states. Choosing it clears download and delete.
-                if (state == DBClusterState.NewerThatUploaded
-                    || state == DBClusterState.LocalDeleted
-                    || state == DBClusterState.OlderThatDownloaded
-                    || state == DBClusterState.OnlyLocal
-                    || state == DBClusterState.SameAsOnCluster)
+                if (state == DBClusterState.DifferentForUpload
+                    || state == DBClusterState.LocalFileWasDeleted
+                    || state == DBClusterState.DifferentForDownload
+                    || state == DBClusterState.LocalFileCreated
+                    || state == DBClusterState.OK)
                 {
                     row.Cells[cPractisesGrid.Columns[cUploadActionColumn.Name].Index].Value = true;
                     row.Cells[cPractisesGrid.Columns[cDownloadActionColumn.Name].Index].Value = false;
@@ -984,8 +984,8 @@ namespace AlbeLor.Controls
             if (cPractisesGrid.Columns[cDeleteActionColumn.Name].Index == e.ColumnIndex)
             {
                 // Delete can be chosen only for a file already deleted on one side.
-                if (state == DBClusterState.ClusterDeleted
-                    || state == DBClusterState.LocalDeleted)
+                if (state == DBClusterState.ClusterFileWasDeleted
+                    || state == DBClusterState.LocalFileWasDeleted)
                 {
                     row.Cells[cPractisesGrid.Columns[cDeleteActionColumn.Name].Index].Value = true;
                     row.Cells[cPractisesGrid.Columns[cUploadActionColumn.Name].Index].Value = false;

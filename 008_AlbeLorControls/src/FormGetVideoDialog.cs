@@ -113,7 +113,7 @@ namespace AlbeLor.Controls
                 {
                     switch (nullable.GetValueOrDefault())
                     {
-                        case DBVideoType.Remote:
+                        case DBVideoType.RemoteVideo:
                             if (!this.cVideoPath.Text.StartsWith("http://") && !this.cVideoPath.Text.StartsWith("https://"))
                             {
                                 DBControlsWorker.ShowMessage(DBCurrent.Translator.Messages.InvalidHtmlPath.Text);
@@ -150,14 +150,14 @@ namespace AlbeLor.Controls
         {
             switch (videoType)
             {
-                case DBVideoType.Local:
+                case DBVideoType.LocalVideo:
                     // Changing the type discards whatever was typed.
                     this.cVideoPath.Text = "";
                     // Leaves room for the browse button plus a 10 px margin.
                     this.cVideoPath.Width = this.Width - 10 - this.cVideoPathButton.Width;
                     this.cVideoPathButton.Visible = true;
                     break;
-                case DBVideoType.Remote:
+                case DBVideoType.RemoteVideo:
                     this.cVideoPath.Text = "http://";
                     this.cVideoPath.Width = this.Width - 10;
                     this.cVideoPathButton.Visible = false;

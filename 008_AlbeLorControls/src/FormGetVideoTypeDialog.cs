@@ -36,7 +36,7 @@ namespace AlbeLor.Controls
             if (confirmButtons == DialogResult.OK)
             {
                 // Only OK writes VideoType. Cancel leaves it unchanged.
-                this.videoType = cLocalVideoType.Checked ? DBVideoType.Local : DBVideoType.Remote;
+                this.videoType = cLocalVideoType.Checked ? DBVideoType.LocalVideo : DBVideoType.RemoteVideo;
             }
         }
 

@@ -2,7 +2,6 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
 
-using AlbeLor.Build;
 using AlbeLor.Global;
 
 namespace AlbeLor.Controls

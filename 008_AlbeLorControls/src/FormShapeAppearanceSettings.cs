@@ -268,7 +268,7 @@ namespace AlbeLor.Controls
 			case DBLineType.SolidArrowCenter:
 				// The first two ticks would sit under the start arrowhead of a DoubleArrow, which
 				// spans x = 0.2 to 0.3.
-				if (lineEndType != DBLineEndType.DoubleArrow)
+				if (lineEndType != DBLineEndType.BothSideArrow)
 				{
 					AddLine(appearanceInfo, baseCompositeShape, 0.2f, 0.44f, 0.2f, 0.56f);
 					AddLine(appearanceInfo, baseCompositeShape, 0.3f, 0.44f, 0.3f, 0.56f);
@@ -280,10 +280,10 @@ namespace AlbeLor.Controls
 				switch (lineEndType)
 				{
 				case DBLineEndType.Arrow:
-				case DBLineEndType.FilledArrow:
+				case DBLineEndType.SolidArrow:
 					break;
 				default:
-					if (lineEndType != DBLineEndType.DoubleArrow)
+					if (lineEndType != DBLineEndType.BothSideArrow)
 					{
 						AddLine(appearanceInfo, baseCompositeShape, 0.7f, 0.44f, 0.7f, 0.56f);
 					}
@@ -292,10 +292,10 @@ namespace AlbeLor.Controls
 				switch (lineEndType)
 				{
 				case DBLineEndType.Arrow:
-				case DBLineEndType.FilledArrow:
+				case DBLineEndType.SolidArrow:
 					break;
 				default:
-					if (lineEndType != DBLineEndType.DoubleArrow && lineEndType == DBLineEndType.None)
+					if (lineEndType != DBLineEndType.BothSideArrow && lineEndType == DBLineEndType.None)
 					{
 						AddLine(appearanceInfo, baseCompositeShape, 0.8f, 0.44f, 0.8f, 0.56f);
 					}
@@ -322,12 +322,12 @@ namespace AlbeLor.Controls
 				{
 					// With a DoubleArrow the pair starts at 0.23, inside the start arrowhead.
 					// Arrow ends stop at 0.77, short of the tip at 0.8.
-					float fromX = ((lineEndType != DBLineEndType.DoubleArrow) ? 0.2f : 0.23f);
+					float fromX = ((lineEndType != DBLineEndType.BothSideArrow) ? 0.2f : 0.23f);
 					switch (lineEndType)
 					{
 					case DBLineEndType.Arrow:
-					case DBLineEndType.FilledArrow:
-					case DBLineEndType.DoubleArrow:
+					case DBLineEndType.SolidArrow:
+					case DBLineEndType.BothSideArrow:
 					{
 						float toX = 0.77f;
 						AddLine(appearanceInfo, baseCompositeShape, fromX, 0.47f, toX, 0.47f);
@@ -345,7 +345,7 @@ namespace AlbeLor.Controls
 					break;
 				}
 			case DBLineType.DashArc:
-				if (lineEndType != DBLineEndType.DoubleArrow)
+				if (lineEndType != DBLineEndType.BothSideArrow)
 				{
 					// Half circles of radius 0.1 with centers 0.12 apart, alternating upper and
 					// lower halves, form a wave.
@@ -368,12 +368,12 @@ namespace AlbeLor.Controls
 				break;
 			case DBLineType.Line2LinesDash:
 				{
-					float fromX = ((lineEndType != DBLineEndType.DoubleArrow) ? 0.2f : 0.23f);
+					float fromX = ((lineEndType != DBLineEndType.BothSideArrow) ? 0.2f : 0.23f);
 					switch (lineEndType)
 					{
 					case DBLineEndType.Arrow:
-					case DBLineEndType.FilledArrow:
-					case DBLineEndType.DoubleArrow:
+					case DBLineEndType.SolidArrow:
+					case DBLineEndType.BothSideArrow:
 					{
 						float toX = 0.77f;
 						AddLine(appearanceInfo, baseCompositeShape, fromX, 0.47f, toX, 0.47f);
@@ -400,12 +400,12 @@ namespace AlbeLor.Controls
 				}
 			case DBLineType.LineDashes:
 				{
-					float fromX = ((lineEndType != DBLineEndType.DoubleArrow) ? 0.2f : 0.23f);
+					float fromX = ((lineEndType != DBLineEndType.BothSideArrow) ? 0.2f : 0.23f);
 					switch (lineEndType)
 					{
 					case DBLineEndType.Arrow:
-					case DBLineEndType.FilledArrow:
-					case DBLineEndType.DoubleArrow:
+					case DBLineEndType.SolidArrow:
+					case DBLineEndType.BothSideArrow:
 					{
 						float toX = 0.77f;
 						AddLine(appearanceInfo, baseCompositeShape, fromX, 0.47f, toX, 0.47f);
@@ -438,7 +438,7 @@ namespace AlbeLor.Controls
 					break;
 				}
 			case DBLineType.DoublearArc:
-				if (lineEndType != DBLineEndType.DoubleArrow)
+				if (lineEndType != DBLineEndType.BothSideArrow)
 				{
 					// Centers are 0.2 apart with radius 0.1, so each half circle meets the next on
 					// y = 0.5, e.g. 0.2 + 0.1 = 0.4 - 0.1.
@@ -461,7 +461,7 @@ namespace AlbeLor.Controls
 				AddArc(appearanceInfo, baseCompositeShape, 0.6f, 0.5f, 0.1f, 180f, 180f);
 				AddLine(appearanceInfo, baseCompositeShape, 0.7f, 0.5f, 0.8f, 0.5f);
 				break;
-			case DBLineType.Zigzag:
+			case DBLineType.ZigZag:
 				AddLine(appearanceInfo, baseCompositeShape, 0.2f, 0.5f, 0.25f, 0.4f);
 				AddLine(appearanceInfo, baseCompositeShape, 0.25f, 0.4f, 0.35f, 0.6f);
 				AddLine(appearanceInfo, baseCompositeShape, 0.35f, 0.6f, 0.45f, 0.4f);
@@ -476,13 +476,13 @@ namespace AlbeLor.Controls
 				// Composed of two samples in the same composite: a plain Line with the chosen end,
 				// then a Zigzag with no end.
 				FillCurveToImage(appearanceInfo, DBLineType.Line, lineEndType, baseCompositeShape);
-				FillCurveToImage(appearanceInfo, DBLineType.Zigzag, DBLineEndType.None, baseCompositeShape);
+				FillCurveToImage(appearanceInfo, DBLineType.ZigZag, DBLineEndType.None, baseCompositeShape);
 				break;
 			case DBLineType.BoldLineAndArc:
 			{
 				// The straight line starts at 0.1, or at 0.2 when a DoubleArrow start arrowhead is
 				// drawn, and the DoublearArc wave is laid over it.
-				float fromX = ((lineEndType != DBLineEndType.DoubleArrow) ? 0.1f : 0.2f);
+				float fromX = ((lineEndType != DBLineEndType.BothSideArrow) ? 0.1f : 0.2f);
 				AddLine(appearanceInfo, baseCompositeShape, fromX, 0.5f, 0.8f, 0.5f);
 				FillCurveToImage(appearanceInfo, DBLineType.DoublearArc, lineEndType, baseCompositeShape);
 				break;
@@ -499,7 +499,7 @@ namespace AlbeLor.Controls
 				AddLine(appearanceInfo, baseCompositeShape, 0.8f, 0.5f, 0.7f, 0.4f);
 				AddLine(appearanceInfo, baseCompositeShape, 0.8f, 0.5f, 0.7f, 0.6f);
 				break;
-			case DBLineEndType.FilledArrow:
+			case DBLineEndType.SolidArrow:
 				// A filled triangle: tip at (0.8, 0.5), base at x = 0.7 from y = 0.4 to 0.6.
 				AddPolygon(appearanceInfo, baseCompositeShape, new List<float> { 0.8f, 0.5f, 0.7f, 0.4f, 0.7f, 0.6f });
 				break;
@@ -511,7 +511,7 @@ namespace AlbeLor.Controls
 				AddLine(appearanceInfo, baseCompositeShape, 0.87f, 0.4f, 0.87f, 0.6f);
 				AddLine(appearanceInfo, baseCompositeShape, 0.8f, 0.5f, 0.87f, 0.5f);
 				break;
-			case DBLineEndType.DoubleArrow:
+			case DBLineEndType.BothSideArrow:
 				AddLine(appearanceInfo, baseCompositeShape, 0.8f, 0.5f, 0.7f, 0.4f);
 				AddLine(appearanceInfo, baseCompositeShape, 0.8f, 0.5f, 0.7f, 0.6f);
 				AddLine(appearanceInfo, baseCompositeShape, 0.2f, 0.5f, 0.3f, 0.4f);

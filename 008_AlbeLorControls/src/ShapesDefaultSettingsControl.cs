@@ -52,7 +52,7 @@ namespace AlbeLor.Controls
             
             this.changeEventsEnabled = true;
             // Init always opens on the hockey shape set.
-            ShowSportSettings(DBSportKind.Hockey);
+            ShowSportSettings(DBSportKind.IceHockey);
         }
 
         /// <summary>
