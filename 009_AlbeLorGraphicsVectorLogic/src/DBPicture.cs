@@ -16,6 +16,8 @@ namespace AlbeLor.GraphicsVectorLogic
         [NonSerialized]
         private Bitmap bitmap;
         private byte[] pictureData;
+        [NonSerialized]
+        private bool dataChanged;
 
         public DBPicture()
         {
@@ -34,7 +36,7 @@ namespace AlbeLor.GraphicsVectorLogic
         public Bitmap Bitmap
         {
             get { return bitmap; }
-            set { bitmap = value; }
+            set { bitmap = value; dataChanged = true; }
         }
 
         /// <summary>
@@ -43,7 +45,21 @@ namespace AlbeLor.GraphicsVectorLogic
         public byte[] PictureData
         {
             get { return pictureData; }
-            set { pictureData = value; }
+            set { pictureData = value; dataChanged = true; }
+        }
+
+        /// <summary>
+        /// Pravda, když se obrázek od posledního vynulování změnil.
+        /// </summary>
+        [XmlIgnore]
+        public bool DataChanged
+        {
+            get { return dataChanged; }
+        }
+
+        public void ResetDataChanged()
+        {
+            dataChanged = false;
         }
 
         /// <summary>
