@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using AlbeLor.XmlLogic;
 using System.Xml;
 using System.Xml.Serialization;
-using AlbeLor.Utils;
 
 namespace AlbeLor.Modules
 {

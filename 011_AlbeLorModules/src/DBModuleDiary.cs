@@ -3,7 +3,6 @@ using System.Xml.Serialization;
 
 using System.Drawing;
 
-using AlbeLor.Drawing;
 using AlbeLor.Global;
 using AlbeLor.XmlLogic;
 

@@ -5,7 +5,6 @@ using System.Windows.Forms;
 using System.Xml.Serialization;
 
 
-using AlbeLor.Drawing;
 using AlbeLor.Global;
 using AlbeLor.XmlLogic;
 

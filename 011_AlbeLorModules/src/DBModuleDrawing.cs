@@ -8,9 +8,7 @@ using AlbeLor.GraphicsVectorLogic;
 using System.Drawing;
 using AlbeLor.NetLogic;
 using AlbeLor.Global;
-using AlbeLor.Managers;
 using System.Drawing.Drawing2D;
-using AlbeLor.Lessons;
 
 namespace AlbeLor.Modules
 {

@@ -2,12 +2,10 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using AlbeLor.Global;
-using AlbeLor.Images;
 using System.Xml.Serialization;
 using System.IO;
 using AlbeLor.XmlLogic;
 using AlbeLor.BinaryLogic;
-using AlbeLor.Managers;
 
 namespace AlbeLor.Modules
 {

@@ -4,10 +4,7 @@ using System.Text;
 using AlbeLor.GraphicsVectorLogic;
 using System.Xml.Serialization;
 using AlbeLor.Global;
-using AlbeLor.Modules.Terms.Data_Layer;
-using AlbeLor.Modules.Layout.Data_Layer;
 using AlbeLor.Modules.Modules.Cards.Data_Layer;
-using AlbeLor.Extensions;
 
 namespace AlbeLor.Modules
 {

@@ -4,7 +4,6 @@ using System.Linq;
 using System.Xml.Serialization;
 using System.IO;
 using System.Xml;
-using XmlLogic;
 using System.Windows.Forms;
 using AlbeLor.Global;
 

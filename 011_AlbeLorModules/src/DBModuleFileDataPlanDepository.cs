@@ -6,7 +6,6 @@ using System.Xml.Serialization;
 using System.Xml;
 using System.IO;
 using AlbeLor.BinaryLogic;
-using AlbeLor.Images;
 
 namespace AlbeLor.Modules
 {

@@ -9,7 +9,6 @@ using System.Xml.Serialization;
 
 using AlbeLor.Global;
 using AlbeLor.GraphicsVectorLogic;
-using Splicer.Renderer;
 
 namespace AlbeLor.Modules
 {

@@ -2,7 +2,6 @@ using System;
 using AlbeLor.Global;
 using AlbeLor.XmlLogic;
 using System.Drawing;
-using AlbeLor.Managers;
 using System.Xml.Serialization;
 
 namespace AlbeLor.Modules

@@ -5,7 +5,6 @@ using System.Xml.Serialization;
 using System.Drawing;
 using System.Drawing.Drawing2D;
 
-using AlbeLor.Drawing;
 using AlbeLor.Global;
 using AlbeLor.XmlLogic;
 
@@ -230,7 +229,6 @@ namespace AlbeLor.Modules
     private void PrintTextPractisesType1(Rectangle printingArea, Graphics graphics, ref bool hasMorePages)
     {
       DBTranslator translator = DBCurrent.Translator;
-      string[] simpleWords = translator.SimpleWords;
 
       // Vertical spacing is 1% of the printable height; a 1000-unit area gives a gap of 10.
       int intervalVertical = (int)Math.Round((float)printingArea.Height / 1000f * 10f);

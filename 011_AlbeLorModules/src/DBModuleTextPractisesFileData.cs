@@ -7,7 +7,6 @@ using System.Xml.Serialization;
 
 using AlbeLor.GraphicsVectorLogic;
 
-using AlbeLor.Drawing;
 using AlbeLor.Global;
 using AlbeLor.XmlLogic;
 

@@ -430,9 +430,9 @@ namespace AlbeLor.Modules
         /// it must lie between 0 and Count - 1. Example: moving index 0 to 2 in [A,B,C] gives
         /// [B,C,A].
         /// </summary>
-        public static void MoveListItems(List<DBPlanItem> items, int oldIndex, int newIndex)
+        public static void MoveListItems<T>(List<T> items, int oldIndex, int newIndex)
         {
-            DBPlanItem item = items[oldIndex];
+            T item = items[oldIndex];
             items.RemoveAt(oldIndex);
             items.Insert(newIndex, item);
         }

@@ -376,21 +376,21 @@ namespace AlbeLor.Modules
                         }
                         else
                             return null;
-                    case DBDefaultShapeType.FootBallDoubleCone:
-                    case DBDefaultShapeType.FootBallConeBlue:
-                    case DBDefaultShapeType.FootBallConeStickRed:
-                    case DBDefaultShapeType.FootBallConeStickBlue:
-                    case DBDefaultShapeType.FootBallBigConeRed:
-                    case DBDefaultShapeType.FootBallStick:
+                    case DBDefaultShapeType.DoubleCone:
+                    case DBDefaultShapeType.ConeBlue:
+                    case DBDefaultShapeType.ConeStickRed:
+                    case DBDefaultShapeType.ConeStickBlue:
+                    case DBDefaultShapeType.MaxiCone:
+                    case DBDefaultShapeType.Stick:
                         DB2DVectorCompositeShape fbShapeObject = GetFootBallObject(figureType, rotationIndex);
                         fbShapeObject.SizeInfo.Width = 675;
                         fbShapeObject.SizeInfo.Height = 420;
                         fbShapeObject.CenterVector = new DB2DVector(xEnd, yEnd);
                         return fbShapeObject;
-                    case DBDefaultShapeType.FootBallNet3DBack:
-                    case DBDefaultShapeType.FootBallNet3DFront:
-                    case DBDefaultShapeType.FootBallNet3DLeft:
-                    case DBDefaultShapeType.FootBallNet3DRight:
+                    case DBDefaultShapeType.FootBallNetBack:
+                    case DBDefaultShapeType.FootBallNetFront:
+                    case DBDefaultShapeType.FootBallNetLeft:
+                    case DBDefaultShapeType.FootBallNetRight:
                         DB2DVectorCompositeShape fbShapeNet = GetFootBallNet(figureType, description);
                         fbShapeNet.SizeInfo.Width = 675;
                         fbShapeNet.SizeInfo.Height = 420;
@@ -400,8 +400,8 @@ namespace AlbeLor.Modules
                         DB2DVectorCompositeShape returnFigure = DBVectorShapesStorage.VectorShapes.GetDefaultShape(figureType);
                         switch (figureType)
                         {
-                            case DBDefaultShapeType.FootBallBall:
-                            case DBDefaultShapeType.FootBallGoal:
+                            case DBDefaultShapeType.Ball:
+                            case DBDefaultShapeType.MaxiNet:
                                 break;
                             default:
                                 // Ball and goal shapes ignore the stored description. Every other
@@ -416,8 +416,8 @@ namespace AlbeLor.Modules
                             // These two shapes use a different rotation origin. Index 0 becomes
                             // rotation 8 for them and 2 for the others, and each higher index
                             // steps back by one.
-                            if(figureType == DBDefaultShapeType.FreePlayGroundShape 
-                                || figureType == DBDefaultShapeType.FootBallConeStickRed)
+                            if(figureType == DBDefaultShapeType.HalfMoon 
+                                || figureType == DBDefaultShapeType.ConeStickRed)
                                 returnFigure.TransformationsInfo.RotationInfo.Set(8 - rotationIndex);
                             else
                                 returnFigure.TransformationsInfo.RotationInfo.Set(2 - rotationIndex);
@@ -427,7 +427,7 @@ namespace AlbeLor.Modules
                         if (returnFigure.EnableMultiShape)
                             returnFigure.MultiShapeIndex = rotationIndex;
 
-                        if (figureType == DBDefaultShapeType.FootBallBus)
+                        if (figureType == DBDefaultShapeType.Obstacle)
                         {
                             // The bus shape is stored at half scale on both axes.
                             returnFigure.TransformationsInfo.ZoomInfo.ZoomX = returnFigure.TransformationsInfo.ZoomInfo.ZoomY = 0.5;
@@ -444,25 +444,25 @@ namespace AlbeLor.Modules
             string path = "";
             switch (figureType)
             {
-                case DBDefaultShapeType.FootBallDoubleCone:
+                case DBDefaultShapeType.DoubleCone:
                     path = "FootBall_Objects_220DoubleConeRed.xml";
                     break;
-                case DBDefaultShapeType.FootBallCone:
+                case DBDefaultShapeType.Cone:
                     path = "FootBall_Objects_160ConeRed.xml";
                     break;
-                case DBDefaultShapeType.FootBallConeBlue:
+                case DBDefaultShapeType.ConeBlue:
                     path = "FootBall_Objects_170ConeBlue.xml";
                     break;
-                case DBDefaultShapeType.FootBallConeStickRed:
+                case DBDefaultShapeType.ConeStickRed:
                     path = "FootBall_Objects_180ConeStickRed.xml";
                     break;
-                case DBDefaultShapeType.FootBallConeStickBlue:
+                case DBDefaultShapeType.ConeStickBlue:
                     path = "FootBall_Objects_190ConeStickBlue.xml";
                     break;
-                case DBDefaultShapeType.FootBallBigConeRed:
+                case DBDefaultShapeType.MaxiCone:
                     path = "FootBall_Objects_200BigConeRed.xml";
                     break;
-                case DBDefaultShapeType.FootBallStick:
+                case DBDefaultShapeType.Stick:
                     path = "FootBall_Objects_210Stick.xml";
                     break;
                 default:
@@ -495,16 +495,16 @@ namespace AlbeLor.Modules
             string path = "";
             switch (figureType)
             {
-                case DBDefaultShapeType.FootBallNet3DBack:
+                case DBDefaultShapeType.FootBallNetBack:
                     path = "FootBall_Objects_500Net3DBack.xml";
                     break;
-                case DBDefaultShapeType.FootBallNet3DFront:
+                case DBDefaultShapeType.FootBallNetFront:
                     path = "FootBall_Objects_510Net3DFront.xml";
                     break;
-                case DBDefaultShapeType.FootBallNet3DLeft:
+                case DBDefaultShapeType.FootBallNetLeft:
                     path = "FootBall_Objects_520Net3DLeft.xml";
                     break;
-                case DBDefaultShapeType.FootBallNet3DRight:
+                case DBDefaultShapeType.FootBallNetRight:
                     path = "FootBall_Objects_530Net3DRight.xml";
                     break;
                 default:
@@ -515,14 +515,14 @@ namespace AlbeLor.Modules
 
             switch (figureType)
             {
-                case DBDefaultShapeType.FootBallNet3DBack:
-                case DBDefaultShapeType.FootBallNet3DFront:
+                case DBDefaultShapeType.FootBallNetBack:
+                case DBDefaultShapeType.FootBallNetFront:
                     // Each step shrinks the net by 0.3. Number 1 keeps zoom 1.0, number 2 gives
                     // 0.7, and an unparsable description (0) gives 1.3.
                     shape.TransformationsInfo.ZoomInfo.ZoomX = shape.TransformationsInfo.ZoomInfo.ZoomY = 1 - (number - 1) * 0.3;
                     break;
-                case DBDefaultShapeType.FootBallNet3DLeft:
-                case DBDefaultShapeType.FootBallNet3DRight:
+                case DBDefaultShapeType.FootBallNetLeft:
+                case DBDefaultShapeType.FootBallNetRight:
                     // Side nets are one step smaller than back and front nets for the same number.
                     // Number 1 gives 0.7, number 2 gives 0.4, and 0 gives 1.0.
                     shape.TransformationsInfo.ZoomInfo.ZoomX = shape.TransformationsInfo.ZoomInfo.ZoomY = 1 - (number) * 0.3;
@@ -632,8 +632,8 @@ namespace AlbeLor.Modules
                 Color color = Color.FromArgb(255, Color.FromArgb(argb));
                 curve.DrawStraight = !spline;
                 curve.AppearanceInfo.PenColor = color;
-                curve.LineEndType = endPointType;
-                curve.LineType = lineType;
+                curve.LineEndType = (DBLineEndType)endPointType;
+                curve.LineType = (DBLineType)lineType;
                 curve.AppearanceInfo.PenWidth = 1f;
                 curve.AppearanceInfo.SmoothDepth = 1;
 

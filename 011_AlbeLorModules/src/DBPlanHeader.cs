@@ -1,7 +1,6 @@
 using System;
 using System.Xml.Serialization;
 using System.Xml;
-using XmlLogic;
 using System.Windows.Forms;
 using AlbeLor.Global;
 

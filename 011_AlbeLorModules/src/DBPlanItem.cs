@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using XmlLogic;
 using System.Xml.Serialization;
 using AlbeLor.Global;
 

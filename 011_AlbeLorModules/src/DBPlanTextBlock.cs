@@ -1,5 +1,4 @@
 using System;
-using XmlLogic;
 using System.Xml.Serialization;
 
 namespace AlbeLor.Modules

@@ -1,16 +1,9 @@
 using System;
 using AlbeLor.Global;
 using AlbeLor.BinaryLogic;
-using AlbeLor.RandomLogic;
-using AlbeLor.Localization;
-using AlbeLor.Managers;
-using AlbeLor.Utils;
-using AlbeLor.Images;
 using iTextSharp.text;
 using AlbeLor.NetLogic;
 using System.Security.Cryptography;
-using AlbeLor.Presentation;
-using AlbeLor.Lessons;
 
 namespace AlbeLor.Modules
 {

@@ -2,7 +2,6 @@ using System.Collections.Generic;
 using System.Xml.Serialization;
 using AlbeLor.Global;
 using AlbeLor.Global.Settings.Local.Performance;
-using AlbeLor.Extensions;
 
 namespace AlbeLor.Modules
 {

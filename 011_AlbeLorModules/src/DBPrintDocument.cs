@@ -5,6 +5,8 @@ using System.Drawing.Imaging;
 using System.IO;
 using iTextSharp.text;
 using iTextSharp.text.pdf;
+using Image = System.Drawing.Image;
+using Rectangle = System.Drawing.Rectangle;
 
 namespace AlbeLor.Modules
 {
@@ -196,8 +198,10 @@ namespace AlbeLor.Modules
 
 		private static void AddImageToPdf(Document doc, Image image)
 		{
-			// The page image is converted through BMP format before being added.
-			iTextSharp.text.Image img = iTextSharp.text.Image.GetInstance(image, ImageFormat.Bmp);
+			// The page image is converted through PNG bytes before being added.
+			MemoryStream png = new MemoryStream();
+			image.Save(png, ImageFormat.Png);
+			iTextSharp.text.Image img = iTextSharp.text.Image.GetInstance(png.ToArray());
 
 			// Placed at the bottom-left corner and scaled to fit inside the full page, keeping its
 			// aspect ratio.
