@@ -386,9 +386,9 @@ namespace AlbeLor.Modules
 
         private void DeleteXmlFile(string fileName)
         {
-            // The delete paths use ".Xml" and ".Data". OpenFile and ExistsXmlFile check for
-            // ".xml", and the two casings match only on a case-insensitive file system.
-            string depItemFile = this.GetDepositoryFileName(fileName) + ".Xml";
+            // The same lower-case ".xml" that the serializer writes and OpenFile checks, so the file
+            // is found on a case-sensitive file system too.
+            string depItemFile = this.GetDepositoryFileName(fileName) + ".xml";
             if (File.Exists(depItemFile))
                 File.Delete(depItemFile);
         }
@@ -585,7 +585,7 @@ namespace AlbeLor.Modules
             string fileNameWithoutExt = this.GetDepositoryFileName(fileName);
             string filePath = null;
 
-            filePath = string.Format("{0}.Xml", GetDepositoryFileName(fileName));
+            filePath = string.Format("{0}.xml", GetDepositoryFileName(fileName));
             // The hook is told about the .Xml path before anything is deleted. AfterFileDeleted
             // runs only when the XML file actually existed and was removed.
             this.OnFileRemoving(filePath);
@@ -604,7 +604,7 @@ namespace AlbeLor.Modules
             }
             try
             {
-                filePath = string.Format("{0}.Xml", GetDepositoryFileName(fileName));
+                filePath = string.Format("{0}.xml", GetDepositoryFileName(fileName));
                 if (System.IO.File.Exists(filePath))
                 {
                     File.Delete(filePath);
@@ -773,7 +773,7 @@ namespace AlbeLor.Modules
                     this.CreateData(DBCurrent.Settings.Modules.TeamsFileName.Value);//=jmeno
                     this.SaveFile(filePath);
                 }
-                if (this.SupportXml && !File.Exists(filePath + ".Xml"))
+                if (this.SupportXml && !File.Exists(filePath + ".xml"))
                 {
                     // Data created in the binary step is reused. ForceDataChanged is needed
                     // because that step's SaveFile has already reset the change flag.

@@ -117,12 +117,12 @@ namespace AlbeLor.Modules
 
         public void AddShape(ISelectableShape shape)
         {
-            BackGroundShape.BaseShapes.Shapes.Add(shape);
+            BackGroundShape.BaseShapes.AddShape((DB2DBaseShape)shape);
         }
 
         public void RemoveShape(ISelectableShape shape)
         {
-            BackGroundShape.BaseShapes.Shapes.Remove(shape);
+            BackGroundShape.BaseShapes.DeleteShape((DB2DBaseShape)shape);
         }
 
         public void Invalidate()

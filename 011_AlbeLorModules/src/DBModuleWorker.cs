@@ -839,7 +839,7 @@ namespace AlbeLor.Modules
         {
             if (moduleLogic != null)
             {
-                string imageSavePath = DBCurrent.RunTime.Modules["Plays"].DepositoryDirectory + "\\" + Path.GetFileName(moduleLogic.ModuleFile.FileName) + ".png";
+                string imageSavePath = Path.Combine(DBCurrent.RunTime.Modules["Plays"].DepositoryDirectory, Path.GetFileName(moduleLogic.ModuleFile.FileName) + ".png");
                 // An existing image keeps its width. When there is no image, or it cannot be read,
                 // the width is 250.
                 if (!File.Exists(imageSavePath) | overrideExisting)
