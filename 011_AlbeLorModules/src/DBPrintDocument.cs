@@ -148,8 +148,8 @@ namespace AlbeLor.Modules
 
 		public void PrintAndSendPdf(MemoryStream stream)
 		{
-			// The stream is left open so the caller can read the PDF bytes; the document is not
-			// closed either.
+			// The stream is left open so the caller can read the PDF bytes; the document itself is
+			// closed, which writes the end of the PDF.
 			CreatePdf(null, stream, false);
 		}
 
@@ -168,7 +168,7 @@ namespace AlbeLor.Modules
 			try
 			{
 				
-				PdfWriter.GetInstance(doc, stream);
+				PdfWriter.GetInstance(doc, stream).CloseStream = closeStream;
 				doc.Open();
 				// The first page is always requested and added, even if HasMorePages is already
 				// false.
@@ -189,10 +189,7 @@ namespace AlbeLor.Modules
 			}
 			finally
 			{
-				if (closeStream)
-				{
-					doc.Close();
-				}
+				doc.Close();
 			}
 		}
 

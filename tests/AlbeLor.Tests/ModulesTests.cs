@@ -179,6 +179,9 @@ class Run {
 			Say(""pdf"", text.StartsWith(""%PDF"") + "","" + text.TrimEnd().EndsWith(""%%EOF""));
 			Say(""pages"", Regex.Matches(text, @""/Type\s*/Page\b(?!s)"").Count);
 			File.Delete(pdf);
+			MemoryStream mail = new MemoryStream();
+			plays.PrintDocument.PrintAndSendPdf(mail);
+			Say(""mail"", mail.CanRead + "","" + Encoding.ASCII.GetString(mail.ToArray()).TrimEnd().EndsWith(""%%EOF""));
 		}
 	}
 }";
@@ -301,6 +304,8 @@ class Run {
 
 			Assert.Equal("True,True", run["pdf"]);
 			Assert.Equal("3", run["pages"]);
+			// For the e-mail the PDF is complete and the stream stays open for the caller.
+			Assert.Equal("True,True", run["mail"]);
 		}
 	}
 }
