@@ -32,6 +32,30 @@ namespace AlbeLor.Modules
             get { return new string[] { "VideoType", "Category", "Video" }; }
         }
 
+        [XmlIgnore]
+        public override string[] CountTitles
+        {
+            get { return new string[] { "VideoTypeCount", "CategoryCount", "VideoCount" }; }
+        }
+
+        [XmlIgnore]
+        public override string[] ChooseMessages
+        {
+            get { return new string[] { "ChooseVideoType", "ChooseCategory", "ChooseVideo" }; }
+        }
+
+        [XmlIgnore]
+        public override string[] NewItemTitles
+        {
+            get { return new string[] { "NewVideoType", "NewCategory", "NewVideo" }; }
+        }
+
+        [XmlIgnore]
+        public override string[] ItemListTitles
+        {
+            get { return new string[] { "VideoTypeList", "CategoryList", "VideoList" }; }
+        }
+
         public DBModuleVideo() : base() { }
 
         public DBModuleVideo(string fileName) : base(fileName) { }
