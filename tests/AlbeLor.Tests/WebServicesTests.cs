@@ -1,8 +1,11 @@
 using System;
 using System.IO;
+using System.Net;
 using System.Web.Services;
 using System.Web.Services.Protocols;
+using AlbeLor.ServicesBase;
 using AlbeLor.UpdateServiceBase;
+using AlbeLor.XmlLogic;
 using Xunit;
 
 namespace AlbeLor.Tests
@@ -37,6 +40,101 @@ namespace AlbeLor.Tests
 
             [SoapDocumentMethod("http://AlbeLor.net/CheckUpdate")]
             public bool CheckUpdate(string versionString) { return (bool)Invoke("CheckUpdate", new object[] { versionString })[0]; }
+        }
+
+        const string ServicesUrl = "http://127.0.0.1:8092/Services/";
+
+        [Fact]
+        public void PaidLicenceApplicationConfirmsTheAccount()
+        {
+            string userID = DateTime.Now.Ticks.ToString().Substring(6);
+            DBLicenceApplication application = new DBLicenceApplication { UserID = userID };
+            application.Licences.Add(new DBLicence { LicenceType = DBLicenceType.Base, Price = 10, Currency = DBCurrency.EUR });
+            LicenceService licence = new LicenceService();
+            AdministrationService admin = new AdministrationService();
+
+            Assert.Equal(userID, licence.ApplyForUserLicence(application.ToBytes()));
+            Assert.Null(licence.ApplyForUserLicence(application.ToBytes()));
+            DBLicenceApplicationCollection applications = (DBLicenceApplicationCollection)DBXmlWorker.DeserializeFromXmlStream(
+                new MemoryStream(admin.GetLicenceApplicationList()), typeof(DBLicenceApplicationCollection));
+            Assert.NotNull(applications[userID]);
+            Assert.Null(licence.ConfirmUserLicence(userID, "", "Coach", "coach@example.com"));
+
+            new WebClient().DownloadString("http://127.0.0.1:8092/PayPal/PayPalGate.aspx?item_name=AlbeLor&item_number=" + userID +
+                "&payment_status=Completed&mc_gross=10.00&mc_currency=EUR&receiver_email=shop%40example.com&payer_email=coach%40example.com&charset=utf-8");
+
+            DBUserAccountInfo refused = DBUserAccountInfo.FromBytes(licence.ConfirmUserLicence(userID, "WRONG-KEY", "Coach", "coach@example.com"));
+            Assert.True(refused.WrongUserKey);
+            Assert.False(refused.LicenceConfirmed);
+            DBUserAccountInfo account = DBUserAccountInfo.FromBytes(licence.ConfirmUserLicence(userID, "", "Coach", "coach@example.com"));
+            Assert.True(account.LicenceConfirmed);
+            Assert.True(account.Licences.Contains(DBLicenceType.Base));
+            Assert.True(DBUserAccountInfo.FromBytes(licence.ConfirmUserLicence(userID, "", "Coach", "coach@example.com")).LicenceAlreadyActivated);
+        }
+
+        [Fact]
+        public void SavedPricesAreReadBack()
+        {
+            DBPricesSettingsManager prices = new DBPricesSettingsManager();
+            prices.Prices.Add(new DBLicence { LicenceType = DBLicenceType.Zone, Price = 12.5, Currency = DBCurrency.EUR });
+            AdministrationService admin = new AdministrationService();
+            LicenceService licence = new LicenceService();
+
+            admin.SavePrices(prices.ToBytes());
+
+            Assert.Equal(12.5, DBPricesSettingsManager.FromBytes(admin.GetPrices()).GetPrice(DBLicenceType.Zone, DBCurrency.EUR, null));
+            Assert.Equal(12.5, licence.GetLicencePrice("Zone", "EUR", "SELLER"));
+            Assert.Equal(-1, licence.GetLicencePrice("Zone", "USD", ""));
+        }
+
+        [Fact]
+        public void LogLineIsReadBack()
+        {
+            AdministrationService admin = new AdministrationService();
+            string text = "test line " + Guid.NewGuid();
+            string logName = Path.GetFileName(admin.WriteToLog("Tests", "Warning", text));
+
+            Assert.Contains(logName, admin.GetLogFiles());
+            Assert.Contains(admin.GetLog(logName), line => line.EndsWith("[Tests][Warning] " + text));
+        }
+
+        [WebServiceBinding(Name = "Soap", Namespace = "http://AlbeLor.example/")]
+        class LicenceService : SoapHttpClientProtocol
+        {
+            public LicenceService() { Url = ServicesUrl + "DBLicenceService.asmx"; }
+
+            [SoapDocumentMethod("http://AlbeLor.example/ApplyForUserLicence")]
+            public string ApplyForUserLicence(byte[] licenceApplicationData) { return (string)Invoke("ApplyForUserLicence", new object[] { licenceApplicationData })[0]; }
+
+            [SoapDocumentMethod("http://AlbeLor.example/ConfirmUserLicence")]
+            public byte[] ConfirmUserLicence(string userID, string userKey, string userName, string emailAddress) { return (byte[])Invoke("ConfirmUserLicence", new object[] { userID, userKey, userName, emailAddress })[0]; }
+
+            [SoapDocumentMethod("http://AlbeLor.example/GetLicencePrice")]
+            public double GetLicencePrice(string licenceString, string currencyString, string sellerID) { return (double)Invoke("GetLicencePrice", new object[] { licenceString, currencyString, sellerID })[0]; }
+        }
+
+        [WebServiceBinding(Name = "Soap", Namespace = "http://AlbeLor.example/")]
+        class AdministrationService : SoapHttpClientProtocol
+        {
+            public AdministrationService() { Url = ServicesUrl + "DBAdministrationService.asmx"; }
+
+            [SoapDocumentMethod("http://AlbeLor.example/GetLicenceApplicationList")]
+            public byte[] GetLicenceApplicationList() { return (byte[])Invoke("GetLicenceApplicationList", new object[0])[0]; }
+
+            [SoapDocumentMethod("http://AlbeLor.example/SavePrices")]
+            public void SavePrices(byte[] pricesManagerData) { Invoke("SavePrices", new object[] { pricesManagerData }); }
+
+            [SoapDocumentMethod("http://AlbeLor.example/GetPrices")]
+            public byte[] GetPrices() { return (byte[])Invoke("GetPrices", new object[0])[0]; }
+
+            [SoapDocumentMethod("http://AlbeLor.example/WriteToLog")]
+            public string WriteToLog(string sourceApplication, string statusString, string text) { return (string)Invoke("WriteToLog", new object[] { sourceApplication, statusString, text })[0]; }
+
+            [SoapDocumentMethod("http://AlbeLor.example/GetLogFiles")]
+            public string[] GetLogFiles() { return (string[])Invoke("GetLogFiles", new object[0])[0]; }
+
+            [SoapDocumentMethod("http://AlbeLor.example/GetLog")]
+            public string[] GetLog(string logFileName) { return (string[])Invoke("GetLog", new object[] { logFileName })[0]; }
         }
     }
 }

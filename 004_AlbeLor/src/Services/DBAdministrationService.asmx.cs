@@ -38,7 +38,7 @@ namespace AlbeLor.Services
         [WebMethod]
         public string GetUserLogDirectory()
         {
-            return "D:\\DB Work\\Work\\AlbeLor Profesional\\AlbeLor Services\\App_Data\\UserLogs\\";
+            return Server.MapPath("~/App_Data/UserLogs") + Path.DirectorySeparatorChar;
         }
  
         #endregion
@@ -396,7 +396,7 @@ namespace AlbeLor.Services
         [WebMethod]
         public string[] GetLogFiles()
         {
-            string logSearchPath = "D:\\DB Work\\Work\\AlbeLor Profesional\\AlbeLor Services\\App_Data\\";
+            string logSearchPath = Server.MapPath("~/App_Data");
             string logSearchPattern = "Log_*.txt*";
 
             string[] files = Directory.GetFiles(logSearchPath, logSearchPattern);
@@ -411,7 +411,7 @@ namespace AlbeLor.Services
         [WebMethod]
         public string[] GetLog(string logFileName)
         {
-            string logSearchPath = "D:\\DB Work\\Work\\AlbeLor Profesional\\AlbeLor Services\\App_Data\\";
+            string logSearchPath = Server.MapPath("~/App_Data");
             StreamReader reader = new StreamReader(Path.Combine(logSearchPath, logFileName));
             List<string> result = new List<string>();
             while (!reader.EndOfStream)
@@ -428,7 +428,7 @@ namespace AlbeLor.Services
         [WebMethod]
         public string WriteToLog(string sourceApplication, string statusString, string text)
         {
-            string logPath = "D:\\DB Work\\Work\\AlbeLor Profesional\\AlbeLor Services\\App_Data\\Log_{0}.txt";
+            string logPath = Path.Combine(Server.MapPath("~/App_Data"), "Log_{0}.txt");
             DBLogMessageStatus status = ParseLogMessageStatus(statusString);
             StreamWriter writer = null;
 

@@ -26,7 +26,7 @@ namespace AlbeLor.Services
 		[WebMethod]
 		public string GetUserLogDirectoryOnFtp()
 		{
-			return "D:\\DB Work\\Work\\AlbeLor Profesional\\AlbeLor Services\\App_Data\\UserLogs\\";
+			return Server.MapPath("~/App_Data/UserLogs") + System.IO.Path.DirectorySeparatorChar;
 		}
 
 		#region Publish operations
@@ -203,12 +203,12 @@ namespace AlbeLor.Services
 		[WebMethod]
 		public string GetPortalFtpUploadDirectory()
 		{
-			return "D:\\DB Work\\Work\\AlbeLor Profesional\\AlbeLor Services\\App_Data\\PortalData\\Upload";
+			return Server.MapPath("~/App_Data/PortalData/Upload");
 		}
 
 		private string GetPortalRoleDataDirectory(string roleName)
 		{
-			string dirName = "D:\\DB Work\\Work\\AlbeLor Profesional\\AlbeLor Services\\App_Data\\PortalData";
+			string dirName = Server.MapPath("~/App_Data/PortalData");
 
 			string roleDataPath = CombineWithinDirectory(dirName, roleName);
 

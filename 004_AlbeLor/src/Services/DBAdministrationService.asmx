@@ -1,0 +1,1 @@
+<%@ WebService Language="C#" CodeBehind="DBAdministrationService.asmx.cs" Class="AlbeLor.Services.DBAdministrationService" %>

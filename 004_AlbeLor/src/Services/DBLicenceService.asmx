@@ -1,0 +1,1 @@
+<%@ WebService Language="C#" CodeBehind="DBLicenceService.asmx.cs" Class="AlbeLor.Services.DBLicenceService" %>
