@@ -1061,7 +1061,7 @@ namespace AlbeLor
 				(DBCurrent.LocalSettings.UserGroupsSettings.ClusterSettings.AutoCheck) && 
 				((DBClusterState)DBControlsWorker.RunBackgroundOperation(DBControlsWorker.Translate("ReadingClusterInfo"),
 				new BackgroundOperation(DBControlsWorker.GetClusterFileStateSafeOperation),
-				ActivModuleControl.FileBrowser.Logic.FileName) == DBClusterState.Different) && 
+				ActivModuleControl.FileBrowser.Logic.FileName) == DBClusterState.DifferentForDownload) && 
 				(DBControlsWorker.ShowQuestion(DBCurrent.Translator.Messages.NewFileOnCluster.Text)))
 			{
 				try
@@ -1320,7 +1320,7 @@ namespace AlbeLor
 			DBCurrent.LocalSettings.LicenceApplied.Value = false;
 			DBCurrent.LocalSettings.ActivatedModes = new DBActivatedModesCollection();
 			DBCurrent.LocalSettings.AppliedModes = new DBActivatedModesCollection();
-			DBCurrent.LocalSettings.SelectedSport.Value = DBSportKind.Undefined;
+			DBCurrent.LocalSettings.SelectedSport.Value = DBSportKind.None;
 			DBCurrent.SaveLocalSettings();
 		}
 

@@ -266,7 +266,7 @@ DBCurrent.Translator.Messages.DontOwnAccessRules));
             foreach (DBModuleDrawing drawing in drawings)
             {
                 exportModule.ModuleData.ExportItems.AddExportItem(
-                    "Drawing", drawing.ModuleFile);
+                    "Drawing", drawing);
             }
         }
 

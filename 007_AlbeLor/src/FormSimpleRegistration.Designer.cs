@@ -149,6 +149,8 @@ namespace AlbeLor
             this.cGeneratedNumber.ReadOnly = true;
             this.cGeneratedNumber.Size = new System.Drawing.Size(152, 20);
             this.cGeneratedNumber.TabIndex = 2;
+            // Row 5 has no height: the number lies under cUserKey; hidden so Mono stacks it under as well.
+            this.cGeneratedNumber.Visible = false;
             // 
             // cUserKeyLabel
             // 
