@@ -35,7 +35,7 @@ namespace AlbeLor.Global
         /// otherwise.
         /// </summary>
         public DBFileSystemManager()
-            : base(HttpContext.Current == null ? "Data\\FileManager" : HttpContext.Current.Server.MapPath(@"~\App_Data\FileManager"), DBXmlSerializableType.Binary) { }
+            : base(HttpContext.Current == null ? "Data\\FileManager" : HttpContext.Current.Server.MapPath("~/App_Data/FileManager"), DBXmlSerializableType.Binary) { }
         public DBFileSystemManager(string filePath)
             : base(filePath, DBXmlSerializableType.Binary) { }
         #endregion

@@ -13,7 +13,7 @@ namespace AlbeLor.Global
         // *** Constructor ***
 
         public DBSettings()
-            : base(HttpContext.Current == null ? @"Data\Settings" : HttpContext.Current.Server.MapPath(@"~\App_Data\Settings"), DBXmlSerializableType.WholeObject) { }
+            : base(HttpContext.Current == null ? @"Data\Settings" : HttpContext.Current.Server.MapPath("~/App_Data/Settings"), DBXmlSerializableType.WholeObject) { }
 
         // Language settings
         private DBLanguageSettings language;

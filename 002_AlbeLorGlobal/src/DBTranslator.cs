@@ -86,7 +86,7 @@ namespace AlbeLor.Global
         public DBTranslator()
             : base(HttpContext.Current == null ? DBCurrent.Settings.PathsAndAddresses.Languages.Value+
             DBCurrent.LocalSettings.SelectedLanguageID.Value: 
-            HttpContext.Current.Server.MapPath(@"~\App_Data\Languages\CS"), DBXmlSerializableType.CompleteUnencrypted)
+            HttpContext.Current.Server.MapPath("~/App_Data/Languages/CS"), DBXmlSerializableType.CompleteUnencrypted)
         {
         }
 
