@@ -284,13 +284,13 @@ namespace AlbeLor.Controls
                     list.Items.Add(printType);
                 list.SelectedIndexChanged += (s, e) => preview.Image = DBPrintTypeInfo.GetExampleImage(list.SelectedItem.ToString());
                 list.DoubleClick += (s, e) => f.DialogResult = DialogResult.OK;
-                buttons.Init();
                 f.Text = Translate("Print");
                 f.ClientSize = new Size(400, 300);
                 f.StartPosition = FormStartPosition.CenterParent;
                 f.Controls.Add(preview);
                 f.Controls.Add(list);
                 f.Controls.Add(buttons);
+                buttons.Init();
                 list.SelectedIndex = 0;
                 if (f.ShowDialog() == DialogResult.OK && list.SelectedItem != null)
                     return list.SelectedItem.ToString();
