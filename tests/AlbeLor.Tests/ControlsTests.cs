@@ -109,33 +109,7 @@ class Run {
 
 		private static Dictionary<string, string> Run(string mode)
 		{
-			string bin = AppDomain.CurrentDomain.BaseDirectory;
-			string root = Path.Combine(Path.GetTempPath(), "albelor-controls-" + Guid.NewGuid().ToString("N"));
-			foreach (string file in Directory.GetFiles(Path.Combine(bin, "Data"), "*", SearchOption.AllDirectories)
-				.Concat(Directory.GetFiles(bin, "*.dll")))
-			{
-				string target = Path.Combine(root, file.Substring(bin.TrimEnd('/').Length + 1));
-				Directory.CreateDirectory(Path.GetDirectoryName(target));
-				File.Copy(file, target);
-			}
-			CompilerParameters parameters = new CompilerParameters(new[] { "System.dll", "System.Core.dll", "System.Xml.dll", "System.Drawing.dll", "System.Windows.Forms.dll" }
-				.Concat(Directory.GetFiles(root, "AlbeLor.*.dll")).ToArray(), Path.Combine(root, "Run.exe")) { GenerateExecutable = true };
-			Assert.Empty(new CSharpCodeProvider().CompileAssemblyFromSource(parameters, RunSource).Errors);
-
-			ProcessStartInfo psi = new ProcessStartInfo("mono", "Run.exe " + mode)
-			{ WorkingDirectory = root, UseShellExecute = false, RedirectStandardOutput = true };
-			psi.EnvironmentVariables["XDG_CONFIG_HOME"] = Path.Combine(root, "config");
-			psi.EnvironmentVariables["MONO_IOMAP"] = "all";
-			Dictionary<string, string> values = new Dictionary<string, string>();
-			using (Process process = Process.Start(psi))
-			{
-				string line;
-				while ((line = process.StandardOutput.ReadLine()) != null)
-					if (line.IndexOf('=') > 0) values[line.Substring(0, line.IndexOf('='))] = line.Substring(line.IndexOf('=') + 1);
-				process.WaitForExit();
-			}
-			Directory.Delete(root, true);
-			return values;
+			return ProgramRun.Run(RunSource, mode);
 		}
 
 		[Fact]

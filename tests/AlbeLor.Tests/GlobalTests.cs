@@ -29,53 +29,11 @@ class Start { static void Main(string[] args) {
 	if (args.Length > 0) { DBCurrent.LocalSettings.FirstName.Value = args[0]; DBCurrent.SaveAll(); }
 } }";
 
-		private static Dictionary<string, string> Start(string programDir, string configHome, string arg)
-		{
-			ProcessStartInfo psi = new ProcessStartInfo("mono", "Start.exe " + arg)
-			{
-				WorkingDirectory = programDir,
-				UseShellExecute = false,
-				RedirectStandardOutput = true,
-			};
-			psi.EnvironmentVariables["XDG_CONFIG_HOME"] = configHome;
-			psi.EnvironmentVariables["MONO_IOMAP"] = "all";
-			Dictionary<string, string> values = new Dictionary<string, string>();
-			using (Process process = Process.Start(psi))
-			{
-				string line;
-				while ((line = process.StandardOutput.ReadLine()) != null)
-				{
-					int eq = line.IndexOf('=');
-					if (eq > 0) values[line.Substring(0, eq)] = line.Substring(eq + 1);
-				}
-				process.WaitForExit();
-			}
-			return values;
-		}
-
 		[Fact]
 		public void DBCurrentLoadsOnFreshDataFolderAndReadsItBackOnNextStart()
 		{
-			string bin = AppDomain.CurrentDomain.BaseDirectory;
 			string root = Path.Combine(Path.GetTempPath(), "albelor-global-" + Guid.NewGuid().ToString("N"));
-			string programDir = Path.Combine(root, "program");
-			Directory.CreateDirectory(programDir);
-			foreach (string file in Directory.GetFiles(Path.Combine(bin, "Data"), "*", SearchOption.AllDirectories))
-			{
-				string target = Path.Combine(programDir, file.Substring(bin.TrimEnd('/').Length + 1));
-				Directory.CreateDirectory(Path.GetDirectoryName(target));
-				File.Copy(file, target);
-			}
-			foreach (string dll in new[] { "AlbeLor.Global.dll", "AlbeLor.XmlLogic.dll" })
-				File.Copy(Path.Combine(bin, dll), Path.Combine(programDir, dll));
-
-			CompilerParameters parameters = new CompilerParameters(new[] { "System.dll", "System.Xml.dll", "System.Web.dll", "System.Windows.Forms.dll",
-				Path.Combine(programDir, "AlbeLor.Global.dll"), Path.Combine(programDir, "AlbeLor.XmlLogic.dll") }, Path.Combine(programDir, "Start.exe")) { GenerateExecutable = true };
-			CompilerResults compiled = new CSharpCodeProvider().CompileAssemblyFromSource(parameters, StartSource);
-			Assert.False(compiled.Errors.HasErrors);
-
-			string configHome = Path.Combine(root, "config");
-			Dictionary<string, string> first = Start(programDir, configHome, "Coach");
+			Dictionary<string, string> first = ProgramRun.Run(StartSource, "Coach", root);
 			Assert.Equal("True", first["ready"]);
 			Assert.Equal("10", first["modules"]);
 			Assert.Equal("True", first["local"]);
@@ -87,7 +45,7 @@ class Start { static void Main(string[] args) {
 			Assert.Equal("0", first["backups"]);
 
 			// Next start: the encrypted local settings and the file manager written by the first one are read back.
-			Dictionary<string, string> second = Start(programDir, configHome, "");
+			Dictionary<string, string> second = ProgramRun.Run(StartSource, "", root);
 			Assert.Equal("True", second["ready"]);
 			Assert.Equal("Coach", second["name"]);
 			Assert.Equal("1", second["backups"]);

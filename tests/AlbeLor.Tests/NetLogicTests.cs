@@ -60,39 +60,9 @@ class Run { static void Main(string[] args) {
 	}
 } }";
 
-		// The SMTP port comes from the exe's config (SmtpClient takes a host only).
-		private const string RunConfig = "<?xml version=\"1.0\"?><configuration><system.net><mailSettings><smtp><network port=\"2525\" /></smtp></mailSettings></system.net></configuration>";
-
 		private static Dictionary<string, string> Run(params string[] args)
 		{
-			string bin = AppDomain.CurrentDomain.BaseDirectory;
-			string root = Path.Combine(Path.GetTempPath(), "albelor-net-" + Guid.NewGuid().ToString("N"));
-			foreach (string file in Directory.GetFiles(Path.Combine(bin, "Data"), "*", SearchOption.AllDirectories)
-				.Concat(Directory.GetFiles(bin, "AlbeLor.*.dll")))
-			{
-				string target = Path.Combine(root, file.Substring(bin.TrimEnd('/').Length + 1));
-				Directory.CreateDirectory(Path.GetDirectoryName(target));
-				File.Copy(file, target);
-			}
-			CompilerParameters parameters = new CompilerParameters(new[] { "System.dll", "System.Xml.dll", "System.Web.Services.dll",
-				Path.Combine(root, "AlbeLor.Global.dll"), Path.Combine(root, "AlbeLor.XmlLogic.dll"), Path.Combine(root, "AlbeLor.NetLogic.dll") }, Path.Combine(root, "Run.exe")) { GenerateExecutable = true };
-			Assert.Empty(new CSharpCodeProvider().CompileAssemblyFromSource(parameters, RunSource).Errors);
-			File.WriteAllText(Path.Combine(root, "Run.exe.config"), RunConfig);
-
-			ProcessStartInfo psi = new ProcessStartInfo("mono", "Run.exe " + string.Join(" ", args))
-			{ WorkingDirectory = root, UseShellExecute = false, RedirectStandardOutput = true };
-			psi.EnvironmentVariables["XDG_CONFIG_HOME"] = Path.Combine(root, "config");
-			psi.EnvironmentVariables["MONO_IOMAP"] = "all";
-			Dictionary<string, string> values = new Dictionary<string, string>();
-			using (Process process = Process.Start(psi))
-			{
-				string line;
-				while ((line = process.StandardOutput.ReadLine()) != null)
-					if (line.IndexOf('=') > 0) values[line.Substring(0, line.IndexOf('='))] = line.Substring(line.IndexOf('=') + 1);
-				process.WaitForExit();
-			}
-			Directory.Delete(root, true);
-			return values;
+			return ProgramRun.Run(RunSource, string.Join(" ", args));
 		}
 
 		[Fact]

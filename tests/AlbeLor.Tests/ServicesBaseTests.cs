@@ -31,34 +31,7 @@ class Run { static void Main() {
 	Console.WriteLine(""log="" + log.ErrorMessages.Count + "":"" + string.Join(""|"", log.ErrorMessages[1].Errors.ToArray()));
 } }";
 
-		private static readonly Lazy<Dictionary<string, string>> run = new Lazy<Dictionary<string, string>>(() =>
-		{
-			string bin = AppDomain.CurrentDomain.BaseDirectory;
-			string root = Path.Combine(Path.GetTempPath(), "albelor-servicesbase-" + Guid.NewGuid().ToString("N"));
-			foreach (string file in Directory.GetFiles(Path.Combine(bin, "Data"), "*", SearchOption.AllDirectories).Concat(Directory.GetFiles(bin, "AlbeLor.*.dll")))
-			{
-				string target = Path.Combine(root, file.Substring(bin.TrimEnd('/').Length + 1));
-				Directory.CreateDirectory(Path.GetDirectoryName(target));
-				File.Copy(file, target);
-			}
-			CompilerParameters parameters = new CompilerParameters(new[] { "System.dll", "System.Xml.dll", Path.Combine(root, "AlbeLor.Global.dll"), Path.Combine(root, "AlbeLor.XmlLogic.dll"),
-				Path.Combine(root, "AlbeLor.LogLogic.dll"), Path.Combine(root, "AlbeLor.ServicesBase.dll") }, Path.Combine(root, "Run.exe")) { GenerateExecutable = true };
-			Assert.Empty(new CSharpCodeProvider().CompileAssemblyFromSource(parameters, RunSource).Errors);
-
-			ProcessStartInfo psi = new ProcessStartInfo("mono", "Run.exe") { WorkingDirectory = root, UseShellExecute = false, RedirectStandardOutput = true };
-			psi.EnvironmentVariables["XDG_CONFIG_HOME"] = Path.Combine(root, "config");
-			psi.EnvironmentVariables["MONO_IOMAP"] = "all";
-			Dictionary<string, string> values = new Dictionary<string, string>();
-			using (Process process = Process.Start(psi))
-			{
-				string line;
-				while ((line = process.StandardOutput.ReadLine()) != null)
-					if (line.IndexOf('=') > 0) values[line.Substring(0, line.IndexOf('='))] = line.Substring(line.IndexOf('=') + 1);
-				process.WaitForExit();
-			}
-			Directory.Delete(root, true);
-			return values;
-		});
+		private static readonly Lazy<Dictionary<string, string>> run = new Lazy<Dictionary<string, string>>(() => ProgramRun.Run(RunSource, ""));
 
 		[Fact]
 		public void ActivatingAKeyAgainstTheStandInGivesWrongKey()

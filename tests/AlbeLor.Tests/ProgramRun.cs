@@ -1,0 +1,56 @@
+using System;
+using System.CodeDom.Compiler;
+using System.Collections.Generic;
+using System.Diagnostics;
+using System.IO;
+using System.Linq;
+using Microsoft.CSharp;
+using Xunit;
+
+namespace AlbeLor.Tests
+{
+	/// <summary>
+	/// Runs test code as the program runs: DBCurrent reads Data/ beside the started exe (Application.StartupPath),
+	/// which under the test host is the SDK's folder. So the code is compiled into a copy of the program folder
+	/// (the test output: assemblies and Data/) and started there with mono on a fresh data folder.
+	/// The code writes "key=value" lines; an uncaught exception is printed as "error=...".
+	/// </summary>
+	public static class ProgramRun
+	{
+		/// <summary>Compiles <paramref name="source"/> (a class with Main) against every AlbeLor assembly and runs it with <paramref name="args"/>.</summary>
+		public static Dictionary<string, string> Run(string source, string args, string root = null)
+		{
+			string bin = AppDomain.CurrentDomain.BaseDirectory.TrimEnd('/');
+			bool keep = root != null;
+			root = root ?? Path.Combine(Path.GetTempPath(), "albelor-run-" + Guid.NewGuid().ToString("N"));
+			foreach (string file in Directory.GetFiles(Path.Combine(bin, "Data"), "*", SearchOption.AllDirectories)
+				.Concat(Directory.GetFiles(bin, "*.dll")).Concat(Directory.GetFiles(bin, "*.exe*")))
+			{
+				string target = Path.Combine(root, file.Substring(bin.Length + 1));
+				Directory.CreateDirectory(Path.GetDirectoryName(target));
+				File.Copy(file, target, true);
+			}
+			string[] framework = { "System.dll", "System.Core.dll", "System.Xml.dll", "System.Data.dll", "System.Drawing.dll", "System.Windows.Forms.dll", "System.Web.Services.dll" };
+			CompilerParameters parameters = new CompilerParameters(framework.Concat(Directory.GetFiles(root, "AlbeLor*.dll")).ToArray(), Path.Combine(root, "Run.exe")) { GenerateExecutable = true };
+			if (File.Exists(Path.Combine(root, "AlbeLorStartUp.exe.config")))
+				File.Copy(Path.Combine(root, "AlbeLorStartUp.exe.config"), Path.Combine(root, "Run.exe.config"), true);
+			CompilerResults compiled = new CSharpCodeProvider().CompileAssemblyFromSource(parameters, source);
+			Assert.True(compiled.Errors.Count == 0, string.Join("\n", compiled.Errors.Cast<CompilerError>().Select(e => e.ToString())));
+
+			ProcessStartInfo psi = new ProcessStartInfo("mono", "Run.exe " + args) { WorkingDirectory = root, UseShellExecute = false, RedirectStandardOutput = true };
+			psi.EnvironmentVariables["XDG_CONFIG_HOME"] = Path.Combine(root, "config");
+			psi.EnvironmentVariables["MONO_IOMAP"] = "all";
+			Dictionary<string, string> values = new Dictionary<string, string>();
+			using (Process process = Process.Start(psi))
+			{
+				string line;
+				while ((line = process.StandardOutput.ReadLine()) != null)
+					if (line.IndexOf('=') > 0) values[line.Substring(0, line.IndexOf('='))] = line.Substring(line.IndexOf('=') + 1);
+				process.WaitForExit();
+			}
+			if (!keep) Directory.Delete(root, true);
+			Assert.False(values.ContainsKey("error"), values.ContainsKey("error") ? values["error"] : null);
+			return values;
+		}
+	}
+}
