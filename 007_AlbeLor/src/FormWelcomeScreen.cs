@@ -92,8 +92,9 @@ namespace AlbeLor {
         private void cLoadTimer_Tick(object sender, EventArgs e) {
             cLoadTimer.Enabled = false;
             FormMain.AuthorizeUser();
-            ShowInTaskbar = false;
+            // Hidden first: on Mono, ShowInTaskbar recreates a shown window and raises Load (and this timer) again.
             Visible = false;
+            ShowInTaskbar = false;
 
             FormMain frmInstance = new FormMain();
             frmInstance.FormClosed += new FormClosedEventHandler(form_FormClosed);
