@@ -112,6 +112,16 @@ namespace AlbeLor.Controls
         // 4. SUBJECT AND CONTENT
         message.Subject = this.cSubject.Text;
         message.AppendMessage(this.cMessage.Text);
+        // The printed PDF handed over by Init, copied: the Send button (DialogResult OK) closes the
+        // form at once and the caller closes its stream while the mail is still being sent.
+        if (this.attachement != null)
+        {
+          MemoryStream pdf = new MemoryStream();
+          this.attachement.Position = 0;
+          this.attachement.CopyTo(pdf);
+          pdf.Position = 0;
+          message.AddAttachments(new System.Net.Mail.Attachment(pdf, "AlbeLor.pdf", "application/pdf"));
+        }
 
         // 5. SEND
         try

@@ -275,7 +275,17 @@ namespace AlbeLor.Controls
 
 
             if( pdf.ShowDialog() == DialogResult.OK )
-               pdf.Document.Print();
+            {
+              // Mono's dialog also answers OK when no printer is installed; Print then throws.
+              try
+              {
+                pdf.Document.Print();
+              }
+              catch( InvalidPrinterException ex )
+              {
+                DBControlsWorker.ShowErrorMessage( ex.Message, ex );
+              }
+            }
           }
           break;
 

@@ -100,6 +100,9 @@ namespace AlbeLor.Modules
 		{
 			Rectangle bounds = pageSettings.Bounds;
 			RectangleF printableArea = pageSettings.PrintableArea;
+			// Mono leaves PrintableArea empty (its Bounds are the page inside the margins): the bounds are then the printable area.
+			if (printableArea.IsEmpty)
+				printableArea = bounds;
 
 			return this.GetPrintingArea(bounds, printableArea);
 		}
