@@ -41,6 +41,16 @@ class Drive {
 			Console.WriteLine(""mode="" + DBCurrent.RunTime.ApplicationMode);
 			Console.WriteLine(""confirmed="" + DBCurrent.LocalSettings.LicenceConfirmed.Value);
 			Console.WriteLine(""userID="" + DBCurrent.LocalSettings.UserID.Value);
+		} else if (args[0] == ""gates"") {
+			FormMain main = new FormMain();
+			typeof(FormMain).GetMethod(""SetApplicationTitle"", Any).Invoke(main, null);
+			typeof(FormMain).GetMethod(""msiTools_DropDownOpening"", Any).Invoke(main, new object[] { null, EventArgs.Empty });
+			typeof(FormMain).GetMethod(""msiHelp_DropDownOpening"", Any).Invoke(main, new object[] { null, EventArgs.Empty });
+			Console.WriteLine(""title="" + main.Text);
+			foreach (string item in new[] { ""msiRestore"", ""msiImportManager"" })
+				Console.WriteLine(item + ""="" + ((ToolStripItem)Field(main, item)).Enabled);
+			foreach (string item in new[] { ""msiPurchase"", ""msiActivation"", ""msiResetUser"" })
+				Console.WriteLine(item + ""="" + ((ToolStripItem)Field(main, item)).Available);
 		} else {
 			FormMain main = new FormMain();
 			typeof(FormMain).GetMethod(""IntiModulesLogic"", Any).Invoke(main, null);
@@ -84,6 +94,18 @@ class Drive {
 			Dictionary<string, string> result = Run("modules");
 			foreach (string module in new[] { "Plays", "TextPractises", "Explorer", "Plan", "PlanDepository", "Diary", "Cards", "Video", "Tactics" })
 				Assert.Equal("DBModule" + module + "Control", result["module" + module]);
+		}
+
+		[Fact]
+		public void UnlicensedMainWindowOffersActivationAndLocksLicensedTools()
+		{
+			Dictionary<string, string> result = Run("gates");
+			Assert.EndsWith(" - Not activated", result["title"]);
+			Assert.Equal("False", result["msiRestore"]);
+			Assert.Equal("False", result["msiImportManager"]);
+			Assert.Equal("True", result["msiPurchase"]);
+			Assert.Equal("True", result["msiActivation"]);
+			Assert.Equal("False", result["msiResetUser"]);
 		}
 	}
 }
