@@ -41,8 +41,9 @@ namespace AlbeLor.Global
     {
         FileKey,
         FileName,
-        Key = FileKey,
-        Name = FileName,
+        // The commander browser reads Key for the stored file and Name for the shown name.
+        Key = FileName,
+        Name = FileKey,
         Path = FileName,
         NAME_VALUE = FileName,
     }

@@ -12,6 +12,8 @@ namespace AlbeLor.Controls
 	{
 		#region Members
 		ActivBroserValue activBroserValue;
+		// Mono raises Enter again from the Select() inside SelectItem; the nested call is skipped.
+		bool entering;
 		#endregion
 
 		#region Properties
@@ -350,6 +352,8 @@ namespace AlbeLor.Controls
 		void mcbFirst_Enter(object sender, EventArgs e)
 		{
 			this.activBroserValue = ActivBroserValue.First;
+			if (this.entering) return;
+			this.entering = true;
 		    if (this.ActivBrowser.InnerListView.SelectedItems.Count == 0)
 		    {
                 this.ActivBrowser.SelectFirstItem();
@@ -358,11 +362,14 @@ namespace AlbeLor.Controls
 		    {
                 this.ActivBrowser.ActualFileLevel.SelectedFileName = this.ActivBrowser.InnerListView.SelectedItems[0].Text;
 		    }
+			this.entering = false;
 		}
 
 		void mcbSecond_Enter(object sender, EventArgs e)
 		{
 			this.activBroserValue = ActivBroserValue.Second;
+			if (this.entering) return;
+			this.entering = true;
             if (this.ActivBrowser.InnerListView.SelectedItems.Count == 0)
             {
                 this.ActivBrowser.SelectFirstItem();
@@ -371,6 +378,7 @@ namespace AlbeLor.Controls
             {
                 this.ActivBrowser.ActualFileLevel.SelectedFileName = this.ActivBrowser.InnerListView.SelectedItems[0].Text;
             }
+			this.entering = false;
 		}
 		#endregion
 
