@@ -11,7 +11,6 @@ namespace AlbeLor.Controls
     [DefaultEvent("SelectedPlayChanged")]
     public class DBChangePlayControl : UserControl
     {
-        private TableLayoutPanel tlpContent;
         private DBButton cPreviousButton;
         private DBButton cNextButton;
         private TextBox cIndex;
@@ -20,25 +19,24 @@ namespace AlbeLor.Controls
 
         public DBChangePlayControl()
         {
-            tlpContent = new TableLayoutPanel();
-            tlpContent.Dock = DockStyle.Fill;
-            tlpContent.ColumnCount = 3;
-            tlpContent.RowCount = 1;
-            tlpContent.ColumnStyles.Add(new ColumnStyle(SizeType.Absolute, 20F));
-            tlpContent.ColumnStyles.Add(new ColumnStyle(SizeType.Percent, 100F));
-            tlpContent.ColumnStyles.Add(new ColumnStyle(SizeType.Absolute, 20F));
+            // Docked, not in a TableLayoutPanel: Mono keeps that panel's first column widths when the
+            // hosting plan item shrinks the control, and the Next button falls outside.
             cPreviousButton = CreateButton("<", DBMoveButtonsType.Previous);
             cNextButton = CreateButton(">", DBMoveButtonsType.Next);
+            cPreviousButton.Dock = DockStyle.Left;
+            cNextButton.Dock = DockStyle.Right;
+            cPreviousButton.Width = cNextButton.Width = 20;
+            // Mono draws no caption in a 20 px high button with the default font.
+            cPreviousButton.Font = cNextButton.Font = new System.Drawing.Font(cNextButton.Font.FontFamily, 6f);
             cIndex = new TextBox();
             cIndex.Name = "cIndex";
             cIndex.Dock = DockStyle.Fill;
             cIndex.Margin = new Padding(0);
             cIndex.ReadOnly = true;
             cIndex.TextAlign = HorizontalAlignment.Center;
-            tlpContent.Controls.Add(cPreviousButton, 0, 0);
-            tlpContent.Controls.Add(cIndex, 1, 0);
-            tlpContent.Controls.Add(cNextButton, 2, 0);
-            Controls.Add(tlpContent);
+            Controls.Add(cIndex);
+            Controls.Add(cPreviousButton);
+            Controls.Add(cNextButton);
             Size = new System.Drawing.Size(75, 20);
         }
 

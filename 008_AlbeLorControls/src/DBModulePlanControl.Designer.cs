@@ -124,7 +124,7 @@ namespace AlbeLor.Controls
             this.tlpPlanData.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Absolute, 75F));
             this.tlpPlanData.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Percent, 100F));
             this.tlpPlanData.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Absolute, 100F));
-            this.tlpPlanData.Controls.Add(this.cNote, 0, 1);
+            this.tlpPlanData.Controls.Add(this.cNote, 1, 1);
             this.tlpPlanData.Controls.Add(this.cNoteLabel, 1, 0);
             this.tlpPlanData.Controls.Add(this.cDateLabel, 0, 0);
             this.tlpPlanData.Controls.Add(this.cDate, 0, 1);

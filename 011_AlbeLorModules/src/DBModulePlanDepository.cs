@@ -157,8 +157,23 @@ namespace AlbeLor.Modules
         protected override void AfterDataLoaded(string filePath)
         {
             base.AfterDataLoaded(filePath);
+            // The reverse of BeforeDataSaved: printing draws the bitmaps.
             foreach (DBPlanDepositoryItem planItem in ModuleData.Items)
             {
+                if (planItem.PlaysData != null)
+                {
+                    DBModulePlays.ConvertPictureDataToBitmap(planItem.PlaysData);
+                }
+                if (planItem.TextPractisesData != null)
+                {
+                    foreach (DBTextPractiseItem textPractise in planItem.TextPractisesData.TextPractises)
+                    {
+                        if (textPractise.Picture != null && textPractise.Picture.PictureData != null)
+                        {
+                            textPractise.Picture.Bitmap = textPractise.Picture.ConvertPictureDataToBitmap(textPractise.Picture.PictureData);
+                        }
+                    }
+                }
             }
         }
     }
