@@ -687,16 +687,18 @@ namespace AlbeLor.Controls
         }
 
         /// <summary>
-        /// Prida novy tym (denik aktivniho modulu).
+        /// Prida novy tym do deniku aktivniho modulu a denik ulozi.
         /// </summary>
         public static void AddTeam(string teamName)
         {
             ActiveDiary.ModuleData.Teams.AddTeam(teamName);
+            ActiveDiary.SaveFile();
         }
 
         public static void RemoveTeam(string teamName)
         {
             ActiveDiary.ModuleData.Teams.RemoveTeam(teamName);
+            ActiveDiary.SaveFile();
         }
 
         #endregion

@@ -152,7 +152,8 @@ namespace AlbeLor.Controls
             // An empty DocumentText is assigned before Write so the browser has a document to
             // write the note into.
             web.DocumentText = "";
-            web.Document.Write(cNoteEditor.Html);
+            // Mono's WebBrowser without an HTML engine has no Document: the note goes in as DocumentText.
+            if (web.Document != null) web.Document.Write(cNoteEditor.Html); else web.DocumentText = cNoteEditor.Html;
             web.Size = rectangle.Size;
             web.DrawToBitmap(bitmap, rectangle);
         }
