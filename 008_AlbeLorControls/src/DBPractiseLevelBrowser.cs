@@ -126,7 +126,7 @@ namespace AlbeLor.Controls
             // Each backslash-separated segment of RelativPath is one chosen level. For levelIndex
             // 2, "A\B" gives 2 segments and enables the buttons, while "A" gives 1 and disables
             // them.
-            arr = logic.RelativPath.Split(new char[] { '\\' }, StringSplitOptions.RemoveEmptyEntries);
+            arr = logic.RelativPath.Split(new char[] { '\\', '/' }, StringSplitOptions.RemoveEmptyEntries);
             EnableButtons(arr.Length >= levelIndex);
         }
 
@@ -140,7 +140,7 @@ namespace AlbeLor.Controls
             cCopyButton.Enabled = enabled;
             cDeleteButton.Enabled = enabled;
             string[] arr;
-            arr = logic.RelativPath.Split(new char[] { '\\' }, StringSplitOptions.RemoveEmptyEntries);
+            arr = logic.RelativPath.Split(new char[] { '\\', '/' }, StringSplitOptions.RemoveEmptyEntries);
             // Choose is enabled only on the deepest level of the module and only once the path
             // also names an item. With ControlsCount 3 and StartFillIndex 0, only levelIndex 2
             // qualifies, and it needs 3 segments, such as "A\B\item".

@@ -782,12 +782,12 @@ namespace AlbeLor.Controls
         {
             // The upload and download states do not overlap, so a new row never has both actions
             // preset.
-            return state == DBClusterState.LocalFileCreated || state == DBClusterState.DifferentForUpload;
+            return state == DBClusterState.ClusterFileCreated || state == DBClusterState.DifferentForUpload;
         }
 
         private static bool CanDownload(DBClusterState state)
         {
-            return state == DBClusterState.ClusterFileCreated || state == DBClusterState.DifferentForDownload;
+            return state == DBClusterState.LocalFileCreated || state == DBClusterState.DifferentForDownload;
         }
 
         private object UploadFileToClusterOperation(BackgroundWorker worker, params object[] parameters)
@@ -955,7 +955,7 @@ namespace AlbeLor.Controls
                 // Download can be chosen in these states. Choosing it clears upload and delete, so
                 // a row keeps at most one action.
                 if (state == DBClusterState.DifferentForDownload
-                    || state == DBClusterState.ClusterFileCreated
+                    || state == DBClusterState.LocalFileCreated
                     || state == DBClusterState.OK
                     || state == DBClusterState.ClusterFileWasDeleted
                     || state == DBClusterState.DifferentForUpload)
@@ -972,7 +972,7 @@ namespace AlbeLor.Controls
                 if (state == DBClusterState.DifferentForUpload
                     || state == DBClusterState.LocalFileWasDeleted
                     || state == DBClusterState.DifferentForDownload
-                    || state == DBClusterState.LocalFileCreated
+                    || state == DBClusterState.ClusterFileCreated
                     || state == DBClusterState.OK)
                 {
                     row.Cells[cPractisesGrid.Columns[cUploadActionColumn.Name].Index].Value = true;

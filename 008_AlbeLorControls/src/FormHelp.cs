@@ -1,7 +1,9 @@
 using System;
 using System.Drawing;
+using System.IO;
 using System.Windows.Forms;
 using AlbeLor.Global;
+using AlbeLor.XmlLogic;
 
 namespace AlbeLor.Controls
 {
@@ -44,11 +46,11 @@ namespace AlbeLor.Controls
       {
         case "Large":
           this.cHelpImage.BackgroundImage = Image.FromFile(
-            @"D:\DB Work\Work\AlbeLor Profesional\AlbeLor Profesional\bin\Debug\Data\Help\FirstScreenLarge.png");
+            Path.Combine(DBXmlSerializable.ProgramRootDirectory, "Data", "Help", "FirstScreenLarge.png"));
           break;
         case "Small":
           this.cHelpImage.BackgroundImage = Image.FromFile(
-            @"D:\DB Work\Work\AlbeLor Profesional\AlbeLor Profesional\bin\Debug\Data\Help\FirstScreenSmall.png");
+            Path.Combine(DBXmlSerializable.ProgramRootDirectory, "Data", "Help", "FirstScreenSmall.png"));
           break;
         default:
           break;
@@ -77,7 +79,7 @@ namespace AlbeLor.Controls
         if (e.Location.Y < 43)
         {
           this.cHelpImage.BackgroundImage = Image.FromFile(
-            @"D:\DB Work\Work\AlbeLor Profesional\AlbeLor Profesional\bin\Debug\Data\Help\FirstScreenLarge1.png");
+            Path.Combine(DBXmlSerializable.ProgramRootDirectory, "Data", "Help", "FirstScreenLarge1.png"));
         }
 
       }
@@ -87,7 +89,7 @@ namespace AlbeLor.Controls
         if (e.Location.Y < 180)
         {
           this.cHelpImage.BackgroundImage = Image.FromFile(
-            @"D:\DB Work\Work\AlbeLor Profesional\AlbeLor Profesional\bin\Debug\Data\Help\FirstScreenLarge2.png");
+            Path.Combine(DBXmlSerializable.ProgramRootDirectory, "Data", "Help", "FirstScreenLarge2.png"));
         }
       }
     }

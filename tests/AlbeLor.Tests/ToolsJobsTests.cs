@@ -14,7 +14,7 @@ namespace AlbeLor.Tests
 	{
 		private const string Source = @"
 using System; using System.IO; using System.Linq; using System.Reflection; using System.Diagnostics; using System.Collections.Generic; using System.Windows.Forms;
-using AlbeLor; using AlbeLor.Global; using AlbeLor.Modules; using AlbeLor.Controls;
+using AlbeLor; using AlbeLor.Global; using AlbeLor.Modules; using AlbeLor.Controls; using AlbeLor.NetLogic; using AlbeLor.UpdateServiceBase; using AlbeLor.XmlLogic;
 class Run {
 	const BindingFlags Any = BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Static;
 	static Queue<KeyValuePair<string, Action<Form>>> script = new Queue<KeyValuePair<string, Action<Form>>>();
@@ -81,6 +81,7 @@ class Run {
 		Timer answers = new Timer { Interval = 200 };
 		answers.Tick += Answer;
 		answers.Start();
+		if (args[0] == ""preloader"") OldVersion();
 		main = new FormMain();
 		Timer start = new Timer { Interval = 500 };
 		start.Tick += delegate {
@@ -94,8 +95,8 @@ class Run {
 	static void Pick(string path) {
 		On(""CommonDialog"", f => {
 			object dialog = Get(f, ""owner"");
-			if (dialog is FileDialog) ((FileDialog)dialog).FileName = path; else ((FolderBrowserDialog)dialog).SelectedPath = path;
-			f.DialogResult = DialogResult.OK;
+			if (dialog is FileDialog) { ((Control)Get(dialog, ""fileNameComboBox"")).Text = path; ((Button)Get(dialog, ""openSaveButton"")).PerformClick(); }
+			else { ((FolderBrowserDialog)dialog).SelectedPath = path; f.DialogResult = DialogResult.OK; }
 		});
 	}
 	static void Enter(DBModulesCommanderBrowserControl browser, params string[] names) {
@@ -120,7 +121,160 @@ class Run {
 			Menu(""ModuleCommander"", null);
 			Say(""after"", Names(u12));
 			Say(""opened"", logic.ModuleFile == null ? null : logic.ModuleFile.FileData.Name);
+		} else if (job == ""demo"") {
+			On(""FormModuleCommander"", f => {
+				DBModulesCommanderControl commander = (DBModulesCommanderControl)Find(f, ""mccCommander"");
+				Enter(commander.ActivBrowser, ""Attack"", ""U12"");
+				commander.ActivBrowser.SelectItem(""Corner"");
+				commander.mcbManagementButtons_CommanderButtonsClick(DBCommanderButtons.Remove);
+				commander.mcbManagementButtons_CommanderButtonsClick(DBCommanderButtons.Close);
+			});
+			Menu(""ModuleCommander"", null);
+			Say(""after"", Names(u12));
+		} else if (job == ""options"") {
+			On(""FormOptions"", f => {
+				// The pages are filled from the form's own timer.
+				while (((ComboBox)Find(f, ""cLanguage"")).Items.Count == 0) Application.DoEvents();
+				((ComboBox)Find(f, ""cLanguage"")).SelectedValue = ""LanguageCS"";
+				((CheckBox)Find(f, ""cUseProxy"")).Checked = true;
+				Find(f, ""cServerAddress"").Text = ""127.0.0.1""; Find(f, ""cPort"").Text = ""3128"";
+				Find(f, ""cDataSharingName"").Text = ""coach1"";
+				Call(Find(f, ""cShapesSize""), ""OnShapeSizeChanged"", -0.5);
+				Shoot(""FormOptions-changed"");
+				((DBConfirmButtonsControl)Find(f, ""cConfirmButtons"")).OKButton.PerformClick();
+			});
+			Menu(""Options"", null);
+		} else if (job == ""read"") {
+			DBProxySettings proxy = DBCurrent.LocalSettings.ProxyServer;
+			Say(""kept"", DBCurrent.LocalSettings.SelectedLanguageID.Value + "","" + (proxy != null && proxy.UseProxy) + "","" + (proxy == null ? null : proxy.ServerAddres + "":"" + proxy.Port) + "","" + DBCurrent.LocalSettings.UserGroupsSettings.DataSharingSettings.Name + "","" + DBCurrent.LocalSettings.DefaultShapeSize.Value);
+			Say(""title"", main.Text);
+		} else if (job == ""backup"") {
+			Pick(zip);
+			Menu(""BackUp"", ""AllData"");
+			DBControlsWorker.RemoveModuleItem(true, u12, ""Corner"");
+			Pick(zip);
+			Menu(""Restore"", null);
+			Say(""restored"", Names(DBCurrent.FileSystemManager.ModuleLevels[DBCurrent.RunTime.ActivModuleID][""Attack""][""U12""]));
+			Pick(zip);
+			On(""FormRestoreQuestion"", f => Click(f, ""btnSkip""));
+			Menu(""Restore"", null);
+		} else if (job == ""exchange"") {
+			DBCurrent.LocalSettings.UserGroupsSettings.DataSharingSettings.Name = ""coach1"";
+			string shared = Guid.NewGuid().ToString(""N"").Substring(0, 8);
+			On(""FormExportManager"", f => {
+				DBModulesCommanderBrowserControl items = (DBModulesCommanderBrowserControl)Find(f, ""cItemsBrowser"");
+				Enter(items, ""Attack"", ""U12""); items.SelectItem(""Corner"");
+				Call(f, ""cExportItemButton_Click"", null, EventArgs.Empty);
+				Pick(zip);
+				Click(f, ""cExportFileButton"");
+				Type(""pw1""); Type(shared);
+				Click(f, ""cShareButton"");
+				f.Close();
+			});
+			Menu(""ExportManager"", null);
+			On(""FormImportManager"", f => {
+				DBModulesCommanderBrowserControl items = (DBModulesCommanderBrowserControl)Find(f, ""cItemsBrowser"");
+				Enter(items, ""Attack"", ""U12"");
+				Pick(zip);
+				Click(f, ""cOpanImportFileButton"");
+				ListView list = (ListView)Find(Find(f, ""cImportedItemsList""), ""cImportedItemsList"");
+				list.Items[0].Selected = true;
+				On(""FormOverwriteRename"", r => { Type(""Corner imported""); Click(r, ""cRenameButton""); });
+				Click(f, ""cImportItemButton"");
+				Type(""pw1"");
+				On(""FormImportSharedData"", d => { ListView files = (ListView)Find(d, ""cFileListView""); Say(""shared"", files.Items.Cast<ListViewItem>().Any(i => i.Text == shared)); files.Items.Cast<ListViewItem>().First(i => i.Text == shared).Selected = true; ((DBConfirmButtonsControl)Find(d, ""cConfirmButtons"")).OKButton.PerformClick(); });
+				Click(f, ""cOpenSharedDataButton"");
+				Say(""sharedItems"", list.Items.Count);
+				f.Close();
+			});
+			Menu(""ImportManager"", null);
+			Say(""imported"", Names(u12));
+		} else if (job == ""update"") {
+			// A newer version on the update folder: its update file (made as the packager makes it) and its version file.
+			DBOnlineUpdatesManager update = new DBOnlineUpdatesManager(new Version(9, 0, 0));
+			update.AddUpdateFile(DBXmlSerializable.ProgramRootDirectory, Path.Combine(DBXmlSerializable.ProgramRootDirectory, ""AlbeLor.dll""));
+			update.Save(zip);
+			DBFtpConnectionSettings folder = DBCurrent.Settings.FtpSettings.OnlineUpdate;
+			using (Stream file = File.OpenRead(zip)) DBFtpWorker.UploadFileSave(folder, file, ""Update_9_0_0.upd"");
+			DBFtpWorker.UploadFileSave(folder, new MemoryStream(System.Text.Encoding.UTF8.GetBytes(""<AlbeLorLocalSettings CurrentVersion='9.0.0' />"")), ""AlbeLorLocalSettings.xml"");
+			On(""FormOnlineUpdateDialog"", f => { Say(""question"", Find(f, ""cOnlineUpdateQuestion"").Text); Click(f, ""cNo2Button""); });
+			Menu(""OnlneUpdate"", null);
+			DBFtpWorker.DeleteFile(folder, ""Update_9_0_0.upd"");
+			DBFtpWorker.DeleteFile(folder, ""AlbeLorLocalSettings.xml"");
+			Menu(""OnlneUpdate"", null);
+		} else if (job == ""log"") {
+			Pick(zip + "".log"");
+			Menu(""ExportLogsFile"", null);
+			Say(""log"", File.Exists(zip + "".log""));
+		} else if (job == ""about"") {
+			On(""FormAbout"", f => f.Close());
+			Menu(""About"", null);
+			On(""FormHelp"", f => f.Close());
+			DBControlsWorker.ShowHelp(""Large"");
+		} else if (job == ""browser"") {
+			On(""FormPractisesBrowser"", f => {
+				Control practises = Find(f, ""cFileBrowser"");
+				Find(practises, ""cNewItemName"").Text = ""Throw in"";
+				Click(practises, ""cNewItemButton"");
+				ListBox list = (ListBox)Find(practises, ""cItemsList"");
+				Say(""listed"", string.Join("","", list.Items.Cast<object>().Select(i => i.ToString()).ToArray()));
+				list.SelectedItem = ""Throw in"";
+				Type(""Throw-in"");
+				Click(practises, ""cRenameButton"");
+				list.SelectedItem = ""Throw-in"";
+				Click(practises, ""cChooseButton"");
+			});
+			Menu(""PractisesBrowser"", null);
+			Say(""opened"", logic.ModuleFile == null ? null : logic.ModuleFile.FileData.Name);
+		} else if (job == ""cluster"") {
+			DBCurrent.LocalSettings.UserGroupsSettings.ClusterSettings.GlobalIdentifier = ""club"" + Guid.NewGuid().ToString(""N"").Substring(0, 8);
+			DBCurrent.LocalSettings.UserGroupsSettings.ClusterSettings.Password = ""pw"";
+			On(""FormClusterManager"", f => {
+				DataGridView grid = (DataGridView)Find(f, ""cPractisesGrid"");
+				Func<string> states = () => string.Join("","", grid.Rows.Cast<DataGridViewRow>().Select(r => r.Cells[""cPractiseNameColumn""].Value + "":"" + r.Cells[""cClusterStateColumn""].Value).ToArray());
+				Action<string> act = column => { Call(f, ""cPractisesGrid_CellContentClick"", grid, new DataGridViewCellEventArgs(grid.Columns[column].Index, 0)); Click(f, ""cSynchronizeButton""); };
+				Say(""created"", states());
+				act(""cUploadActionColumn"");
+				Say(""uploaded"", states());
+				// As on a computer that never had it: the file is only on the cluster.
+				string file = u12[new DBFileKey(""Corner"")].FileName;
+				u12.RemoveFileLevel(""Corner"");
+				File.Delete(Path.Combine(DBCurrent.RunTime.ActivModule.DepositoryDirectory, file + "".xml""));
+				Click(f, ""cReloadButton"");
+				Say(""onlyOnCluster"", states());
+				act(""cDownloadActionColumn"");
+				Say(""downloaded"", states() + "","" + ((DBModuleBase)DBModuleWorker.GetModuleLogic(DBCurrent.RunTime.ActivModuleID)).TryOpenFile(file));
+				Shoot(""FormClusterManager-downloaded"");
+				DBControlsWorker.RemoveModuleItem(true, u12, ""Corner"");
+				Click(f, ""cReloadButton"");
+				Say(""deletedHere"", states());
+				act(""cDeleteActionColumn"");
+				Say(""deleted"", states());
+				f.Close();
+			});
+			Menu(""ClusterManager"", null);
+		} else if (job == ""preloader"") {
+			Say(""imported"", Names(u12) + "","" + ((DBModuleBase)DBModuleWorker.GetModuleLogic(DBCurrent.RunTime.ActivModuleID)).TryOpenFile(u12[new DBFileKey(""Corner"")].FileName));
 		}
+	}
+	/// An old version's folder with one text practise (Text practise\category\age\name.tmp, version 999: description lines, no pictures, key words).
+	static void OldVersion() {
+		string folder = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString(""N""));
+		Directory.CreateDirectory(Path.Combine(folder, Path.Combine(""Text practise"", Path.Combine(""Attack"", ""U12""))));
+		using (BinaryWriter writer = new BinaryWriter(File.Create(Path.Combine(folder, Path.Combine(""Text practise"", Path.Combine(""Attack"", Path.Combine(""U12"", ""Corner.tmp""))))))) {
+			writer.Write(999);
+			foreach (string text in new[] { ""Short corner"", null, ""corner"" }) {
+				if (text == null) { writer.Write(0); continue; }
+				writer.Write(1); writer.Write(text.Length); writer.Write(System.Text.Encoding.ASCII.GetBytes(text));
+			}
+		}
+		On(""MessageBox"", f => f.DialogResult = DialogResult.Yes);
+		Pick(folder);
+		On(""FormDataPreloader"", f => {
+			while (!(bool)Get(f, ""workFinished"")) Application.DoEvents();
+			Shoot(""FormDataPreloader-finished"");
+			f.Close();
+		});
 	}
 }";
 
@@ -132,6 +286,99 @@ class Run {
 			Assert.Equal("Corner kick,Corner moved", run["before"]);
 			Assert.Equal("Corner kick", run["after"]);
 			Assert.Equal("Corner kick", run["opened"]);
+		}
+
+		[Fact]
+		public void CommanderEditingIsRefusedUnlicensed()
+		{
+			Dictionary<string, string> run = ProgramRun.Run(Source, "demo");
+
+			Assert.Equal("Corner", run["after"]);
+			Assert.Equal("Function not supported in demo.", run["message"]);
+		}
+
+		[Fact]
+		public void PractisesBrowserCreatesRenamesAndChoosesAPractiseThatTheMainWindowOpens()
+		{
+			Dictionary<string, string> run = ProgramRun.Run(Source, "browser licensed");
+
+			Assert.Equal("Corner,Throw in", run["listed"]);
+			Assert.Equal("Throw-in", run["opened"]);
+		}
+
+		[Fact]
+		public void OptionsAreKeptAfterARestart()
+		{
+			string root = Path.Combine(Path.GetTempPath(), "albelor-options-" + System.Guid.NewGuid().ToString("N"));
+			try
+			{
+				ProgramRun.Run(Source, "options", root);
+				Dictionary<string, string> run = ProgramRun.Run(Source, "read", root);
+
+				Assert.Equal("CS,True,127.0.0.1:3128,coach1,1.5", run["kept"]);
+			}
+			finally
+			{
+				Directory.Delete(root, true);
+			}
+		}
+
+		[Fact]
+		public void AllDataBackUpIsRestoredAndAnExistingFileIsSkippedOnRequest()
+		{
+			Dictionary<string, string> run = ProgramRun.Run(Source, "backup licensed");
+
+			Assert.Equal("Corner", run["restored"]);
+		}
+
+		[Fact]
+		public void ExportedAndSharedFilesAreImportedWithTheRenameQuestion()
+		{
+			Dictionary<string, string> run = ProgramRun.Run(Source, "exchange licensed");
+
+			Assert.Equal("True", run["shared"]);
+			Assert.Equal("1", run["sharedItems"]);
+			Assert.Equal("Corner,Corner imported", run["imported"]);
+		}
+
+		[Fact]
+		public void ClusterIsCreatedAndFilesAreUploadedDownloadedAndDeleted()
+		{
+			Dictionary<string, string> run = ProgramRun.Run(Source, "cluster licensed");
+
+			Assert.Equal("Corner:ClusterFileCreated", run["created"]);
+			Assert.Equal("Corner:OK", run["uploaded"]);
+			Assert.Equal("Corner:LocalFileCreated", run["onlyOnCluster"]);
+			Assert.Equal("Corner:OK,True", run["downloaded"]);
+			Assert.Equal("Corner:LocalFileWasDeleted", run["deletedHere"]);
+			Assert.Equal("", run["deleted"]);
+		}
+
+		[Fact]
+		public void OnlineUpdateShowsTheUpdateWindowForANewerVersionAndOtherwiseNoUpdates()
+		{
+			Dictionary<string, string> run = ProgramRun.Run(Source, "update");
+
+			Assert.Equal("Online update?", run["question"]);
+			Assert.Equal("Updates not available.", run["message"]);
+		}
+
+		[Fact]
+		public void LogFileIsExported()
+		{
+			Assert.Equal("True", ProgramRun.Run(Source, "log")["log"]);
+		}
+
+		[Fact]
+		public void AboutAndHelpOpen()
+		{
+			Assert.False(ProgramRun.Run(Source, "about").ContainsKey("message"));
+		}
+
+		[Fact]
+		public void OldVersionDataIsImportedOnTheFirstStart()
+		{
+			Assert.Equal("Corner,True", ProgramRun.Run(Source, "preloader licensed")["imported"]);
 		}
 	}
 }
