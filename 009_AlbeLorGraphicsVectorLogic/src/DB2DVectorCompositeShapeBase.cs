@@ -1444,7 +1444,7 @@ namespace AlbeLor.GraphicsVectorLogic
 
                 vector = new DB2DVector(CenterVector);
 
-                if (animationRecords.HighestFrameIndex < frameIndex)
+                if (animationRecords.Count == 0 || animationRecords.HighestFrameIndex < frameIndex)
                     {
                     // If the last two records and the new position are all equal, the last record
                     // is dropped before appending. A shape standing still then keeps only the

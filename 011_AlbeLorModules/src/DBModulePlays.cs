@@ -81,10 +81,24 @@ namespace AlbeLor.Modules
         public override void CreateData(string name, params object[] args)
         {
             base.CreateData(name);
-            string playGroundKey = args.Length > 0 ? (string)args[0] : null;
+            string playGroundKey = args.Length > 0 ? (string)args[0] : DefaultPlayGroundKey();
             bool withNets = args.Length > 1 && (bool)args[1];
             moduleFile.FileData = new DBModuleFileDataPlays(name, true, playGroundKey, withNets);
             moduleFile.FileHeader.ModuleID = DBCurrent.Settings.Modules.PlaysID.Value;
+        }
+
+        /// <summary>
+        /// The playground marked DefaultAfterStartUp for the selected sport (DBCurrent marks
+        /// FreePlayGround when none is): the one a new exercise starts on.
+        /// </summary>
+        internal static string DefaultPlayGroundKey()
+        {
+            foreach (DBPlayGroundSettings item in DBCurrent.LocalSettings.PlayGroundsSettings[DBCurrent.LocalSettings.SelectedSport.Value].AllSettings)
+            {
+                if (item.DefaultAfterStartUp)
+                    return item.ShapeKey;
+            }
+            return null;
         }
 
         protected override void BeforeDataSaved(string filePath)

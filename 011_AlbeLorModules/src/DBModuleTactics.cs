@@ -60,7 +60,7 @@ namespace AlbeLor.Modules
         public override void CreateData(string name, params object[] args)
         {
             base.CreateData(name);
-            string playGroundKey = args.Length > 0 ? (string)args[0] : null;
+            string playGroundKey = args.Length > 0 ? (string)args[0] : DBModulePlays.DefaultPlayGroundKey();
             bool withNets = args.Length > 1 && (bool)args[1];
             moduleFile.FileData = new DBModuleFileDataTactics(name, true, playGroundKey, withNets);
             moduleFile.FileHeader.ModuleID = DBCurrent.Settings.Modules.TacticsID.Value;

@@ -133,7 +133,7 @@ namespace AlbeLor.Modules
             {
                 shapes.Add(pair.Key, pair.Value);
             }
-            foreach (KeyValuePair<string, DB2DVectorCompositeShapeBase> pair in DBVectorShapesStorage.VectorShapes.GetVectorShapes(DBVectorShapeGroup.Star))
+            foreach (KeyValuePair<string, DB2DVectorCompositeShapeBase> pair in DBVectorShapesStorage.VectorShapes.GetVectorShapes(DBVectorShapeGroup.DefaultShape))
             {
                 shapes.Add(pair.Key, pair.Value);
             }
@@ -161,7 +161,7 @@ namespace AlbeLor.Modules
                     }
                     return vectorDrawings;
                 case DBVectorShapeGroup.Star:
-                    return DBVectorShapesStorage.VectorShapes.GetVectorShapes(DBVectorShapeGroup.Star);
+                    return DBVectorShapesStorage.VectorShapes.GetVectorShapes(DBVectorShapeGroup.DefaultShape);
                 default:
                     // Any other group yields an empty dictionary rather than null.
                     return new Dictionary<string, DB2DVectorCompositeShapeBase>();
