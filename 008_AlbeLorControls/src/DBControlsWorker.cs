@@ -549,6 +549,9 @@ namespace AlbeLor.Controls
             {
                 DBModuleBase logic = NewModuleLogic();
                 logic.CreateData(name);
+                // Bez jmena (nova karta hrace) je klicem text dat, jako po jejich ulozeni.
+                if (name.Length == 0)
+                    name = logic.ModuleFile.FileData.ToString();
                 logic.ModuleFile.FileData.Name = name;
                 logic.ForceDataChanged();
                 DBFileSystemLevel level = new DBFileSystemLevel(name, (string)null);

@@ -364,6 +364,8 @@ namespace AlbeLor.Controls
                 // The new item gets an empty name; the player's real name is set later when the
                 // card is saved.
                 this.cFileBrowser.Logic.CreateItem(string.Empty);
+                // The browser selects the new card without raising FileChanged, so it is opened here.
+                this.Open();
             }
         }
 
