@@ -53,6 +53,8 @@ namespace AlbeLor.Controls {
         /// </summary>
         public void Init(DBPlayGroundSettings playGroundSettings) {
             this.playGroundSettings = playGroundSettings;
+            // Load comes only when the row is first shown; Options saves rows of a tab never opened too.
+            RefreshContent();
         }
 
         public void RefreshContent() {

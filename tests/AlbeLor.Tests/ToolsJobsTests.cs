@@ -140,14 +140,23 @@ class Run {
 				Find(f, ""cServerAddress"").Text = ""127.0.0.1""; Find(f, ""cPort"").Text = ""3128"";
 				Find(f, ""cDataSharingName"").Text = ""coach1"";
 				Call(Find(f, ""cShapesSize""), ""OnShapeSizeChanged"", -0.5);
+				Control playground = ((Control)Get(Find(f, ""playgroundsSettingsControl""), ""cPlayGroundsTable"")).Controls[0];
+				((CheckBox)Find(playground, ""cVisibleCheck"")).Checked = false;
+				((CheckBox)Find(Find(f, ""cPlayersSettings""), ""cVisibleCheck"")).Checked = false;
+				((CheckBox)Find(f, ""cTacticsCurvesVisibility"")).Checked = true;
 				Shoot(""FormOptions-changed"");
 				((DBConfirmButtonsControl)Find(f, ""cConfirmButtons"")).OKButton.PerformClick();
 			});
 			Menu(""Options"", null);
+			Application.DoEvents();
+			Shoot(""FormMain-CS"");
+			Say(""czech"", main.Text.EndsWith("" - Neaktivov\u00e1no""));
 		} else if (job == ""read"") {
 			DBProxySettings proxy = DBCurrent.LocalSettings.ProxyServer;
 			Say(""kept"", DBCurrent.LocalSettings.SelectedLanguageID.Value + "","" + (proxy != null && proxy.UseProxy) + "","" + (proxy == null ? null : proxy.ServerAddres + "":"" + proxy.Port) + "","" + DBCurrent.LocalSettings.UserGroupsSettings.DataSharingSettings.Name + "","" + DBCurrent.LocalSettings.DefaultShapeSize.Value);
-			Say(""title"", main.Text);
+			Say(""czech"", main.Text.EndsWith("" - Neaktivov\u00e1no""));
+			Say(""playgrounds"", string.Join("","", DBCurrent.LocalSettings.PlayGroundsSettings[DBCurrent.LocalSettings.SelectedSport.Value].AllSettings.Cast<DBPlayGroundSettings>().Select(p => p.ShapeKey + "":"" + p.Visible).ToArray()) + "","" + DBCurrent.LocalSettings.TacticsShowCurves.Value);
+			Say(""shapes"", string.Join("","", DBCurrent.LocalSettings.PlayersSettings[DBCurrent.LocalSettings.SelectedSport.Value].AllSettings.Cast<object>().Select(p => Get(p, ""Visible"")).ToArray()) + ""/"" + string.Join("","", DBCurrent.LocalSettings.SymbolsSettings[DBCurrent.LocalSettings.SelectedSport.Value].AllSettings.Cast<object>().Select(p => Get(p, ""Visible"")).ToArray()));
 		} else if (job == ""backup"") {
 			Pick(zip);
 			Menu(""BackUp"", ""AllData"");
@@ -211,6 +220,8 @@ class Run {
 			Menu(""About"", null);
 			On(""FormHelp"", f => f.Close());
 			DBControlsWorker.ShowHelp(""Large"");
+			Menu(""HomePage"", null);
+			Menu(""Purchase"", null);
 		} else if (job == ""browser"") {
 			On(""FormPractisesBrowser"", f => {
 				Control practises = Find(f, ""cFileBrowser"");
@@ -312,10 +323,13 @@ class Run {
 			string root = Path.Combine(Path.GetTempPath(), "albelor-options-" + System.Guid.NewGuid().ToString("N"));
 			try
 			{
-				ProgramRun.Run(Source, "options", root);
+				Assert.Equal("True", ProgramRun.Run(Source, "options", root)["czech"]);
 				Dictionary<string, string> run = ProgramRun.Run(Source, "read", root);
 
 				Assert.Equal("CS,True,127.0.0.1:3128,coach1,1.5", run["kept"]);
+				Assert.Equal("True", run["czech"]);
+				Assert.Equal("FreePlayGround:False,FreePlayGroundGreen:True,FreePlayGroundLGreen:True,True", run["playgrounds"]);
+				Assert.StartsWith("False,True", run["shapes"]);
 			}
 			finally
 			{
@@ -370,9 +384,25 @@ class Run {
 		}
 
 		[Fact]
-		public void AboutAndHelpOpen()
+		public void AboutHelpHomePageAndPurchasePageOpen()
 		{
-			Assert.False(ProgramRun.Run(Source, "about").ContainsKey("message"));
+			// The desktop's opener (xdg-open) is replaced by one that writes down the addresses it is handed.
+			string bin = Path.Combine(Path.GetTempPath(), "albelor-open-" + System.Guid.NewGuid().ToString("N"));
+			Directory.CreateDirectory(bin);
+			File.WriteAllText(Path.Combine(bin, "xdg-open"), "#!/bin/sh\necho \"$1\" >> \"$(dirname \"$0\")/urls\"\n");
+			System.Diagnostics.Process.Start("chmod", "+x " + Path.Combine(bin, "xdg-open")).WaitForExit();
+			string path = System.Environment.GetEnvironmentVariable("PATH");
+			System.Environment.SetEnvironmentVariable("PATH", bin + ":" + path);
+			try
+			{
+				Assert.False(ProgramRun.Run(Source, "about").ContainsKey("message"));
+				Assert.Equal(new[] { "http://127.0.0.1:8092/", "http://127.0.0.1:8092/PayPal/PayPalGate.aspx" }, File.ReadAllLines(Path.Combine(bin, "urls")));
+			}
+			finally
+			{
+				System.Environment.SetEnvironmentVariable("PATH", path);
+				Directory.Delete(bin, true);
+			}
 		}
 
 		[Fact]
