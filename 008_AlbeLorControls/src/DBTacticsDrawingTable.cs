@@ -321,6 +321,9 @@ namespace AlbeLor.Controls
             cCanvas.Name = "cCanvas";
             cCanvas.ShapeType = DBCompositeShapeType.Default;
             cCanvas.SelectedShapeChanged += new EventHandler<EventArgs>(cCanvas_SelectedShapeChanged);
+            // The base control takes the grip slaves before a selection changes and the master after it.
+            cCanvas.SelectedShapeChanging += new EventHandler<EventArgs>(PlayGround_SelectedShapeChaning);
+            cCanvas.SelectedShapeChanged += new EventHandler<EventArgs>(PlayGround_SelectedShapeChanged);
             cCanvas.ShapeSizeChanged += new EventHandler<DBShapeSizeEventArgs>(dttbTopBar_ShapeSizeChanged);
             cCanvas.ShapeAdded += new EventHandler<DBShapeActionEventArgs>(PlayGround_ShapeAdded);
             cCanvas.ShapeRemoving += new EventHandler<DBShapeActionEventArgs>(PlayGround_ShapeRemoving);

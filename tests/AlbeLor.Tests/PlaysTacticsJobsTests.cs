@@ -90,6 +90,10 @@ class Run {
 					((ComboBox)Field(dialog, ""fileNameComboBox"")).Text = names.Dequeue();
 					Button open = (Button)Field(dialog, ""openSaveButton"");
 					f.BeginInvoke((MethodInvoker)delegate { open.PerformClick(); });
+				} else if (f.GetType().Name == ""MessageBoxForm"" && names.Count > 0 && names.Peek() == ""yes"") {
+					names.Dequeue();
+					shown.Add(""yes:"" + Field(f, ""msgbox_text""));
+					f.DialogResult = DialogResult.Yes;
 				} else if (!(f is FormVideoExport) && f.GetType().Name != ""DialogForm"") f.Close();
 			}
 		};
@@ -127,6 +131,87 @@ class Run {
 			DBModulePlays back = (DBModulePlays)DBModuleWorker.GetModuleLogic(""Plays"");
 			back.OpenFile(ml.RealFileName);
 			Say(""kept"", back.ModuleData.AudioRecord.Extension + "","" + back.ModuleData.VideoLink.FileName);
+			Say(""shown"", string.Join("","", shown.Distinct()));
+		}
+		if (job == ""Extra"") {
+			Answer();
+			DBModulePlays ml = (DBModulePlays)Open(""Plays"", ""P1"");
+			DBPlaysDrawingTable table = (DBPlaysDrawingTable)Field(main.ActivModuleControl, ""cPlaysDrawing"");
+			DBVectorDrawPictureBox board = ((DBPlayGroundTableControl)Field(table, ""cCanvas"")).PlayGround;
+			Draw(table, board, ""Forward"", 0.3f, 0.4f);
+			Draw(table, board, ""Text"", 0.5f, 0.5f);
+			Say(""text"", Count(ml) + "","" + ((DB2DVectorCompositeShapeBase)ml.ModuleData.SelectedPlay.Shapes[1]).ShapeID);
+			Mouse(board, ""OnMouseDown"", MouseButtons.Left, 0.3f, 0.4f); Mouse(board, ""OnMouseUp"", MouseButtons.Left, 0.3f, 0.4f);
+			DB2DVectorCompositeShapeBase p = (DB2DVectorCompositeShapeBase)ml.ModuleData.SelectedPlay.Shapes[0];
+			double zoom = p.TransformationsInfo.ZoomInfo.ZoomX, size = ml.ModuleData.SelectedPlay.ShapesSize;
+			board.ProcessKeyDown(new KeyEventArgs(Keys.Shift | Keys.Add));
+			Say(""resized"", zoom + ""->"" + p.TransformationsInfo.ZoomInfo.ZoomX + "","" + size + ""->"" + ml.ModuleData.SelectedPlay.ShapesSize);
+			Mouse(board, ""OnMouseDown"", MouseButtons.Left, 0.3f, 0.4f); Mouse(board, ""OnMouseUp"", MouseButtons.Left, 0.3f, 0.4f);
+			board.ProcessKeyDown(new KeyEventArgs(Keys.Control | Keys.X));
+			Say(""cut"", Count(ml));
+			board.ProcessKeyDown(new KeyEventArgs(Keys.Control | Keys.V));
+			Say(""pasted"", Count(ml));
+			board.ProcessKeyDown(new KeyEventArgs(Keys.Control | Keys.Z));
+			Say(""undoKey"", Count(ml));
+			board.ProcessKeyDown(new KeyEventArgs(Keys.Control | Keys.Y));
+			Say(""redoKey"", Count(ml));
+			DBTabPanel tabs = (DBTabPanel)Field(table, ""cPlayTabs"");
+			names.Enqueue(""B""); Top(table, DBDrawingTableTopBarButton.NewPlay);
+			names.Enqueue(""Renamed""); tabs.OnRenameSelectedPlay(1); Application.DoEvents();
+			Say(""renamed"", string.Join(""|"", ml.ModuleData.PlaysNames));
+			tabs.OnSwitchTab(DBMoveButtonsType.Left); Application.DoEvents();
+			Say(""moved"", string.Join(""|"", ml.ModuleData.PlaysNames));
+			names.Enqueue(""yes""); tabs.OnDeleteSelectedTab(ml.ModuleData.SelectedPlayIndex); Application.DoEvents();
+			Say(""deletedPlay"", string.Join(""|"", ml.ModuleData.PlaysNames));
+			string png = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString(""N"") + "".png"");
+			names.Clear(); names.Enqueue(png);
+			Call(main.ActivModuleControl, ""SaveImage"");
+			Say(""image"", File.Exists(png) ? new Bitmap(png).Width.ToString() : ""missing"");
+			try { Call(main.ActivModuleControl, ""SaveImageToClipBoard""); Say(""clipboard"", Clipboard.ContainsImage()); } catch (Exception e) { Say(""clipboard"", e.GetBaseException().Message); }
+			DBModulePlan plan = (DBModulePlan)DBModuleWorker.GetModuleLogic(""Plan""); plan.CreateData(""Monday""); plan.SaveFile(""PLAN01"");
+			DBFileSystemLevel plans = DBCurrent.FileSystemManager.ModuleLevels[""Plan""];
+			plans.AddSubLevel(new DBFileSystemLevel(""Team"")); plans[""Team""].AddSubLevel(new DBFileSystemLevel(""Monday"", ""PLAN01""));
+			DBCurrent.RunTime.Modules[""Plan""].SelectedFileLevels.Clear(); DBCurrent.RunTime.Modules[""Plan""].SelectedFileLevels.AddRange(new[] { ""Team"", ""Monday"" });
+			Call(main.ActivModuleControl, ""AddToPlan"");
+			plan.OpenFile(""PLAN01"");
+			Say(""plan"", main.ActivModuleControl.GetType().Name + "","" + plan.ModuleData.Items.Count);
+			Say(""shown"", string.Join("","", shown.Distinct()));
+		}
+		if (job == ""TacticsExtra"") {
+			Answer();
+			DBModuleTactics ml = (DBModuleTactics)Open(""Tactics"", ""T1"");
+			DBTacticsDrawingTable table = (DBTacticsDrawingTable)Field(main.ActivModuleControl, ""cTacticsDrawing"");
+			DBVectorDrawPictureBox board = table.PlayGround;
+			Draw(table, board, ""Forward"", 0.2f, 0.5f);
+			Draw(table, board, ""Ball"", 0.2f, 0.6f);
+			IAnimationShape player = (IAnimationShape)ml.ModuleData.SelectedPlay.Shapes[0], ball = (IAnimationShape)ml.ModuleData.SelectedPlay.Shapes[1];
+			Action<DBAnimationAction, int> act = (a, v) => { Call(table, ""AnimationController_AnimationAction"", table.AnimationController, new DBAnimationActionEventArgs(a, v)); Application.DoEvents(); };
+			act(DBAnimationAction.Record, 0);
+			// Grip: the ball selected, GripShape, then the player selected carries it.
+			Mouse(board, ""OnMouseDown"", MouseButtons.Left, 0.2f, 0.6f); Mouse(board, ""OnMouseUp"", MouseButtons.Left, 0.2f, 0.6f);
+			act(DBAnimationAction.GripShape, 0);
+			Mouse(board, ""OnMouseDown"", MouseButtons.Left, 0.2f, 0.5f); Mouse(board, ""OnMouseUp"", MouseButtons.Left, 0.2f, 0.5f);
+			Say(""grip"", player.Animation.GetGripIDs(0).Count + "","" + ball.Animation.ContainsSlaveGrip(0));
+			table.AnimationController.FrameIndex = 4;
+			Drag(board, 0.2f, 0.5f, 0.8f, 0.3f);
+			act(DBAnimationAction.Record, 4);
+			table.SetAnimationPosition(4);
+			Say(""carried"", player.CenterVector.VectorX + "","" + player.CenterVector.VectorY + "";"" + ball.CenterVector.VectorX + "","" + ball.CenterVector.VectorY);
+			act(DBAnimationAction.GoToStart, 0);
+			act(DBAnimationAction.Play, 0);
+			for (int i = 0; i < 10; i++) { System.Threading.Thread.Sleep(100); Application.DoEvents(); }
+			act(DBAnimationAction.Pause, 0);
+			float paused = (float)Field(table, ""currentFrameIndex"");
+			for (int i = 0; i < 5; i++) { System.Threading.Thread.Sleep(100); Application.DoEvents(); }
+			Say(""paused"", (paused > 0) + "","" + (paused == (float)Field(table, ""currentFrameIndex"")) + "","" + table.IsAnimationRunning);
+			act(DBAnimationAction.GoToStart, 0); act(DBAnimationAction.Next, 0); act(DBAnimationAction.Next, 0);
+			float next = (float)Field(table, ""currentFrameIndex"");
+			act(DBAnimationAction.Back, 0);
+			Say(""stepped"", next + "","" + Field(table, ""currentFrameIndex"") + "","" + player.CenterVector.VectorX);
+			Call(main, ""SetWorkingMode"", DBModuleWorkingMode.View, true); Application.DoEvents();
+			DBTacticsViewTable view = (DBTacticsViewTable)Field(main.ActivModuleControl, ""cPlaysView"");
+			Say(""view"", view.Visible + "","" + table.Visible);
+			Call(view, ""vdpgCanvas_MouseDoubleClick"", view, new MouseEventArgs(MouseButtons.Left, 2, 10, 10, 0));
 			Say(""shown"", string.Join("","", shown.Distinct()));
 		}
 		if (job == ""Plays"") {
@@ -242,6 +327,40 @@ class Run {
 			Assert.Equal(".wav,True", v["played"]);
 			Assert.Equal("DBModuleVideoControl", v["switched"]);
 			Assert.Equal(".wav,CLIP01", v["kept"]);
+		}
+
+		[Fact]
+		public void Plays_CutPasteKeysResizeRenameMoveDeletePlays_ImageClipboardAndPlan()
+		{
+			Dictionary<string, string> v = ProgramRun.Run(Source, "Extra");
+			Assert.Equal("2,Text", v["text"]);
+			Assert.EndsWith(",1->0.9", v["resized"]);
+			Assert.Equal("1", v["cut"]);
+			Assert.Equal("2", v["pasted"]);
+			Assert.Equal("1", v["undoKey"]);
+			Assert.Equal("2", v["redoKey"]);
+			Assert.Equal("Play|Renamed", v["renamed"]);
+			Assert.Equal("Renamed|Play", v["moved"]);
+			Assert.Equal("Renamed", v["deletedPlay"]);
+			Assert.Equal("750", v["image"]);
+			Assert.Equal("True", v["clipboard"]);
+			// Added to the chosen plan, and the main window switches to the plan.
+			Assert.Equal("DBModulePlanControl,1", v["plan"]);
+		}
+
+		[Fact]
+		public void Tactics_GripCarriesTheBall_PauseAndStep_SlideViewFromViewMode()
+		{
+			Dictionary<string, string> v = ProgramRun.Run(Source, "TacticsExtra");
+			Assert.Equal("1,True", v["grip"]);
+			// The player moved to (0.8, 0.3) carries the ball 0.1 below it.
+			string[] carried = v["carried"].Split(';')[1].Split(',');
+			Assert.InRange(double.Parse(carried[0]), 0.79, 0.81);
+			Assert.InRange(double.Parse(carried[1]), 0.39, 0.41);
+			Assert.Equal("True,True,False", v["paused"]);
+			Assert.StartsWith("1,0.5,", v["stepped"]);
+			Assert.Equal("True,False", v["view"]);
+			Assert.Contains("FormSlideView", v["shown"]);
 		}
 	}
 }
