@@ -41,7 +41,9 @@ namespace AlbeLor.Tests
 			psi.EnvironmentVariables["XDG_CONFIG_HOME"] = Path.Combine(root, "config");
 			psi.EnvironmentVariables["MONO_IOMAP"] = "all";
 			Dictionary<string, string> values = new Dictionary<string, string>();
+			bool killed = false;
 			using (Process process = Process.Start(psi))
+			using (new System.Threading.Timer(_ => { killed = true; try { process.Kill(); } catch { } }, null, 240000, System.Threading.Timeout.Infinite))
 			{
 				string line;
 				while ((line = process.StandardOutput.ReadLine()) != null)
@@ -49,6 +51,7 @@ namespace AlbeLor.Tests
 				process.WaitForExit();
 			}
 			if (!keep) Directory.Delete(root, true);
+			Assert.False(killed, "The program did not end within 4 minutes (args: " + args + ")");
 			Assert.False(values.ContainsKey("error"), values.ContainsKey("error") ? values["error"] : null);
 			return values;
 		}
