@@ -218,7 +218,7 @@ namespace AlbeLor.Controls
             this.cExportButton.Location = new System.Drawing.Point(230, 163);
             this.cExportButton.Margin = new System.Windows.Forms.Padding(0);
             this.cExportButton.Name = "cExportButton";
-            this.cExportButton.Size = new System.Drawing.Size(75, 22);
+            this.cExportButton.Size = new System.Drawing.Size(75, 20);
             this.cExportButton.TabIndex = 4;
             this.cExportButton.Text = "Export";
             this.cExportButton.TextTranslateCode = "Export";
