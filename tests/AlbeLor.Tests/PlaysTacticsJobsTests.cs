@@ -78,6 +78,10 @@ class Run {
 					((TextBox)Field(f, ""txtText"")).Text = names.Dequeue();
 					DBConfirmButtonsControl ok = Find<DBConfirmButtonsControl>(f, c => true);
 					f.BeginInvoke((MethodInvoker)delegate { ok.OKButton.PerformClick(); });
+				} else if (f is FormPlayGroundDialogBox) {
+					// A playground double-clicked in the browser.
+					((FormPlayGroundDialogBox)f).PlayGroundKey = names.Dequeue();
+					f.DialogResult = DialogResult.OK;
 				} else if (f is FormGetVideoTypeDialog) {
 					DBConfirmButtonsControl ok = Find<DBConfirmButtonsControl>(f, c => true);
 					f.BeginInvoke((MethodInvoker)delegate { ok.OKButton.PerformClick(); });
@@ -155,12 +159,19 @@ class Run {
 			Say(""undoKey"", Count(ml));
 			board.ProcessKeyDown(new KeyEventArgs(Keys.Control | Keys.Y));
 			Say(""redoKey"", Count(ml));
+			Draw(table, board, ""Net"", 0.8f, 0.8f);
+			DB2DVectorCompositeShapeBase net = (DB2DVectorCompositeShapeBase)ml.ModuleData.SelectedPlay.Shapes[Count(ml) - 1];
+			Mouse(board, ""OnMouseDown"", MouseButtons.Left, 0.8f, 0.8f); Mouse(board, ""OnMouseUp"", MouseButtons.Left, 0.8f, 0.8f);
+			board.ProcessKeyDown(new KeyEventArgs(Keys.Shift | Keys.R));
+			Say(""rotated"", net.ShapeID + "","" + net.TransformationsInfo.RotationInfo.Angle);
 			DBTabPanel tabs = (DBTabPanel)Field(table, ""cPlayTabs"");
 			names.Enqueue(""B""); Top(table, DBDrawingTableTopBarButton.NewPlay);
 			names.Enqueue(""Renamed""); tabs.OnRenameSelectedPlay(1); Application.DoEvents();
 			Say(""renamed"", string.Join(""|"", ml.ModuleData.PlaysNames));
 			tabs.OnSwitchTab(DBMoveButtonsType.Left); Application.DoEvents();
 			Say(""moved"", string.Join(""|"", ml.ModuleData.PlaysNames));
+			names.Enqueue(""Green""); names.Enqueue(""FreePlayGroundGreen""); Top(table, DBDrawingTableTopBarButton.NewPlayGround);
+			Say(""newPlayGround"", ml.ModuleData.SelectedPlay.Name + "","" + ml.ModuleData.SelectedPlay.PlayGroundKey + "","" + ml.ModuleData.Plays[0].PlayGroundKey);
 			names.Enqueue(""yes""); tabs.OnDeleteSelectedTab(ml.ModuleData.SelectedPlayIndex); Application.DoEvents();
 			Say(""deletedPlay"", string.Join(""|"", ml.ModuleData.PlaysNames));
 			string png = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString(""N"") + "".png"");
@@ -330,7 +341,7 @@ class Run {
 		}
 
 		[Fact]
-		public void Plays_CutPasteKeysResizeRenameMoveDeletePlays_ImageClipboardAndPlan()
+		public void Plays_KeysCutPasteResizeRotate_PlayTabsAndPlaygrounds_ImageClipboardAndPlan()
 		{
 			Dictionary<string, string> v = ProgramRun.Run(Source, "Extra");
 			Assert.Equal("2,Text", v["text"]);
@@ -339,9 +350,11 @@ class Run {
 			Assert.Equal("2", v["pasted"]);
 			Assert.Equal("1", v["undoKey"]);
 			Assert.Equal("2", v["redoKey"]);
+			Assert.Equal("Net,45", v["rotated"]);
 			Assert.Equal("Play|Renamed", v["renamed"]);
 			Assert.Equal("Renamed|Play", v["moved"]);
-			Assert.Equal("Renamed", v["deletedPlay"]);
+			Assert.Equal("Green,FreePlayGroundGreen,FreePlayGround", v["newPlayGround"]);
+			Assert.Equal("Renamed|Play", v["deletedPlay"]);
 			Assert.Equal("750", v["image"]);
 			Assert.Equal("True", v["clipboard"]);
 			// Added to the chosen plan, and the main window switches to the plan.
