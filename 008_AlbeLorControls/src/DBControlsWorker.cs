@@ -315,6 +315,27 @@ namespace AlbeLor.Controls
         }
 
         /// <summary>
+        /// Video zadane uzivatelem (FormGetVideoDialog), pri zruseni null. Zkopirovane video lezi ve slozce modulu
+        /// a ulozi se cestou relativni k datove slozce (viz GetVideoFilePath).
+        /// </summary>
+        public static DBVideo GetVideoDialog(DBVideoType videoType)
+        {
+            using (FormGetVideoDialog f = new FormGetVideoDialog())
+            {
+                f.Init(videoType);
+                if (f.ShowDialog() != DialogResult.OK || f.Video == null)
+                    return null;
+                if (f.CopyVideo)
+                {
+                    string target = Path.Combine(DBCurrent.RunTime.Modules[DBCurrent.Settings.Modules.VideoID.Value].RootDirectory, Path.GetFileName(f.VideoPath));
+                    File.Copy(f.VideoPath, target, true);
+                    f.Video.VideoPath = target.StartsWith(DBXmlSerializable.DataRootDirectory) ? target.Substring(DBXmlSerializable.DataRootDirectory.Length).TrimStart(Path.DirectorySeparatorChar) : target;
+                }
+                return f.Video;
+            }
+        }
+
+        /// <summary>
         /// Vybere soubor videa a zepta se, zda se ma zkopirovat k datum.
         /// </summary>
         public static string GetLocalVideoPath(out bool copyVideo)
@@ -548,7 +569,16 @@ namespace AlbeLor.Controls
             if (isFileLevel)
             {
                 DBModuleBase logic = NewModuleLogic();
-                logic.CreateData(name);
+                // Video: the file or address of the new video (FormGetVideoDialog), for the type of the open tab.
+                object[] args = new object[0];
+                if (logic is DBModuleVideo)
+                {
+                    DBVideo video = GetVideoDialog(((DBModuleVideo)DBCurrent.RunTime.ActivModule.ModuleLogic).VideoType);
+                    if (video == null)
+                        return null;
+                    args = new object[] { video };
+                }
+                logic.CreateData(name, args);
                 // Bez jmena (nova karta hrace) je klicem text dat, jako po jejich ulozeni.
                 if (name.Length == 0)
                     name = logic.ModuleFile.FileData.ToString();

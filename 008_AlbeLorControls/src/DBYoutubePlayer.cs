@@ -30,6 +30,9 @@ namespace AlbeLor.Controls
                     {
                     webBrowser.DocumentText = "<iframe width=\"" + 1120 + "\" height=\"" + 630 + "\" src=\"" + "http://www.youtube.com/embed/" + video + "\" frameborder=\"0\" allowfullscreen></iframe>";
                 }
+                    // Mono's WebBrowser without an HTML engine has no Document: the desktop opens the address instead.
+                    if (webBrowser.Document == null)
+                        DBControlsWorker.OpenUrl(String.IsNullOrEmpty(video) ? value.AbsoluteUri : "http://www.youtube.com/embed/" + video);
                 }
                 else
                 {
