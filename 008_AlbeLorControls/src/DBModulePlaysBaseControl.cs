@@ -187,8 +187,8 @@ namespace AlbeLor.Controls
 
                 OpenFileDialog dlgOpenFile = new OpenFileDialog();
                 // Two filter entries: the translated audio label for WAV, WMA and MP3, then all
-                // files.
-                dlgOpenFile.Filter = string.Format("{0}|*.WAV;*.WMA;*.MP3|{1}|*.*",
+                // files. Mono matches the patterns case-sensitively, so both cases are listed.
+                dlgOpenFile.Filter = string.Format("{0}|*.WAV;*.WMA;*.MP3;*.wav;*.wma;*.mp3|{1}|*.*",
                     DBCurrent.Translator.SimpleWords.AudioFiles, DBCurrent.Translator.SimpleWords.AllFiles);
                 if (dlgOpenFile.ShowDialog() == DialogResult.OK)
                 {
