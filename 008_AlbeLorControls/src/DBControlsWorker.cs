@@ -259,6 +259,8 @@ namespace AlbeLor.Controls
                 using (FormPractisesBrowser f = new FormPractisesBrowser(moduleID))
                 {
                     f.Init();
+                    // As FormMain does: Refresh drops the unused level tabs and opens the last used level.
+                    f.Refresh();
                     result = f.ShowDialog();
                 }
             }

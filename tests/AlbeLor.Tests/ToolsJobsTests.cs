@@ -100,7 +100,11 @@ class Run {
 		});
 	}
 	static void Enter(DBModulesCommanderBrowserControl browser, params string[] names) {
-		foreach (string name in names) Call(browser, ""OpenItem"", browser.InnerListView.Items.Cast<ListViewItem>().First(i => i.Text.Trim() == name));
+		// A name not listed is passed over: the browser opens where it was left last time.
+		foreach (string name in names) {
+			ListViewItem item = browser.InnerListView.Items.Cast<ListViewItem>().FirstOrDefault(i => i.Text.Trim() == name);
+			if (item != null) Call(browser, ""OpenItem"", item);
+		}
 	}
 	static string Names(DBFileSystemLevel level) { return string.Join("","", level.SubLevels.Cast<DBFileSystemLevel>().Select(l => l.IsFileLevel ? l.FileKey : l.LevelKey).ToArray()); }
 	static void Job(string job, DBFileSystemLevel u12) {
@@ -264,6 +268,59 @@ class Run {
 				f.Close();
 			});
 			Menu(""ClusterManager"", null);
+		} else if (job == ""plan"") {
+			string plans = DBCurrent.Settings.Modules.PlanID.Value, practises = DBCurrent.RunTime.ActivModuleID;
+			DBCurrent.RunTime.ActivModuleID = plans;
+			DBFileSystemLevel teamA = Folder(DBCurrent.FileSystemManager.ModuleLevels[plans], ""Team A""), teamB = Folder(DBCurrent.FileSystemManager.ModuleLevels[plans], ""Team B"");
+			DBControlsWorker.CreateModuleItem(true, teamA, ""Plan 1"");
+			DBCurrent.RunTime.ActivModuleID = practises;
+			On(""FormModuleCommander"", f => {
+				DBModulesCommanderControl commander = (DBModulesCommanderControl)Find(f, ""mccCommander"");
+				Enter(commander.ActivBrowser, ""Attack"", ""U12"");
+				commander.ActivBrowser.SelectItem(""Corner"");
+				On(""FormPractisesBrowser"", b => {
+					((TabControl)Find(b, ""cLevelsTab"")).SelectedIndex = 1;
+					Control browser = Find(b, ""cLevel2Browser"");
+					((ComboBox)Find(browser, ""cLevel1Lister"")).SelectedItem = ""Team A"";
+					((ListBox)Find(browser, ""cItemsList"")).SelectedItem = ""Plan 1"";
+					Click(browser, ""cChooseButton"");
+				});
+				commander.mcbManagementButtons_CommanderButtonsClick(DBCommanderButtons.AddToPlan);
+			});
+			Menu(""ModuleCommander"", null);
+			DBModulePlan plan = new DBModulePlan { SupportBinary = false };
+			plan.OpenFile(teamA[new DBFileKey(""Plan 1"")].FileName);
+			Say(""plan"", DBCurrent.RunTime.ActivModuleID + "","" + string.Join("","", plan.ModuleData.Items.Cast<DBPlanItem>().Select(i => i.PractisesName).ToArray()));
+			On(""FormExportManager"", f => {
+				((ComboBox)Find(f, ""cModuleID"")).SelectedValue = plans;
+				DBModulesCommanderBrowserControl items = (DBModulesCommanderBrowserControl)Find(f, ""cItemsBrowser"");
+				Enter(items, ""Team A""); items.SelectItem(""Plan 1"");
+				Call(f, ""cExportItemButton_Click"", null, EventArgs.Empty);
+				Say(""exported"", string.Join("","", ((ListView)Find(f, ""cExportedItemsList"")).Items.Cast<ListViewItem>().Select(i => i.Text.Trim()).ToArray()));
+				Pick(zip);
+				Click(f, ""cExportFileButton"");
+				f.Close();
+			});
+			Menu(""ExportManager"", null);
+			On(""FormImportManager"", f => {
+				((ComboBox)Find(f, ""cModuleID"")).SelectedValue = plans;
+				Enter((DBModulesCommanderBrowserControl)Find(f, ""cItemsBrowser""), ""[..]"", ""Team B"");
+				Pick(zip);
+				Click(f, ""cOpanImportFileButton"");
+				foreach (ListViewItem i in ((ListView)Find(Find(f, ""cImportedItemsList""), ""cImportedItemsList"")).Items) i.Selected = i.Text.Trim() == ""Plan 1"";
+				On(""FormImportPlays"", b => {
+					Enter((DBModulesCommanderBrowserControl)Find(b, ""cItemsBrowser""), ""Attack"", ""U12"");
+					foreach (ListViewItem i in ((ListView)Find(Find(b, ""cImportedItemsPlays""), ""cImportedItemsList"")).Items) i.Selected = true;
+					On(""FormOverwriteRename"", r => { Type(""Corner for plan""); Click(r, ""cRenameButton""); });
+					Click(b, ""cImportAllButton"");
+				});
+				Click(f, ""cImportItemButton"");
+				f.Close();
+			});
+			Menu(""ImportManager"", null);
+			Say(""imported"", Names(teamB) + ""/"" + Names(u12));
+			plan.OpenFile(teamB[new DBFileKey(""Plan 1"")].FileName);
+			Say(""linked"", plan.ModuleData.Items.Cast<DBPlanItem>().Single().PractisesName);
 		} else if (job == ""preloader"") {
 			Say(""imported"", Names(u12) + "","" + ((DBModuleBase)DBModuleWorker.GetModuleLogic(DBCurrent.RunTime.ActivModuleID)).TryOpenFile(u12[new DBFileKey(""Corner"")].FileName));
 		}
@@ -353,6 +410,17 @@ class Run {
 			Assert.Equal("True", run["shared"]);
 			Assert.Equal("1", run["sharedItems"]);
 			Assert.Equal("Corner,Corner imported", run["imported"]);
+		}
+
+		[Fact]
+		public void PractiseAddedToAPlanTravelsWithThePlanThroughExportAndImport()
+		{
+			Dictionary<string, string> run = ProgramRun.Run(Source, "plan licensed");
+
+			Assert.Equal("Plan,Corner", run["plan"]);
+			Assert.Equal("Plan 1,Corner", run["exported"]);
+			Assert.Equal("Plan 1/Corner,Corner for plan", run["imported"]);
+			Assert.Equal("Corner for plan", run["linked"]);
 		}
 
 		[Fact]
