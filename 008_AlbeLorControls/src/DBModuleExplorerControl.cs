@@ -68,13 +68,13 @@ namespace AlbeLor.Controls
 			{
 				case "Plays":
 				{
-					Global.DBCurrent.RunTime.ActivModule.DepositoryDirectory = @"Data\Modules\Plays\FileDepository";
+					Global.DBCurrent.RunTime.ActivModule.DepositoryDirectory = Global.DBCurrent.RunTime.Modules[ "Plays" ].DepositoryDirectory;
 					cPlaysExplorer.Init();
 					break;
 				}
 				case "TextPractises":
 				{
-					Global.DBCurrent.RunTime.ActivModule.DepositoryDirectory = @"Data\Modules\TextPractises\FileDepository";
+					Global.DBCurrent.RunTime.ActivModule.DepositoryDirectory = Global.DBCurrent.RunTime.Modules[ "TextPractises" ].DepositoryDirectory;
 					cTextPractisesExplorer.Init();
 					break;
 				}

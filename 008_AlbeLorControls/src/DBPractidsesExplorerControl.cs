@@ -446,7 +446,7 @@ namespace AlbeLor.Controls
             DBCurrent.RunTime.Modules[this.BrowsingModuleID].SelectedFileLevels.Clear();
             // Rebuilds the selection as the browser's path segments. The clicked drill's name is
             // added last when the sender carries one.
-            DBCurrent.RunTime.Modules[this.BrowsingModuleID].SelectedFileLevels.AddRange(this.mfbFileBrowser.Logic.RelativPath.Split('\\'));
+            DBCurrent.RunTime.Modules[this.BrowsingModuleID].SelectedFileLevels.AddRange(this.mfbFileBrowser.Logic.RelativPath.Split('\\', Path.DirectorySeparatorChar));
             IPractiseName practiseName = sender as IPractiseName;
             if (practiseName != null)
             {
