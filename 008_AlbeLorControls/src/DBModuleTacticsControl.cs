@@ -147,10 +147,23 @@ namespace AlbeLor.Controls
       }
     }
 
+    /// <summary>
+    /// Mono refreshes a control whose Enabled changes (each modal dialog disables the main
+    /// window); that refresh must not reload the module, or unsaved edits and the undo steps are lost.
+    /// </summary>
+    private bool enabledChanging;
+    protected override void OnEnabledChanged(EventArgs e)
+    {
+      enabledChanging = true;
+      base.OnEnabledChanged(e);
+      enabledChanging = false;
+    }
+
     public override void Refresh()
     {
       base.Refresh();
-      this.LoadValues();
+      if (!enabledChanging)
+        this.LoadValues();
     }
 
     public override void SaveValues()

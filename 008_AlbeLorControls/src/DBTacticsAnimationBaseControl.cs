@@ -186,11 +186,6 @@ namespace AlbeLor.Controls
 
         void animationShape_VectorChanged(object sender, DBVectorChangedEventArgs e)
         {
-            // Under Mono a modal dialog refreshes the module (Control.OnEnabledChanged calls
-            // Refresh, which reloads it): ClearValues detaches this table while the other one
-            // moves the shapes.
-            if (!HasData)
-                return;
             foreach (KeyValuePair<long, IAnimationShape> shape in FindShapeBySlaveGripIDs(e.GripIDs))
                 shape.Value.ComputeGripVector(e.Vector, shape.Key);
         }

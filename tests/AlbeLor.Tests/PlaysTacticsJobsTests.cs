@@ -124,7 +124,7 @@ class Run {
 			names.Enqueue(wav);
 			Call(main.ActivModuleControl, ""ChooseAudio"");
 			Call(main.ActivModuleControl, ""PlayAudio"");
-			Application.DoEvents(); System.Threading.Thread.Sleep(1000);
+			for (int i = 0; i < 100 && (!File.Exists(player) || new FileInfo(player).Length == 0); i++) System.Threading.Thread.Sleep(100);
 			string played = File.ReadAllText(player).Trim().Trim('""');
 			Say(""played"", Path.GetExtension(played) + "","" + File.ReadAllBytes(played).SequenceEqual(sound));
 			// The link as LinkToVideo stores it from the chosen file; playing it switches to the video module.
@@ -246,14 +246,17 @@ class Run {
 			Say(""deleted"", Count(ml));
 			main.ActivModuleControl.Undo();
 			Say(""undone"", Count(ml));
+			// Text typed in the module's boxes stays when a dialog opens (Mono refreshes the module then).
+			((Control)Field(main.ActivModuleControl, ""cDescription"")).Text = ""Pass and shoot"";
 			names.Enqueue(""Second""); Top(table, DBDrawingTableTopBarButton.CopyPlay);
+			Say(""description"", ((Control)Field(main.ActivModuleControl, ""cDescription"")).Text);
 			Say(""plays"", ml.ModuleData.Plays.Count + "","" + ml.ModuleData.SelectedPlay.Name + "","" + Count(ml));
 			Top(table, DBDrawingTableTopBarButton.ShowSlideView);
-			string saved = Xml(ml.ModuleData);
 			main.ActivModuleControl.SaveValues(); ml.SaveFile();
+			string saved = Xml(ml.ModuleData);
 			DBModulePlays back = (DBModulePlays)DBModuleWorker.GetModuleLogic(""Plays"");
 			back.OpenFile(ml.RealFileName);
-			Say(""reopened"", Xml(back.ModuleData) == saved);
+			Say(""reopened"", (Xml(back.ModuleData) == saved) + "","" + back.ModuleData.Description);
 			Say(""shown"", string.Join("","", shown.Distinct()));
 		}
 		if (job == ""Tactics"") {
@@ -306,8 +309,9 @@ class Run {
 			Assert.Equal("5", v["mirrored"]);
 			Assert.Equal("4", v["deleted"]);
 			Assert.Equal("5", v["undone"]);
+			Assert.Equal("Pass and shoot", v["description"]);
 			Assert.Equal("2,Second,5", v["plays"]);
-			Assert.Equal("True", v["reopened"]);
+			Assert.Equal("True,Pass and shoot", v["reopened"]);
 			Assert.Contains("FormSlideView", v["shown"]);
 		}
 
