@@ -19,6 +19,7 @@ class Run {
 	const BindingFlags Any = BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Static;
 	static Queue<KeyValuePair<string, Action<Form>>> script = new Queue<KeyValuePair<string, Action<Form>>>();
 	static HashSet<Form> seen = new HashSet<Form>();
+	static List<object> messages = new List<object>();
 	static DialogResult answer = DialogResult.Yes;
 	static int shot;
 	static FormMain main;
@@ -56,6 +57,7 @@ class Run {
 		} else if (name.Contains(""MessageBox"")) {
 			Shoot(name);
 			Say(""message"", Get(top, ""msgbox_text""));
+			messages.Add(Get(top, ""msgbox_text""));
 			top.DialogResult = answer;
 		} else seen.Remove(top);
 	}
@@ -87,6 +89,7 @@ class Run {
 		start.Tick += delegate {
 			start.Stop();
 			try { Job(args[0], u12); } catch (Exception ex) { Say(""error"", ex.ToString().Replace(""\n"", "" "")); }
+			Say(""messages"", string.Join(""|"", messages.Select(m => m.ToString()).ToArray()));
 			main.Close();
 		};
 		main.Shown += delegate { start.Start(); };
@@ -169,7 +172,7 @@ class Run {
 			Menu(""Restore"", null);
 			Say(""restored"", Names(DBCurrent.FileSystemManager.ModuleLevels[DBCurrent.RunTime.ActivModuleID][""Attack""][""U12""]));
 			Pick(zip);
-			On(""FormRestoreQuestion"", f => Click(f, ""btnSkip""));
+			On(""FormRestoreQuestion"", f => { Say(""question"", Find(f, ""lblQuestion"").Text); Click(f, ""btnSkip""); });
 			Menu(""Restore"", null);
 		} else if (job == ""exchange"") {
 			DBCurrent.LocalSettings.UserGroupsSettings.DataSharingSettings.Name = ""coach1"";
@@ -265,6 +268,17 @@ class Run {
 				Say(""deletedHere"", states());
 				act(""cDeleteActionColumn"");
 				Say(""deleted"", states());
+				f.Close();
+			});
+			Menu(""ClusterManager"", null);
+			// Again with a wrong saved password: refused, then logged in by name and password.
+			string cluster = DBCurrent.LocalSettings.UserGroupsSettings.ClusterSettings.GlobalIdentifier;
+			DBCurrent.LocalSettings.UserGroupsSettings.ClusterSettings.Password = ""wrong"";
+			On(""FormClusterManager"", f => {
+				DBClusterIdentification login = (DBClusterIdentification)Find(f, ""cLogInClusterIdentification"");
+				login.ClusterName = cluster; login.Password = ""pw"";
+				Click(f, ""cLogInButton"");
+				Say(""loggedIn"", DBCurrent.LocalSettings.UserGroupsSettings.ClusterSettings.Password);
 				f.Close();
 			});
 			Menu(""ClusterManager"", null);
@@ -400,6 +414,8 @@ class Run {
 			Dictionary<string, string> run = ProgramRun.Run(Source, "backup licensed");
 
 			Assert.Equal("Corner", run["restored"]);
+			Assert.Equal("The file Corner already exists. Overwrite it?", run["question"]);
+			Assert.Equal("Export success ful.|Import success ful.|Import success ful.", run["messages"]);
 		}
 
 		[Fact]
@@ -434,6 +450,8 @@ class Run {
 			Assert.Equal("Corner:OK,True", run["downloaded"]);
 			Assert.Equal("Corner:LocalFileWasDeleted", run["deletedHere"]);
 			Assert.Equal("", run["deleted"]);
+			Assert.Contains("Invalid password.|Login successfull.", run["messages"]);
+			Assert.Equal("pw", run["loggedIn"]);
 		}
 
 		[Fact]
