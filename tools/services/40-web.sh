@@ -6,7 +6,7 @@
 # (no *.cs), Web.config and the built assemblies (bin/, built here when missing); App_Data holds
 # 004's Settings.xml and Languages (from the program's build) and the lists the administration
 # service creates, and 006's update packages (App_Data/Updates). Running again refreshes markup,
-# bin/ and settings (the services' own files are kept) and starts only what is not running.
+# bin/ and settings (the services' own files are kept) and restarts the sites.
 ROOT=$(cd "$(dirname "$0")/../.." && pwd)
 WEB=${ALBELOR_WEB:-/tmp/albelor-web}
 CONF=${CONFIGURATION:-Debug}
@@ -21,13 +21,14 @@ site() {
   local dir="$WEB/$1" src="$ROOT/$2/src" bin="$ROOT/$2/bin/$CONF"
   [ -d "$bin" ] || dotnet build "$ROOT/$2/$2.csproj" -c "$CONF" >"$WEB/$1-build.log" 2>&1 \
     || { echo "40-web: $2 does not build (see $WEB/$1-build.log)"; return 1; }
+  # fastcgi-mono-server4 does not recover when its bin/ changes (AppDomainUnloadedException): stop it first.
+  alive "$WEB/$1-fastcgi.pid" && { kill "$(cat "$WEB/$1-fastcgi.pid")"; sleep 1; }
   mkdir -p "$dir/bin" "$dir/App_Data"
   (cd "$src" && find . -type f ! -name '*.cs' -exec cp --parents -f {} "$dir/" \;)
   cp -f "$bin"/*.dll "$dir/bin/"
-  alive "$WEB/$1-fastcgi.pid" || {
-    setsid fastcgi-mono-server4 /applications=/:"$dir" /socket=tcp:127.0.0.1:$3 \
-      >"$WEB/$1-fastcgi.log" 2>&1 < /dev/null &
-    echo $! >"$WEB/$1-fastcgi.pid"; }
+  setsid fastcgi-mono-server4 /applications=/:"$dir" /socket=tcp:127.0.0.1:$3 \
+    >"$WEB/$1-fastcgi.log" 2>&1 < /dev/null &
+  echo $! >"$WEB/$1-fastcgi.pid"
 }
 
 cat >"$WEB/nginx.conf" <<CONF
@@ -61,7 +62,7 @@ soap() { curl -s -o /dev/null -m 20 -H 'Content-Type: text/xml; charset=utf-8' -
 
 for page in $started; do
   port=8093; [ "${page%%/*}" = 004 ] && port=8092
-  for i in $(seq 60); do answers "http://127.0.0.1:$port/${page#*/}" && break; sleep 1; done
+  for i in $(seq 180); do answers "http://127.0.0.1:$port/${page#*/}" && break; sleep 1; done
   answers "http://127.0.0.1:$port/${page#*/}" || { echo "40-web: 127.0.0.1:$port does not answer"; exit 1; }
   echo "40-web: http://127.0.0.1:$port/${page#*/} answers"
 done
