@@ -489,7 +489,15 @@ namespace AlbeLor
 					break;
 				case "PageSetup":
 					ActivModuleControl.Save();
-					ShowPageSetup();
+					try
+					{
+						ShowPageSetup();
+					}
+					catch (InvalidPrinterException ex)
+					{
+						// Mono's page settings throw this when no printer is installed.
+						DBControlsWorker.ShowErrorMessage(ex.Message, ex);
+					}
 					break;
 				case "PrintPreview":
 					ActivModuleControl.Save();
