@@ -71,11 +71,15 @@ class Run {
 			Click(c, ""cSaveEditButton_Click"");
 			// Cancelling a new record drops it.
 			Click(c, ""cCreateRecordButton_Click""); Click(c, ""cCancelButton_Click"");
-			// The print page: the module's print document calls the control's HTML rendering.
-			System.Drawing.Printing.PrintDocument document = ((DBModuleDiary)DBCurrent.RunTime.ActivModule.ModuleLogic).PrintDocument;
-			document.PrintController = new System.Drawing.Printing.PreviewPrintController();
-			document.Print();
-			Say(""pages"", ((System.Drawing.Printing.PreviewPrintController)document.PrintController).GetPreviewPageInfo().Length);
+			// The print page: the module's print document calls the control's rendering, which hands the browser the note shown.
+			Say(""handed"", F(c, ""cNoteEditor"").GetType().GetProperty(""Html"").GetValue(F(c, ""cNoteEditor""), null));
+			// (the page content as the print document draws it; a page needs no printer here)
+			System.Drawing.Rectangle area = new System.Drawing.Rectangle(0, 0, 400, 300);
+			using (System.Drawing.Bitmap page = new System.Drawing.Bitmap(400, 300)) using (System.Drawing.Graphics g = System.Drawing.Graphics.FromImage(page)) {
+				object[] a = { area, area, g, false };
+				Call(DBCurrent.RunTime.ActivModule.ModuleLogic, ""PrintContent"", a);
+				Say(""more"", a[3]);
+			}
 			main.SetActiveModule(""Plays""); main.SetActiveModule(""Diary"");
 			c = (DBModuleDiaryControl)main.ActivModuleControl;
 			Say(""teams"", string.Join("","", c.ModuleData.Teams.Names));
@@ -199,7 +203,8 @@ class Run {
 			// The whole note comes back (files of a data version before 2.10.0 get it wrapped as a paragraph).
 			Assert.StartsWith("Match:", r["records"]);
 			Assert.Contains("<p>Won <b>3:1</b></p>", r["records"]);
-			Assert.Equal("1", r["pages"]);
+			Assert.Equal("<p>Won <b>3:1</b></p>", r["handed"]);
+			Assert.Equal("False", r["more"]);
 			Assert.Equal("0", r["left"]);
 		}
 
