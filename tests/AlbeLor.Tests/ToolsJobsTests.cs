@@ -198,13 +198,14 @@ class Run {
 				On(""FormOverwriteRename"", r => { Type(""Corner imported""); Click(r, ""cRenameButton""); });
 				Click(f, ""cImportItemButton"");
 				Type(""pw1"");
-				On(""FormImportSharedData"", d => { ListView files = (ListView)Find(d, ""cFileListView""); Say(""shared"", files.Items.Cast<ListViewItem>().Any(i => i.Text == shared)); files.Items.Cast<ListViewItem>().First(i => i.Text == shared).Selected = true; ((DBConfirmButtonsControl)Find(d, ""cConfirmButtons"")).OKButton.PerformClick(); });
+				On(""FormImportSharedData"", d => { ListView files = (ListView)Find(d, ""cFileListView""); Say(""shared"", files.Items.Cast<ListViewItem>().Any(i => i.Text == shared)); ListViewItem mine = files.Items.Cast<ListViewItem>().First(i => i.Text == shared); mine.Selected = true; shared = (string)mine.Tag; ((DBConfirmButtonsControl)Find(d, ""cConfirmButtons"")).OKButton.PerformClick(); });
 				Click(f, ""cOpenSharedDataButton"");
 				Say(""sharedItems"", list.Items.Count);
 				f.Close();
 			});
 			Menu(""ImportManager"", null);
 			Say(""imported"", Names(u12));
+			DBFtpWorker.DeleteFile(DBCurrent.Settings.FtpSettings.DataShare, shared);
 		} else if (job == ""update"") {
 			// A newer version on the update folder: its update file (made as the packager makes it) and its version file.
 			DBOnlineUpdatesManager update = new DBOnlineUpdatesManager(new Version(9, 0, 0));
