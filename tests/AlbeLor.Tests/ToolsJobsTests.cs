@@ -483,7 +483,12 @@ class Run {
 			try
 			{
 				Assert.False(ProgramRun.Run(Source, "about").ContainsKey("message"));
-				Assert.Equal(new[] { "http://127.0.0.1:8092/", "http://127.0.0.1:8092/PayPal/PayPalGate.aspx" }, File.ReadAllLines(Path.Combine(bin, "urls")));
+				// The opener runs on its own: wait for both addresses, in either order.
+				string urls = Path.Combine(bin, "urls");
+				for (int i = 0; i < 50 && (!File.Exists(urls) || File.ReadAllLines(urls).Length < 2); i++) System.Threading.Thread.Sleep(100);
+				string[] opened = File.ReadAllLines(urls);
+				System.Array.Sort(opened);
+				Assert.Equal(new[] { "http://127.0.0.1:8092/", "http://127.0.0.1:8092/PayPal/PayPalGate.aspx" }, opened);
 			}
 			finally
 			{
