@@ -330,6 +330,7 @@ namespace AlbeLor.Controls
                 if (f.CopyVideo)
                 {
                     string target = Path.Combine(DBCurrent.RunTime.Modules[DBCurrent.Settings.Modules.VideoID.Value].RootDirectory, Path.GetFileName(f.VideoPath));
+                    Directory.CreateDirectory(Path.GetDirectoryName(target));
                     File.Copy(f.VideoPath, target, true);
                     f.Video.VideoPath = target.StartsWith(DBXmlSerializable.DataRootDirectory) ? target.Substring(DBXmlSerializable.DataRootDirectory.Length).TrimStart(Path.DirectorySeparatorChar) : target;
                 }
