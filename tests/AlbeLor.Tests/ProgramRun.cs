@@ -7,6 +7,9 @@ using System.Linq;
 using Microsoft.CSharp;
 using Xunit;
 
+// The programs the tests start share one X display and the local services: one test at a time.
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
 namespace AlbeLor.Tests
 {
 	/// <summary>
