@@ -49,7 +49,7 @@ namespace AlbeLor.Controls
         public override void Refresh()
         {
             base.Refresh();
-            logic.Refresh();
+            if (!enabledChanging) logic.Refresh();
         }
 
         public override void Init()

@@ -23,7 +23,7 @@ namespace AlbeLor.Controls
         public override void Refresh()
         {
             base.Refresh();
-            this.logic.Refresh();
+            if (!enabledChanging) this.logic.Refresh();
         }
 
         /// <summary>

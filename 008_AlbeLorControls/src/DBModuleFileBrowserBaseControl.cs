@@ -32,6 +32,18 @@ namespace AlbeLor.Controls
 
     public virtual void AddControlsToLogic() { }
 
+    /// <summary>
+    /// Mono refreshes a control whose Enabled changes (a modal dialog disables the main window and enables it
+    /// again); that refresh must not refill the lists, which would write the levels and the exchange file name
+    /// of whichever module is active meanwhile (e.g. the dialog's).
+    /// </summary>
+    protected bool enabledChanging;
+    protected override void OnEnabledChanged(EventArgs e) {
+      enabledChanging = true;
+      base.OnEnabledChanged(e);
+      enabledChanging = false;
+    }
+
     public virtual void Init() { }
     public virtual void Init(string[] levelTitles) {
       Init();

@@ -83,7 +83,7 @@ namespace AlbeLor.Controls
         {
             base.Refresh();
             // The base call repaints the control first, then the logic reloads the list contents.
-            this.logic.Refresh();
+            if (!enabledChanging) this.logic.Refresh();
         }
 
         public override void Init()

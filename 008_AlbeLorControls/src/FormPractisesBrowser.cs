@@ -19,6 +19,7 @@ namespace AlbeLor.Controls
 		private List<string> selectedFileLevels;
 		private IContainer components;
 		private DBPractisesBrowser cPractisesBrowser;
+		private bool closed;
         #region constructor
         public FormPractisesBrowser()
 		{
@@ -43,7 +44,9 @@ namespace AlbeLor.Controls
         public override void Refresh()
 		{
 			base.Refresh();
-            cPractisesBrowser.Refresh();
+            // Mono hides a closed dialog after FormClosed has put the caller's module back, and
+            // hiding refreshes it: the closed browser is not refilled under the caller's module.
+            if (!closed) cPractisesBrowser.Refresh();
 		}
 		#endregion
         #region form events
@@ -59,6 +62,7 @@ namespace AlbeLor.Controls
 		{
 			// The module is restored first, so the snapshot goes back into the module it came
 			// from.
+			closed = true;
 			if(currentModuleID != null)
 			{
 				DBCurrent.RunTime.ActivModuleID = currentModuleID;

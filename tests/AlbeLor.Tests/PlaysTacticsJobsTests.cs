@@ -127,13 +127,13 @@ class Run {
 			for (int i = 0; i < 100 && (!File.Exists(player) || new FileInfo(player).Length == 0); i++) System.Threading.Thread.Sleep(100);
 			string played = File.ReadAllText(player).Trim().Trim('""');
 			Say(""played"", Path.GetExtension(played) + "","" + File.ReadAllBytes(played).SequenceEqual(sound));
-			// The link as LinkToVideo stores it from the chosen file; playing it switches to the video module.
-			ml.ModuleData.VideoLink = new DBVideoLink(""CLIP01"");
-			main.ActivModuleControl.SaveValues(); ml.SaveFile();
-			Call(main.ActivModuleControl, ""PlayVideo"");
+			// File > Link to video: the video type, then the clip chosen in the video browser; the new link plays at once.
+			names.Enqueue(""CLIP01"");
+			string file = ml.RealFileName;
+			Call(main.ActivModuleControl, ""LinkToVideo"");
 			Say(""switched"", main.ActivModuleControl.GetType().Name);
 			DBModulePlays back = (DBModulePlays)DBModuleWorker.GetModuleLogic(""Plays"");
-			back.OpenFile(ml.RealFileName);
+			back.OpenFile(file);
 			Say(""kept"", back.ModuleData.AudioRecord.Extension + "","" + back.ModuleData.VideoLink.FileName);
 			Say(""shown"", string.Join("","", shown.Distinct()));
 		}
@@ -342,6 +342,7 @@ class Run {
 			Assert.Equal(".wav,True", v["played"]);
 			Assert.Equal("DBModuleVideoControl", v["switched"]);
 			Assert.Equal(".wav,CLIP01", v["kept"]);
+			Assert.Contains("FormGetVideoTypeDialog,FormPractisesBrowser", v["shown"]);
 		}
 
 		[Fact]
