@@ -202,6 +202,12 @@ namespace AlbeLor.Controls
             DBControlsWorker.Translate(this.DesignMode, this);
             if (string.IsNullOrEmpty(KeyShortcut))
             {
+                // Mono's button theme lays an Overlay caption into the client area less 4 px on each
+                // side and draws no line that does not fit whole, so buttons below about 22 px showed
+                // no caption. Low buttons without an image lay it out before the (absent) image,
+                // which centres it alike in the full height.
+                TextImageRelation = Image == null && ClientSize.Height - Padding.Vertical - 8 < Font.Height + 2
+                    ? TextImageRelation.ImageBeforeText : TextImageRelation.Overlay;
                 base.OnPaint(pevent);
             }
             else
