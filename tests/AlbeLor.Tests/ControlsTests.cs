@@ -1,10 +1,7 @@
 using System;
-using System.CodeDom.Compiler;
 using System.Collections.Generic;
-using System.Diagnostics;
 using System.IO;
 using System.Linq;
-using Microsoft.CSharp;
 using Xunit;
 
 namespace AlbeLor.Tests

@@ -1,12 +1,9 @@
 using System;
-using System.CodeDom.Compiler;
 using System.Collections.Generic;
-using System.Diagnostics;
 using System.IO;
 using System.Linq;
 using AlbeLor.Global;
 using AlbeLor.NetLogic;
-using Microsoft.CSharp;
 using Xunit;
 
 namespace AlbeLor.Tests

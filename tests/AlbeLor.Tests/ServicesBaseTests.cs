@@ -1,11 +1,8 @@
 using System;
-using System.CodeDom.Compiler;
 using System.Collections.Generic;
-using System.Diagnostics;
 using System.IO;
 using System.Linq;
 using AlbeLor.ServicesBase;
-using Microsoft.CSharp;
 using Xunit;
 
 namespace AlbeLor.Tests
