@@ -64,9 +64,9 @@ namespace AlbeLor.Global
 
         //Get local settings
         // Prüfen , ob wir uns im Web befinden, um zu Entscheiden ob wir serverseitige Settings laden oder nicht.
+        localSettings = new DBLocalSettings();
         if (HttpContext.Current == null)
         {
-          localSettings = new DBLocalSettings();
           if (File.Exists(localSettings.FilePath))
             localSettings = (DBLocalSettings)DBXmlWorker.DeserializeFromXml(localSettings, true);
           else
@@ -101,8 +101,7 @@ namespace AlbeLor.Global
         runTime = new DBRunTime();
         translator = (DBTranslator)DBXmlWorker.DeserializeFromXml(new DBTranslator(), false);
 
-        // Prüfen , ob wir uns im Web befinden, um zu Entscheiden ob wir serverseitige Settings laden oder nicht.
-        if (HttpContext.Current == null) runTime.ActivModuleID = localSettings.StartingModuleID.Value;
+        runTime.ActivModuleID = localSettings.StartingModuleID.Value;
 
         UpdateLocalSettings(localSettings);
       }

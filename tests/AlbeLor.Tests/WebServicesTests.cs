@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.IO;
 using System.Net;
 using System.Web.Services;
@@ -96,6 +97,67 @@ namespace AlbeLor.Tests
 
             Assert.Contains(logName, admin.GetLogFiles());
             Assert.Contains(admin.GetLog(logName), line => line.EndsWith("[Tests][Warning] " + text));
+        }
+
+        const string PortalRoleFolder = "/tmp/albelor-web/004/App_Data/PortalData/Coaches";
+        /// <summary>Two plays, a plan and its archive in category Drills and a playground, exported and saved as Tools > Export saves them.</summary>
+        const string PortalSource = @"
+using System; using System.Collections.Generic; using System.IO; using System.Linq;
+using AlbeLor; using AlbeLor.Global; using AlbeLor.Modules;
+class Run {
+	static void Main(string[] args) {
+		try {
+			string role = args[0];
+			List<string> category = new List<string> { ""Drills"" };
+			DBExportItemCollection items = new DBExportItemCollection();
+			DBModulePlays plays = (DBModulePlays)DBModuleWorker.GetModuleLogic(""Plays"");
+			foreach (string name in new[] { ""Corner"", ""Breakout"" }) {
+				plays.CreateData(name, ""IceHockey"", false);
+				plays.SaveFile(name);
+				items.AddExportItem(""Plays"", category, plays);
+			}
+			DBModulePlan plan = (DBModulePlan)DBModuleWorker.GetModuleLogic(""Plan"");
+			plan.CreateData(""Monday"");
+			plan.ModuleData.AddPlays(""Corner"");
+			plan.SaveFile(""Monday"");
+			items.AddExportItem(""Plan"", category, plan);
+			DBModulePlanDepository archive = (DBModulePlanDepository)DBModuleWorker.GetModuleLogic(""PlanDepository"");
+			archive.CreateData(""Archived"", plan.ModuleData);
+			archive.SaveFile(""Archived"");
+			items.AddExportItem(""PlanDepository"", category, archive);
+			DBModuleDrawing drawing = new DBModuleDrawing { SupportBinary = false, UseDepository = false };
+			drawing.CreateData(""PortalRink"");
+			items.AddExportItem(""Drawing"", drawing);
+
+			AlbeLor.LicenceService.DBLicenceService service = FormMain.GetLicenceService();
+			string upload = service.GetPortalFtpUploadDirectory();
+			Directory.CreateDirectory(upload);
+			DBModulesExport export = new DBModulesExport { SupportBinary = false, UseDepository = false };
+			export.CreateData("""");
+			export.ModuleData.ExportItems = items;
+			export.SaveFile(Path.Combine(upload, ""PortalExport_"" + role));
+			service.UpdatePortalData(role, ""PortalExport_"" + role);
+
+			DBFileSystemManager portal = DBFileSystemManager.FromBytes(service.GetPortalFileSystemManager(role));
+			Func<string, DBFileSystemLevel> level = id => portal.ModuleLevels[id][""Drills""];
+			Console.WriteLine(""portal="" + string.Join("","", new[] { ""Plays"", ""Plan"", ""PlanDepository"" }.SelectMany(id => level(id).SubLevels.Select(l => l.FileKey)).ToArray()));
+			DBModulesExport down = DBModulesExport.FromBytes(service.DownloadPortalData(role, ""Plays"", new[] { ""Drills"" }));
+			Console.WriteLine(""downloaded="" + string.Join("","", down.ModuleData.ExportItems.Select(i => i.ModuleID + "":"" + i.FileData.FileData.Name).ToArray()));
+			Console.WriteLine(""plays="" + DBModuleFileDataPlays.FromBytes(service.DownloadPlaysFromPortal(role, level(""Plays"").SubLevels[1].FileName)).Name);
+			Console.WriteLine(""plan="" + DBModuleFileDataPlan.FromBytes(service.DownloadPlanFromPortal(role, level(""Plan"").SubLevels[0].FileName)).Items[0].PractisesName);
+			Console.WriteLine(""archive="" + DBModuleFileDataPlanDepository.FromBytes(service.DownloadPlanDepositoryFromPortal(role, level(""PlanDepository"").SubLevels[0].FileName)).Items[0].PlaysData.Name);
+		} catch (Exception e) { Console.WriteLine(""error="" + e.ToString().Replace(Environment.NewLine, "" | "")); }
+	}
+}";
+
+        [Fact]
+        public void PortalDataUploadedForARoleIsDownloaded()
+        {
+            if (Directory.Exists(PortalRoleFolder)) Directory.Delete(PortalRoleFolder, true);
+            Dictionary<string, string> run = ProgramRun.Run(PortalSource, "Coaches");
+            Assert.Equal("Corner,Breakout,Monday,Archived", run["portal"]);
+            Assert.Equal("Plays:Corner,Plays:Breakout", run["downloaded"]);
+            Assert.Equal("Breakout|Corner|Corner", run["plays"] + "|" + run["plan"] + "|" + run["archive"]);
         }
 
         [WebServiceBinding(Name = "Soap", Namespace = "http://AlbeLor.example/")]

@@ -351,7 +351,7 @@ namespace AlbeLor.Services
 				}
 			}
 
-			DBXmlWorker.SerializeToXml(fileManager, false);
+			DBXmlWorker.SerializeToXml(fileManager, true);
 		}
 
 		[WebMethod]
@@ -365,6 +365,7 @@ namespace AlbeLor.Services
 			string modulePath = CombineWithinDirectory(roleDataPath, moduleID);
 
 			List<string> itemNamesList = new List<string>(itemNames);
+			DBCurrent.RunTime.Modules[moduleID].ModuleLogic = DBModuleWorker.GetModuleLogic(moduleID);
 
 			foreach (var fileItem in fileManager.ModuleLevels[moduleID].SubLevels)
 			{
