@@ -36,8 +36,8 @@ namespace AlbeLor.Controls
 
         public event EventHandler<DBAnimationActionEventArgs> AnimationAction
         {
-            add { cCanvas.AnimationAction += value; }
-            remove { cCanvas.AnimationAction -= value; }
+            add { cCanvas.AnimationAction += value; cAnimationController.AnimationAction += value; }
+            remove { cCanvas.AnimationAction -= value; cAnimationController.AnimationAction -= value; }
         }
 
         public override DBAnimationTimeLine AnimationController
@@ -328,6 +328,7 @@ namespace AlbeLor.Controls
             cCanvas.ShapeAdded += new EventHandler<DBShapeActionEventArgs>(PlayGround_ShapeAdded);
             cCanvas.ShapeRemoving += new EventHandler<DBShapeActionEventArgs>(PlayGround_ShapeRemoving);
             cCanvas.ShapeInfoReset += new EventHandler(cCanvas_ShapeInfoReset);
+            cCanvas.AnimationAction += new EventHandler<DBAnimationActionEventArgs>(AnimationController_AnimationAction);
             cCanvas.KeyDown += new KeyEventHandler(cCanvas_KeyDown);
             // 
             // cPlayTabs

@@ -35,6 +35,15 @@ class Run {
 	static void Mouse(DBVectorDrawPictureBox board, string what, MouseButtons button, float x, float y) {
 		Call(board, what, new MouseEventArgs(button, 1, (int)(x * board.Width), (int)(y * board.Height), 0)); Application.DoEvents();
 	}
+	// Right-clicks the board at (x, y) and presses the item of the context menu it opens; false when the menu lacks it.
+	static bool Menu(DBVectorDrawPictureBox board, float x, float y, string item) {
+		Mouse(board, ""OnMouseDown"", MouseButtons.Right, x, y); Mouse(board, ""OnMouseUp"", MouseButtons.Right, x, y);
+		ContextMenuStrip menu = ((List<WeakReference>)typeof(ToolStripManager).GetField(""toolstrips"", Any).GetValue(null)).Select(w => w.Target as ContextMenuStrip).Last(m => m != null && m.Visible);
+		ToolStripItem found = menu.Items[item];
+		if (found != null) found.PerformClick();
+		menu.Close(); Application.DoEvents();
+		return found != null;
+	}
 	static void Drag(DBVectorDrawPictureBox board, float x, float y, float x2, float y2) {
 		Mouse(board, ""OnMouseDown"", MouseButtons.Left, x, y);
 		for (int i = 1; i <= 5; i++) Mouse(board, ""OnMouseMove"", MouseButtons.Left, x + (x2 - x) * i / 5, y + (y2 - y) * i / 5);
@@ -197,17 +206,25 @@ class Run {
 			Draw(table, board, ""Ball"", 0.2f, 0.6f);
 			IAnimationShape player = (IAnimationShape)ml.ModuleData.SelectedPlay.Shapes[0], ball = (IAnimationShape)ml.ModuleData.SelectedPlay.Shapes[1];
 			Action<DBAnimationAction, int> act = (a, v) => { Call(table, ""AnimationController_AnimationAction"", table.AnimationController, new DBAnimationActionEventArgs(a, v)); Application.DoEvents(); };
-			act(DBAnimationAction.Record, 0);
-			// Grip: the ball selected, GripShape, then the player selected carries it.
-			Mouse(board, ""OnMouseDown"", MouseButtons.Left, 0.2f, 0.6f); Mouse(board, ""OnMouseUp"", MouseButtons.Left, 0.2f, 0.6f);
-			act(DBAnimationAction.GripShape, 0);
+			Button record = (Button)Field(table.AnimationController, ""cRecordButton"");
+			record.PerformClick();
+			// Grip: the ball's context menu Start grip, then a click on the player, who carries it.
+			Menu(board, 0.2f, 0.6f, ""tsmiAnimationStartGrip"");
 			Mouse(board, ""OnMouseDown"", MouseButtons.Left, 0.2f, 0.5f); Mouse(board, ""OnMouseUp"", MouseButtons.Left, 0.2f, 0.5f);
 			Say(""grip"", player.Animation.GetGripIDs(0).Count + "","" + ball.Animation.ContainsSlaveGrip(0));
 			table.AnimationController.FrameIndex = 4;
 			Drag(board, 0.2f, 0.5f, 0.8f, 0.3f);
-			act(DBAnimationAction.Record, 4);
+			record.PerformClick();
 			table.SetAnimationPosition(4);
 			Say(""carried"", player.CenterVector.VectorX + "","" + player.CenterVector.VectorY + "";"" + ball.CenterVector.VectorX + "","" + ball.CenterVector.VectorY);
+			// The recorded key frame is an undo step of its own.
+			board.ProcessKeyDown(new KeyEventArgs(Keys.Control | Keys.Z)); board.ProcessKeyDown(new KeyEventArgs(Keys.Control | Keys.Z));
+			Say(""undone"", string.Join("" "", ml.ModuleData.SelectedPlay.GetRecordedFrames(false)));
+			board.ProcessKeyDown(new KeyEventArgs(Keys.Control | Keys.Y)); board.ProcessKeyDown(new KeyEventArgs(Keys.Control | Keys.Y));
+			Say(""redone"", string.Join("" "", ml.ModuleData.SelectedPlay.GetRecordedFrames(false)));
+			player = (IAnimationShape)ml.ModuleData.SelectedPlay.Shapes[0]; ball = (IAnimationShape)ml.ModuleData.SelectedPlay.Shapes[1];
+			// The grip is kept too, and the ball's menu offers no Start grip any more.
+			Say(""kept"", player.Animation.GetGripIDs(0).Count + "","" + Menu(board, 0.2f, 0.6f, ""tsmiAnimationStartGrip""));
 			act(DBAnimationAction.GoToStart, 0);
 			act(DBAnimationAction.Play, 0);
 			for (int i = 0; i < 10; i++) { System.Threading.Thread.Sleep(100); Application.DoEvents(); }
@@ -221,7 +238,8 @@ class Run {
 			Say(""stepped"", next + "","" + Field(table, ""currentFrameIndex"") + "","" + player.CenterVector.VectorX);
 			Call(main, ""SetWorkingMode"", DBModuleWorkingMode.View, true); Application.DoEvents();
 			DBTacticsViewTable view = (DBTacticsViewTable)Field(main.ActivModuleControl, ""cPlaysView"");
-			Say(""view"", view.Visible + "","" + table.Visible);
+			view.SetAnimationPosition(4);
+			Say(""view"", view.Visible + "","" + table.Visible + "","" + player.CenterVector.VectorY);
 			Call(view, ""vdpgCanvas_MouseDoubleClick"", view, new MouseEventArgs(MouseButtons.Left, 2, 10, 10, 0));
 			Say(""shown"", string.Join("","", shown.Distinct()));
 		}
@@ -375,9 +393,16 @@ class Run {
 			string[] carried = v["carried"].Split(';')[1].Split(',');
 			Assert.InRange(double.Parse(carried[0]), 0.79, 0.81);
 			Assert.InRange(double.Parse(carried[1]), 0.39, 0.41);
+			// Undo x2 goes back before the key frame 4, Redo x2 brings it back with the grip.
+			Assert.Equal("0", v["undone"]);
+			Assert.Equal("0 4", v["redone"]);
+			Assert.Equal("1,False", v["kept"]);
 			Assert.Equal("True,True,False", v["paused"]);
 			Assert.StartsWith("1,0.5,", v["stepped"]);
-			Assert.Equal("True,False", v["view"]);
+			// View mode draws the player where it was recorded at frame 4.
+			string[] view = v["view"].Split(',');
+			Assert.Equal("True,False", view[0] + "," + view[1]);
+			Assert.InRange(double.Parse(view[2]), 0.29, 0.31);
 			Assert.Contains("FormSlideView", v["shown"]);
 		}
 	}
