@@ -477,8 +477,8 @@ namespace AlbeLor.Controls
                 // aktualizuje záznamy
                 RefreshRecords();
 
-                // set last record
-                cRecordsList.Rows[cRecordsList.Rows.Count - 1].Selected = true;
+                // set last record (as the current cell: Mono keeps the old row selected when a row's Selected is set)
+                cRecordsList.CurrentCell = cRecordsList.Rows[cRecordsList.Rows.Count - 1].Cells[0];
 
                 // set state
                 SetWorkingState(DBDiaryWorkingState.Create, false, true);
@@ -788,8 +788,8 @@ namespace AlbeLor.Controls
                 // nalezen vybraný záznam
                 if ((row.DataBoundItem as DBDiaryRecord).Equals(record))
                 {
-                    // nastaví jako vybrané
-                    row.Selected = true;
+                    // nastaví jako vybrané (jako aktuální buňku, viz AddRecord)
+                    cRecordsList.CurrentCell = row.Cells[0];
 
                     // opustí metodu
                     return;
@@ -864,7 +864,7 @@ namespace AlbeLor.Controls
                     {
                         // After the removal, the last remaining row is selected, or nothing if the
                         // list is now empty.
-                        cRecordsList.Rows[cRecordsList.Rows.Count - 1].Selected = true;
+                        cRecordsList.CurrentCell = cRecordsList.Rows[cRecordsList.Rows.Count - 1].Cells[0];
                     }
                 }
             }

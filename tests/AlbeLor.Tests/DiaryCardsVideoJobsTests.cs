@@ -69,8 +69,10 @@ class Run {
 			((Control)F(c, ""cHeader"")).Text = ""Match"";
 			F(c, ""cNoteEditor"").GetType().GetProperty(""Html"").SetValue(F(c, ""cNoteEditor""), ""<p>Won <b>3:1</b></p>"", null);
 			Click(c, ""cSaveEditButton_Click"");
-			// Cancelling a new record drops it.
-			Click(c, ""cCreateRecordButton_Click""); Click(c, ""cCancelButton_Click"");
+			// A second record in the same team (Mono keeps a grid row selected when another row is selected).
+			Menu(""AddRecord""); ((Control)F(c, ""cHeader"")).Text = ""Drill""; Click(c, ""cSaveEditButton_Click"");
+			// Cancelling a new record drops it (after the question, as the form's date differs from the new record's).
+			Click(c, ""cCreateRecordButton_Click""); Yes(); Click(c, ""cCancelButton_Click"");
 			// The print page: the module's print document calls the control's rendering, which hands the browser the note shown.
 			Say(""handed"", F(c, ""cNoteEditor"").GetType().GetProperty(""Html"").GetValue(F(c, ""cNoteEditor""), null));
 			// (the page content as the print document draws it; a page needs no printer here)
@@ -201,11 +203,11 @@ class Run {
 			Dictionary<string, string> r = ProgramRun.Run(Source, "Diary");
 			Assert.Equal("Juniors", r["teams"]);
 			// The whole note comes back (files of a data version before 2.10.0 get it wrapped as a paragraph).
-			Assert.StartsWith("Match:", r["records"]);
+			Assert.StartsWith("Drill:", r["records"]);
 			Assert.Contains("<p>Won <b>3:1</b></p>", r["records"]);
 			Assert.Equal("<p>Won <b>3:1</b></p>", r["handed"]);
 			Assert.Equal("False", r["more"]);
-			Assert.Equal("0", r["left"]);
+			Assert.Equal("1", r["left"]);
 		}
 
 		[Fact]
