@@ -1,5 +1,7 @@
 using System;
 using AlbeLor.Controls;
+using AlbeLor.Global;
+using AlbeLor.Global.Settings.Local.Performance;
 
 namespace AlbeLor.Controls
 {
@@ -20,6 +22,19 @@ namespace AlbeLor.Controls
 		public static string ParseNewLines(string text)
 		{
 			return text.Replace("\r\n", "<br/>");
+		}
+
+		// A card's performance item holds only its discipline's Id; the discipline's name and unit are in the local settings.
+		public static string PerformanceTitle(string id)
+		{
+			DBPerformanceSettingsItem item = DBCurrent.LocalSettings.CardsPerformances.GetItemById(id);
+			return item != null ? item.Title : "";
+		}
+
+		public static string PerformanceUnit(string id)
+		{
+			DBPerformanceSettingsItem item = DBCurrent.LocalSettings.CardsPerformances.GetItemById(id);
+			return item != null ? item.Unit : "";
 		}
 	}
 }

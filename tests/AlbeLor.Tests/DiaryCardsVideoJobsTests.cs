@@ -102,12 +102,15 @@ class Run {
 			((Control)F(b, ""cEmail"")).Text = ""jan@example.org"";
 			((Control)F((Control)F(info, ""cRecords""), ""cRecords"")).Text = ""Captain"";
 			Click(info, ""cSave_Click"");
-			// A discipline and a value through the value dialog.
-			DBCurrent.LocalSettings.CardsPerformances.Add(""Sprint"", ""s"");
+			// Two disciplines, a value each through the value dialog.
+			DBCurrent.LocalSettings.CardsPerformances.Add(""Sprint"", ""s""); DBCurrent.LocalSettings.CardsPerformances.Add(""Jump"", ""cm"");
 			Control perf = (Control)F(info, ""ucPerformanceInfo"");
-			Call(perf, ""RefreshContent""); ((ListControl)F(perf, ""cPerformanceList"")).SelectedIndex = 0;
-			answers.Enqueue(f => { ((Control)F(f, ""cValue"")).Text = ""12.5""; f.DialogResult = DialogResult.OK; Call(f, ""cConfirmButtons_ConfirmButtonsClick"", DialogResult.OK); });
-			Click(F(perf, ""ucPerformanceItem""), ""cAddNewValueButton_Click"");
+			Call(perf, ""RefreshContent"");
+			foreach (string value in new[] { ""12.5"", ""240"" }) {
+				((ListControl)F(perf, ""cPerformanceList"")).SelectedIndex = value == ""240"" ? 1 : 0;
+				answers.Enqueue(f => { ((Control)F(f, ""cValue"")).Text = value; f.DialogResult = DialogResult.OK; Call(f, ""cConfirmButtons_ConfirmButtonsClick"", DialogResult.OK); });
+				Click(F(perf, ""ucPerformanceItem""), ""cAddNewValueButton_Click"");
+			}
 			Click(info, ""cSave_Click"");
 			Say(""players"", string.Join("","", ((ListBox)F(c.FileBrowser, ""cmbFileLister2"")).Items.Cast<object>()));
 			// Send mail: the message goes to the SMTP sink; the result box is answered.
@@ -121,7 +124,9 @@ class Run {
 			string html = Path.Combine(Path.GetTempPath(), subject + "".html"");
 			File(html); Menu(""ExportPlayerAsHtml"");
 			string page = System.IO.File.ReadAllText(html);
-			Say(""html"", page.Contains(""<h1>Novak"") + "","" + page.Contains(""jan@example.org"") + "","" + page.Contains(""12.5"") + "","" + page.Contains(""Captain""));
+			Say(""html"", page.Contains(""<h1>Novak"") + "","" + page.Contains(""jan@example.org"") + "","" + page.Contains(""Captain""));
+			// Each discipline's table: its name and unit, then its values (the page's text from the performance heading on).
+			Say(""tables"", System.Text.RegularExpressions.Regex.Replace(page.Substring(page.IndexOf(""<h2>"", page.IndexOf(""Captain""))).Replace(""&nbsp;"", "" ""), ""<[^>]*>|\\s+"", "" "").Trim());
 		}
 		if (job == ""Video"") {
 			string opened = Desktop();
@@ -216,7 +221,8 @@ class Run {
 			Dictionary<string, string> r = ProgramRun.Run(Source, "Cards");
 			Assert.Equal("Novak Jan", r["players"]);
 			Assert.Equal("True", r["mail"]);
-			Assert.Equal("True,True,True,True", r["html"]);
+			Assert.Equal("True,True,True", r["html"]);
+			Assert.Matches(@"^Performance +Sprint\W+s +\S+ +12\.5 +Jump\W+cm +\S+ +240$", r["tables"]);
 		}
 
 		[Fact]

@@ -49,7 +49,7 @@
           <h2><xsl:value-of select="db:Translate('Performance')" /></h2>
           <xsl:for-each select="Performance/Performances/Item[Values/Value]">
             <table>
-              <xsl:if test="@Title"><caption><xsl:value-of select="@Title" />&#160;<xsl:value-of select="@Unit" /></caption></xsl:if>
+              <caption><xsl:value-of select="db:PerformanceTitle(@Id)" />&#160;<xsl:value-of select="db:PerformanceUnit(@Id)" /></caption>
               <xsl:for-each select="Values/Value">
                 <tr><td><xsl:value-of select="db:ParseDate(@Date)" /></td><td><xsl:value-of select="@Value" /></td></tr>
               </xsl:for-each>
