@@ -69,8 +69,10 @@ class Run {
 			((Control)F(c, ""cHeader"")).Text = ""Match"";
 			F(c, ""cNoteEditor"").GetType().GetProperty(""Html"").SetValue(F(c, ""cNoteEditor""), ""<p>Won <b>3:1</b></p>"", null);
 			Click(c, ""cSaveEditButton_Click"");
-			// Cancelling a new record drops it.
-			Click(c, ""cCreateRecordButton_Click""); Click(c, ""cCancelButton_Click"");
+			// A second record in the same team (Mono keeps a grid row selected when another row is selected).
+			Menu(""AddRecord""); ((Control)F(c, ""cHeader"")).Text = ""Drill""; Click(c, ""cSaveEditButton_Click"");
+			// Cancelling a new record drops it (after the question, as the form's date differs from the new record's).
+			Click(c, ""cCreateRecordButton_Click""); Yes(); Click(c, ""cCancelButton_Click"");
 			// The print page: the module's print document calls the control's rendering, which hands the browser the note shown.
 			Say(""handed"", F(c, ""cNoteEditor"").GetType().GetProperty(""Html"").GetValue(F(c, ""cNoteEditor""), null));
 			// (the page content as the print document draws it; a page needs no printer here)
@@ -100,12 +102,15 @@ class Run {
 			((Control)F(b, ""cEmail"")).Text = ""jan@example.org"";
 			((Control)F((Control)F(info, ""cRecords""), ""cRecords"")).Text = ""Captain"";
 			Click(info, ""cSave_Click"");
-			// A discipline and a value through the value dialog.
-			DBCurrent.LocalSettings.CardsPerformances.Add(""Sprint"", ""s"");
+			// Two disciplines, a value each through the value dialog.
+			DBCurrent.LocalSettings.CardsPerformances.Add(""Sprint"", ""s""); DBCurrent.LocalSettings.CardsPerformances.Add(""Jump"", ""cm"");
 			Control perf = (Control)F(info, ""ucPerformanceInfo"");
-			Call(perf, ""RefreshContent""); ((ListControl)F(perf, ""cPerformanceList"")).SelectedIndex = 0;
-			answers.Enqueue(f => { ((Control)F(f, ""cValue"")).Text = ""12.5""; f.DialogResult = DialogResult.OK; Call(f, ""cConfirmButtons_ConfirmButtonsClick"", DialogResult.OK); });
-			Click(F(perf, ""ucPerformanceItem""), ""cAddNewValueButton_Click"");
+			Call(perf, ""RefreshContent"");
+			foreach (string value in new[] { ""12.5"", ""240"" }) {
+				((ListControl)F(perf, ""cPerformanceList"")).SelectedIndex = value == ""240"" ? 1 : 0;
+				answers.Enqueue(f => { ((Control)F(f, ""cValue"")).Text = value; f.DialogResult = DialogResult.OK; Call(f, ""cConfirmButtons_ConfirmButtonsClick"", DialogResult.OK); });
+				Click(F(perf, ""ucPerformanceItem""), ""cAddNewValueButton_Click"");
+			}
 			Click(info, ""cSave_Click"");
 			Say(""players"", string.Join("","", ((ListBox)F(c.FileBrowser, ""cmbFileLister2"")).Items.Cast<object>()));
 			// Send mail: the message goes to the SMTP sink; the result box is answered.
@@ -119,7 +124,9 @@ class Run {
 			string html = Path.Combine(Path.GetTempPath(), subject + "".html"");
 			File(html); Menu(""ExportPlayerAsHtml"");
 			string page = System.IO.File.ReadAllText(html);
-			Say(""html"", page.Contains(""<h1>Novak"") + "","" + page.Contains(""jan@example.org"") + "","" + page.Contains(""12.5"") + "","" + page.Contains(""Captain""));
+			Say(""html"", page.Contains(""<h1>Novak"") + "","" + page.Contains(""jan@example.org"") + "","" + page.Contains(""Captain""));
+			// Each discipline's table: its name and unit, then its values (the page's text from the performance heading on).
+			Say(""tables"", System.Text.RegularExpressions.Regex.Replace(page.Substring(page.IndexOf(""<h2>"", page.IndexOf(""Captain""))).Replace(""&nbsp;"", "" ""), ""<[^>]*>|\\s+"", "" "").Trim());
 		}
 		if (job == ""Video"") {
 			string opened = Desktop();
@@ -201,11 +208,11 @@ class Run {
 			Dictionary<string, string> r = ProgramRun.Run(Source, "Diary");
 			Assert.Equal("Juniors", r["teams"]);
 			// The whole note comes back (files of a data version before 2.10.0 get it wrapped as a paragraph).
-			Assert.StartsWith("Match:", r["records"]);
+			Assert.StartsWith("Drill:", r["records"]);
 			Assert.Contains("<p>Won <b>3:1</b></p>", r["records"]);
 			Assert.Equal("<p>Won <b>3:1</b></p>", r["handed"]);
 			Assert.Equal("False", r["more"]);
-			Assert.Equal("0", r["left"]);
+			Assert.Equal("1", r["left"]);
 		}
 
 		[Fact]
@@ -214,7 +221,8 @@ class Run {
 			Dictionary<string, string> r = ProgramRun.Run(Source, "Cards");
 			Assert.Equal("Novak Jan", r["players"]);
 			Assert.Equal("True", r["mail"]);
-			Assert.Equal("True,True,True,True", r["html"]);
+			Assert.Equal("True,True,True", r["html"]);
+			Assert.Matches(@"^Performance +Sprint\W+s +\S+ +12\.5 +Jump\W+cm +\S+ +240$", r["tables"]);
 		}
 
 		[Fact]
