@@ -260,10 +260,12 @@ namespace AlbeLor.Controls
       }
     }
     /// <summary>
-    /// Runs only after PrintDocument.PrintType has been settled by the overload above.
+    /// Runs only after PrintDocument.PrintType has been settled by the overload above. The module keeps one
+    /// document, so the controller a preview or print dialog left on it is set back first.
     /// </summary>
     private void ProccesPrintAction( string action )
     {
+      moduleLogic.PrintDocument.PrintController = new StandardPrintController();
       switch( action )
       {
         case "Print":

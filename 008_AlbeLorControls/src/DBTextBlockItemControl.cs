@@ -95,11 +95,11 @@ namespace AlbeLor.Controls
         }
 
         /// <summary>
-        /// V rezimu prohlizeni jsou pole jen pro cteni a tlacitka skryta.
+        /// V rezimu prohlizeni a v archivu planu (tam jde upravit jen hodnoceni) jsou pole jen pro cteni a tlacitka skryta.
         /// </summary>
         public void SetWorkingMode()
         {
-            bool readOnly = DBCurrent.RunTime.ActivModule.WorkingMode == DBModuleWorkingMode.View;
+            bool readOnly = DBCurrent.RunTime.ActivModule.WorkingMode == DBModuleWorkingMode.View || textBlock is DBPlanDepositoryTextBlock;
             foreach (Control control in tlpContent.Controls)
                 if (control is TextBox)
                     ((TextBox)control).ReadOnly = readOnly;

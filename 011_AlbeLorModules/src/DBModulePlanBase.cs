@@ -626,7 +626,7 @@ namespace AlbeLor.Modules
 
                 DrawString(this.ModuleDataDescription(printedPlanItemIndex), descRect, 10, graphics);
 
-                heightOffset += itemRowHeight;
+                heightOffset = heigthOffset + itemRowHeight;
 
                 // First page: stop after slot 3, meaning 4 items. More pages are needed only if
                 // more than 4 items exist. The explicit increment replaces the one the break skips
@@ -1880,7 +1880,7 @@ namespace AlbeLor.Modules
             {
                 DBPlaysItem plays = ModuleDataItemSelectedPlay(printedPlanItemIndex);
 
-                string practiseNumberName = string.Format("#{0} / {1}'", this.ModuleDataItemPractiseNumber(printedPlanItemIndex), this.ModuleDataItemsCount);
+                string practiseNumberName = string.Format("#{0} / {1}'", this.ModuleDataItemPractiseNumber(printedPlanItemIndex), this.ModuleDataItemPractiseTime(printedPlanItemIndex));
                 // ind % 2 picks the column and ind / 2 picks the row. Example: ind 3 goes to the
                 // right column in row 1.
                 graphics.DrawString(practiseNumberName,

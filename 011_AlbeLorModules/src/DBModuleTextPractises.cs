@@ -299,7 +299,7 @@ namespace AlbeLor.Modules
           {
             // Total pages: one first page plus later pages of four. With 10 items and 3 on page 1:
             // 1 + (10-3-1)/4 = 2, then +1 as more remain, so 3.
-            pagesCount = 1 + (ModuleData.TextPractises.Count - visiblePractisesCount1 - 1) / visiblePractisesCount;
+            pagesCount = 1 + Math.Max(0, ModuleData.TextPractises.Count - visiblePractisesCount1 - 1) / visiblePractisesCount;
 
             if (visiblePractisesCount1 < ModuleData.TextPractises.Count)
               pagesCount++;

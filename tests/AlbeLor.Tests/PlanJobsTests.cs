@@ -16,6 +16,7 @@ namespace AlbeLor.Tests
 		private const string Source = @"
 using System; using System.IO; using System.Linq; using System.Drawing; using System.Text; using System.Reflection;
 using System.Collections.Generic; using System.Windows.Forms; using System.Text.RegularExpressions;
+using System.Drawing.Imaging; using System.Drawing.Printing; using System.Runtime.InteropServices;
 using AlbeLor; using AlbeLor.Global; using AlbeLor.Modules; using AlbeLor.Controls;
 class Run {
 	const BindingFlags Any = BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance;
@@ -70,6 +71,18 @@ class Run {
 		Step(() => File.Exists(pdf) && new FileInfo(pdf).Length > 0);
 		Do(() => Say(key, Encoding.ASCII.GetString(File.ReadAllBytes(pdf), 0, 4) + "","" + Pages(pdf)));
 	}
+	static DBModuleBase Logic { get { return (DBModuleBase)DBCurrent.RunTime.ActivModule.ModuleLogic; } }
+	// The controller the module's print document last printed through (under Mono's status-dialog wrappers).
+	static string Controller() { object c = Logic.PrintDocument.PrintController; while (F(c, ""underlyingController"") != null) c = F(c, ""underlyingController""); return c.GetType().Name; }
+	// A print preview is drawn (Mono prints the document when the preview paints) and closed.
+	static void Drawn(Form f) { Later(f, () => { All(f).OfType<PrintPreviewControl>().First().Refresh(); f.Close(); }); }
+	// The first page as the module draws it for a PDF (ARGB pixels, 1239 a row).
+	static int[] Page(string type) {
+		int[] px = null;
+		EventHandler<PrintToPdfEventArgs> keep = (s, e) => { if (px != null) return; Bitmap b = (Bitmap)e.PageImage; BitmapData d = b.LockBits(new Rectangle(Point.Empty, b.Size), ImageLockMode.ReadOnly, PixelFormat.Format32bppArgb); px = new int[b.Width * b.Height]; Marshal.Copy(d.Scan0, px, 0, px.Length); b.UnlockBits(d); };
+		Logic.PrintDocument.PrintType = type; Logic.PrintDocument.PrintToPdf += keep; Logic.PrintDocument.PrintAndSendPdf(new MemoryStream()); Logic.PrintDocument.PrintToPdf -= keep;
+		return px;
+	}
 	// The practises browser hands back the chosen practise; its lists are the browser's own job.
 	static void Choose(string fileName) { Answer(""FormPractisesBrowser"", f => { f.Disposed += delegate { DBCurrent.RunTime.ExchangeFileName = fileName; }; f.DialogResult = DialogResult.OK; }); }
 	// Two timers: Mono does not tick a timer again while its own handler waits in a modal dialog.
@@ -119,8 +132,10 @@ class Run {
 			Say(""printMenu"", Item(""msiFilePageSetup"").Enabled + "","" + Item(""msiFilePrintPreview"").Enabled + "","" + Item(""msiFilePrint"").Enabled + "","" + Item(""msiFilePrintToPdf"").Enabled);
 		});
 		Do(() => { Answer(""?DialogForm"", f => { Say(""pageSetup"", f.Text); Press(f, ""Cancel""); }); Item(""msiFilePageSetup"").PerformClick(); });
-		Do(() => { Answer(""PrintPreviewDialog"", f => { Say(""preview"", f.Visible); Later(f, f.Close); }); Item(""msiFilePrintPreview"").PerformClick(); });
+		Do(() => { Answer(""PrintPreviewDialog"", f => { Say(""preview"", f.Visible); Drawn(f); }); Item(""msiFilePrintPreview"").PerformClick(); });
 		Do(() => { Answer(""DialogForm"", f => { Say(""printDialog"", f.Text); Press(f, ""OK""); }); Item(""msiFilePrint"").PerformClick(); });
+		Do(() => { Say(""printedBy"", Controller()); Answer(""PrintPreviewDialog"", Drawn); Item(""msiFilePrintPreview"").PerformClick(); });
+		Do(() => Say(""previewedBy"", Controller()));
 		Pdf(""pdf"", null);
 		string sink = ""/tmp/albelor-smtp/new""; int mails = 0;
 		Do(() => {
@@ -136,6 +151,8 @@ class Run {
 			Say(""mail"", mail.Contains(""Subject: AlbeLor - TP"") + "","" + mail.Contains(""application/pdf; name=AlbeLor.pdf"") + "","" + mail.Contains(""Practise attached""));
 		});
 	}
+	// The first text block row: read-only, move buttons shown.
+	static string Block() { Control row = C(Module, ""tbi0""); return C<TextBox>(row, ""cPractiseContent"").ReadOnly + "","" + C(row, ""ucMoveButtons"").Visible; }
 	static void Plan() {
 		string plays = null, text = null;
 		Do(() => {
@@ -146,8 +163,10 @@ class Run {
 			practise.CreateData(""Triangle""); practise.ModuleData.Description = ""Triangle drill"";
 			practise.ModuleData.TextPractises.Add(Png(Color.Blue)); practise.ModuleData.TextPractises[0].Description = ""Start"";
 			level = new DBFileSystemLevel(""Triangle"", (string)null); Level(""TextPractises"", ""Warmup"", ""Passing"").AddSubLevel(level); practise.SaveFile(level.FileName); text = level.FileName;
-			NewFile(""Plan"", ""Tuesday"", ""Team A"");
+			Select(""TextPractises"", ""Warmup"", ""Passing"", ""Triangle"");
 		});
+		Pdf(""practisePdf"", null);
+		Do(() => { Say(""practisePages"", F(Logic, ""pagesCount"")); NewFile(""Plan"", ""Tuesday"", ""Team A""); });
 		EditMode();
 		Do(() => { C(Module, ""cDate"").Text = ""15.12.2026""; C(Module, ""cOverallTime"").Text = ""90 min""; C(Module, ""cNote"").Text = ""Focus on passing""; });
 		Do(() => { Choose(plays); Item(""cAddPlay"").PerformClick(); });
@@ -171,6 +190,8 @@ class Run {
 		Do(() => Say(""view"", PlanData.ViewType + "","" + C(Module, ""cPictureItemsPanel"").Controls[0].GetType().Name));
 		Menu(""cDefault"");
 		Pdf(""planPdf"", ""cPlanTemplate2"");
+		// Template 2 writes each item's minutes: another time, another page.
+		Do(() => { int[] page = Page(""PlanTemplate2""); PlanData.Items[0].PractiseTime = ""25""; Say(""minutesPrinted"", !Page(""PlanTemplate2"").SequenceEqual(page)); });
 		Do(() => {
 			Answer(""FormPlanHeader"", f => Later(f, () => C<Button>(f, ""cNewTeamButton"").PerformClick()));
 			Answer(""FormTextDialogBox"", f => { C(f, ""txtText"").Text = ""Team A""; Later(f, () => C<Button>(f, ""cOKButton"").PerformClick()); });
@@ -191,8 +212,13 @@ class Run {
 			Click(C(Module, ""cPlanHeaderButton""));
 		});
 		Reopen(""PlanDepository"", ""Plan"");
-		Do(() => Say(""evaluation"", Archive.Evaluation));
+		Do(() => Say(""evaluation"", Archive.Evaluation + "","" + Block()));
 		Pdf(""archivePdf"", ""cPlanTemplate1"");
+		Do(() => {
+			// Template 1: the rows the evaluation adds lie below everything else on the page.
+			int[] with = Page(""PlanTemplate1""); Archive.Evaluation = """"; int[] without = Page(""PlanTemplate1"");
+			Say(""evaluationBelow"", Enumerable.Range(0, with.Length).First(i => with[i] != without[i]) / 1239 > Array.FindLastIndex(without, p => p != -1) / 1239);
+		});
 		Do(() => Select(""Plan"", ""Team A"", ""Tuesday"")); EditMode();
 		Do(() => { Click(C(C(Module, ""pi0""), ""cDeleteButton"")); Say(""deleted"", PlanData.Items.Count + "","" + PlanData.Items[0].PractisesName); });
 	}
@@ -212,6 +238,9 @@ class Run {
 			Assert.Contains(run.ContainsKey("pageSetup") ? run["pageSetup"] : run.Values.FirstOrDefault(v => v == "No printers are installed."), new[] { "Page Setup", "No printers are installed." });
 			Assert.Equal("True", run["preview"]);
 			Assert.Equal("Print", run["printDialog"]);
+			// Print after a preview goes to the printer, a preview after Print to the preview only.
+			Assert.Equal("StandardPrintController", run["printedBy"]);
+			Assert.Equal("PreviewPrintController", run["previewedBy"]);
 			Assert.Equal("%PDF,1", run["pdf"]);
 			Assert.Equal("True,True,True", run["mail"]);
 		}
@@ -221,12 +250,14 @@ class Run {
 		{
 			Dictionary<string, string> run = PlanRun.Value;
 
+			Assert.Equal("1", run["practisePages"]);
 			Assert.Equal("3,Overlap - Third", run["step"]);
 			Assert.Equal("1:Triangle:Triangle drill;2:Overlap:Left wing", run["items"]);
 			Assert.Equal("2,Stretching", run["blocks"]);
 			Assert.Equal("10", run["load"]);
 			Assert.Equal("Type2,DBPlanPictureItem2Control", run["view"]);
 			Assert.Equal("%PDF,1", run["planPdf"]);
+			Assert.Equal("True", run["minutesPrinted"]);
 			Assert.Equal("1,Overlap", run["deleted"]);
 		}
 
@@ -239,8 +270,10 @@ class Run {
 			Assert.Equal("True,True", run["showMode"]);
 			Assert.Equal("False,True", run["editMode"]);
 			Assert.Equal("True,Main pitch", run["archiveHeader"]);
-			Assert.Equal("Passing improved", run["evaluation"]);
+			// Reopened after editing: the archived text blocks stay read-only, without move buttons.
+			Assert.Equal("Passing improved,True,False", run["evaluation"]);
 			Assert.Equal("%PDF,1", run["archivePdf"]);
+			Assert.Equal("True", run["evaluationBelow"]);
 		}
 	}
 }
