@@ -568,6 +568,12 @@ namespace AlbeLor.Controls
                 name = GetTextDialog(parent.GetItemList());
             if (name == null)
                 return null;
+            // Bez jmena se zaklada jen karta hrace; jinde chybi jmeno jako v prohlizeci cviceni.
+            if (name.Length == 0 && !(isFileLevel && ActiveModuleID == DBCurrent.Settings.Modules.CardsID.Value))
+            {
+                ShowMessage(string.Format(DBCurrent.Translator.Messages.FieldNotFilled.Text, Translate("NewItemName")));
+                return null;
+            }
 
             if (isFileLevel)
             {

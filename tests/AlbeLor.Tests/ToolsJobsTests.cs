@@ -138,6 +138,15 @@ class Run {
 			});
 			Menu(""ModuleCommander"", null);
 			Say(""after"", Names(u12));
+		} else if (job == ""empty"") {
+			On(""FormModuleCommander"", f => {
+				DBModulesCommanderControl commander = (DBModulesCommanderControl)Find(f, ""mccCommander"");
+				Enter(commander.ActivBrowser, ""Attack"", ""U12"");
+				Type(""""); commander.mcbManagementButtons_CommanderButtonsClick(DBCommanderButtons.Create);
+				commander.mcbManagementButtons_CommanderButtonsClick(DBCommanderButtons.Close);
+			});
+			Menu(""ModuleCommander"", null);
+			Say(""after"", Names(u12));
 		} else if (job == ""options"") {
 			On(""FormOptions"", f => {
 				// The pages are filled from the form's own timer.
@@ -378,6 +387,15 @@ class Run {
 
 			Assert.Equal("Corner", run["after"]);
 			Assert.Equal("Function not supported in demo.", run["message"]);
+		}
+
+		[Fact]
+		public void CommanderRefusesAnEmptyName()
+		{
+			Dictionary<string, string> run = ProgramRun.Run(Source, "empty");
+
+			Assert.Equal("Corner", run["after"]);
+			Assert.StartsWith("Field not filled: ", run["message"]);
 		}
 
 		[Fact]
