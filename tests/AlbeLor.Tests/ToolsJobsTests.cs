@@ -147,6 +147,16 @@ class Run {
 			});
 			Menu(""ModuleCommander"", null);
 			Say(""after"", Names(u12));
+		} else if (job == ""sizes"") {
+			On(""FormOptions"", f => {
+				while (((ComboBox)Find(f, ""cLanguage"")).Items.Count == 0) Application.DoEvents();
+				((TabControl)Find(f, ""cTabsContent"")).SelectedIndex = 2;
+				DBPlaysItem preview = (DBPlaysItem)Get(Find(Find(f, ""cShapesSizeSettings""), ""cPlayGround""), ""Data"");
+				Say(""preview"", preview == null ? null : preview.CompositeShapes.Count + "","" + preview.BaseShapes.Count);
+				Shoot(""FormOptions-sizes"");
+				f.Close();
+			});
+			Menu(""Options"", null);
 		} else if (job == ""options"") {
 			On(""FormOptions"", f => {
 				// The pages are filled from the form's own timer.
@@ -396,6 +406,12 @@ class Run {
 
 			Assert.Equal("Corner", run["after"]);
 			Assert.StartsWith("Field not filled: ", run["message"]);
+		}
+
+		[Fact]
+		public void ShapeSizePreviewShowsPlayersAndACurve()
+		{
+			Assert.Equal("3,1", ProgramRun.Run(Source, "sizes")["preview"]);
 		}
 
 		[Fact]
