@@ -481,8 +481,6 @@ namespace AlbeLor.Controls
             {
                 ActualFileLevel.SelectedFileName = selectedObject.ToString();
 
-                // In this branch the slot is index + StartFillIndex, while the empty branch below
-                // writes at index alone.
                 if (StartFillIndex <= index)
                 {
                     ExhangeFileLevels[index + StartFillIndex] = selectedObject.ToString();
@@ -501,9 +499,9 @@ namespace AlbeLor.Controls
                 ActualFileLevel.SelectedFileName = null;
                 if (StartFillIndex <= index)
                 {
-                    if (index < ExhangeFileLevels.Count)
+                    if (index + StartFillIndex < ExhangeFileLevels.Count)
                     {
-                        ExhangeFileLevels[index] = string.Empty;
+                        ExhangeFileLevels[index + StartFillIndex] = string.Empty;
                     }
                     else
                     {

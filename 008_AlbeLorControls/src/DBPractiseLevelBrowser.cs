@@ -224,15 +224,15 @@ namespace AlbeLor.Controls
 
         private void DBPractiseLevelBrowser_Load(object sender, EventArgs e)
         {
-            if (!DesignMode && DBCurrent.IsReady)
+            if (!DesignMode && DBCurrent.IsReady && LevelIndex + logic.StartFillIndex < DBCurrent.RunTime.ActivModule.ControlsCount)
             {
-                // LevelIndex indexes NewItemTitles and ItemListTitles, so these arrays need an
-                // entry for every level used.
+                // LevelIndex plus StartFillIndex (the levels given before the first control, Video's
+                // video type) indexes the title arrays, so they need an entry for every level used.
                 DBModuleBase m = DBCurrent.RunTime.ActivModule.ModuleLogic as DBModuleBase;
 
                 // titles
-                cNewItemLabel.TextTranslateCode = m.NewItemTitles[LevelIndex];
-                cItemsListLabel.TextTranslateCode = m.ItemListTitles[LevelIndex];
+                cNewItemLabel.TextTranslateCode = m.NewItemTitles[LevelIndex + logic.StartFillIndex];
+                cItemsListLabel.TextTranslateCode = m.ItemListTitles[LevelIndex + logic.StartFillIndex];
 
                 // listers
                 if (LevelIndex == 0)
@@ -251,7 +251,7 @@ namespace AlbeLor.Controls
                 if (LevelIndex == 1)
                 {
                     cFileLister1Label.Visible = true;
-                    cFileLister1Label.TextTranslateCode = m.LevelTitles[0];
+                    cFileLister1Label.TextTranslateCode = m.LevelTitles[logic.StartFillIndex];
                     cLevel1Lister.Visible = true;
                     tlpContent.RowStyles[0].Height = 20;
                     tlpContent.RowStyles[1].Height = 20;
@@ -263,12 +263,12 @@ namespace AlbeLor.Controls
                 if (LevelIndex == 2)
                 {
                     cFileLister1Label.Visible = true;
-                    cFileLister1Label.TextTranslateCode = m.LevelTitles[0];
+                    cFileLister1Label.TextTranslateCode = m.LevelTitles[logic.StartFillIndex];
                     cLevel1Lister.Visible = true;
                     tlpContent.RowStyles[0].Height = 20;
                     tlpContent.RowStyles[1].Height = 20;
                     cFileLister2Label.Visible = true;
-                    cFileLister2Label.TextTranslateCode = m.LevelTitles[1];
+                    cFileLister2Label.TextTranslateCode = m.LevelTitles[1 + logic.StartFillIndex];
                     cLevel2Lister.Visible = true;
                     tlpContent.RowStyles[2].Height = 20;
                     tlpContent.RowStyles[3].Height = 20;

@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Linq;
 using System.Windows.Forms;
 using AlbeLor.Global;
 
@@ -85,7 +86,8 @@ namespace AlbeLor.Controls
                 var am=DBCurrent.RunTime.ActivModule.ModuleLogic as AlbeLor.Modules.DBModuleBase;
 
                 int i=0;
-                foreach (string s in am.LevelTitles)
+                // The tabs list the levels from StartFillIndex on (Video's video type is given).
+                foreach (string s in am.LevelTitles.Skip(cLevel1Browser.Logic.StartFillIndex))
                 {
                     cLevelsTab.TabPages[i].Text = DBControlsWorker.Translate(s);
                     i++;

@@ -146,6 +146,17 @@ class Run {
 			System.Threading.Thread.Sleep(1000);
 			Say(""opened"", string.Join("","", System.IO.File.ReadAllLines(opened).Select(l => l == clip ? ""clip"" : l)));
 		}
+		if (job == ""VideoBrowser"") {
+			main.SetActiveModule(""Video"");
+			DBControlsWorker.CreateModuleItem(false, DBCurrent.FileSystemManager.ActualModuleLevels[""LocalVideo""], ""Drills"");
+			answers.Enqueue(f => {
+				Control browser = (Control)F(f, ""cPractisesBrowser"");
+				Say(""tabs"", string.Join("","", ((TabControl)F(browser, ""cLevelsTab"")).TabPages.Cast<TabPage>().Select(p => p.Text)));
+				Say(""listed"", string.Join("","", ((ListBox)F(F(browser, ""cLevel1Browser""), ""cItemsList"")).Items.Cast<object>()));
+				f.Close();
+			});
+			Call(main, ""MenuItemTimer_Click"", new DBMenuTimer { MenuItemParam = ""PractisesBrowser"" }, EventArgs.Empty);
+		}
 		if (job == ""Explorer"") {
 			DBFileSystemLevel root = DBCurrent.FileSystemManager.ModuleLevels[""Plays""];
 			main.SetActiveModule(""Plays"");
@@ -224,6 +235,14 @@ class Run {
 			Assert.StartsWith("LocalVideo,passing,/", r["LocalVideo"]);
 			Assert.Equal("RemoteVideo,passing,http://www.youtube.com/watch?v=dQw4w9WgXcQ", r["RemoteVideo"]);
 			Assert.Equal("clip,http://www.youtube.com/embed/dQw4w9WgXcQ", r["opened"]);
+		}
+
+		[Fact]
+		public void VideoBrowserTabsAreTitledByTheLevelsTheyList()
+		{
+			Dictionary<string, string> r = ProgramRun.Run(Source, "VideoBrowser");
+			Assert.Equal("Category,Video", r["tabs"]);
+			Assert.Equal("Drills", r["listed"]);
 		}
 
 		[Fact]
