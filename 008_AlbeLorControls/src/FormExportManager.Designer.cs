@@ -148,6 +148,7 @@ namespace AlbeLor.Controls
             // 
             // cShareButton
             // 
+            this.cShareButton.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.cShareButton.Enabled = false;
             this.cShareButton.Location = new System.Drawing.Point(295, 0);
             this.cShareButton.Margin = new System.Windows.Forms.Padding(0, 0, 5, 0);
@@ -162,6 +163,7 @@ namespace AlbeLor.Controls
             // 
             // cExportFileButton
             // 
+            this.cExportFileButton.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.cExportFileButton.Enabled = false;
             this.cExportFileButton.Location = new System.Drawing.Point(400, 0);
             this.cExportFileButton.Margin = new System.Windows.Forms.Padding(0, 0, 5, 0);
@@ -176,6 +178,7 @@ namespace AlbeLor.Controls
             // 
             // cCloseButton
             // 
+            this.cCloseButton.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.cCloseButton.Location = new System.Drawing.Point(505, 0);
             this.cCloseButton.Margin = new System.Windows.Forms.Padding(0);
             this.cCloseButton.Name = "cCloseButton";
