@@ -85,6 +85,7 @@ namespace AlbeLor
             this.cChosenSport.Name = "cChosenSport";
             this.cChosenSport.Size = new System.Drawing.Size(152, 21);
             this.cChosenSport.TabIndex = 7;
+            this.cChosenSport.TranslateCodePrefix = "Sport";
             // 
             // cLanguage
             // 

@@ -34,7 +34,7 @@ namespace AlbeLor.Controls
                     List<DBKeyValuePair> items = new List<DBKeyValuePair>();
                     foreach (string str in value)
                     {
-                        items.Add(new DBKeyValuePair(str, DBControlsWorker.Translate(str)));
+                        items.Add(new DBKeyValuePair(str, DBControlsWorker.Translate(TranslateCodePrefix + str)));
                     }
                     // ValueMember and DisplayMember are set before DataSource, so the binding uses
                     // Key as the value and Value as the shown text.
@@ -45,6 +45,13 @@ namespace AlbeLor.Controls
                 }
             }
         }
+
+        /// <summary>
+        /// Put before each key of TranslatableDataSource when its text is looked up, so a list can
+        /// have texts of its own (the sport lists use "Sport": the key None is the unlicensed title).
+        /// </summary>
+        [DefaultValue(null)]
+        public string TranslateCodePrefix { get; set; }
 
         #endregion
 

@@ -189,6 +189,7 @@ namespace AlbeLor.Controls
             this.cChosenSport.Name = "cChosenSport";
             this.cChosenSport.Size = new System.Drawing.Size(200, 21);
             this.cChosenSport.TabIndex = 3;
+            this.cChosenSport.TranslateCodePrefix = "Sport";
             this.cChosenSport.SelectedIndexChanged += new System.EventHandler(this.cChosenSport_SelectedIndexChanged);
             // 
             // DBSportSettingsControl
