@@ -73,6 +73,7 @@ namespace AlbeLor.Controls
             this.cCurvesSize.Name = "cCurvesSize";
             this.cCurvesSize.Size = new System.Drawing.Size(50, 81);
             this.cCurvesSize.TabIndex = 20;
+            this.cCurvesSize.TextTranslateCode = "Size";
             this.cCurvesSize.Value = 0;
             this.cCurvesSize.ShapeSizeChanged += new System.EventHandler<AlbeLor.Controls.DBShapeSizeEventArgs>(this.cCurvesSize_ShapeSizeChanged);
             // 
@@ -83,6 +84,7 @@ namespace AlbeLor.Controls
             this.cCompositeShapesSize.Name = "cCompositeShapesSize";
             this.cCompositeShapesSize.Size = new System.Drawing.Size(49, 80);
             this.cCompositeShapesSize.TabIndex = 19;
+            this.cCompositeShapesSize.TextTranslateCode = "Size";
             this.cCompositeShapesSize.Value = 0;
             this.cCompositeShapesSize.ShapeSizeChanged += new System.EventHandler<AlbeLor.Controls.DBShapeSizeEventArgs>(this.cCurvesSize_ShapeSizeChanged);
             // 
@@ -98,7 +100,7 @@ namespace AlbeLor.Controls
             this.btnSlideView.Size = new System.Drawing.Size(23, 24);
             this.btnSlideView.TabIndex = 16;
             this.btnSlideView.Tag = "";
-            this.btnSlideView.Text = "btnSlideView";
+            this.btnSlideView.Text = " ";
             this.btnSlideView.TextTranslateCode = null;
             this.btnSlideView.TextTranslated = false;
             this.btnSlideView.UseVisualStyleBackColor = false;
@@ -257,7 +259,7 @@ namespace AlbeLor.Controls
             this.btnSaveImage.Size = new System.Drawing.Size(23, 24);
             this.btnSaveImage.TabIndex = 17;
             this.btnSaveImage.Tag = "";
-            this.btnSaveImage.Text = "btnSaveImage";
+            this.btnSaveImage.Text = " ";
             this.btnSaveImage.TextTranslateCode = null;
             this.btnSaveImage.TextTranslated = false;
             this.btnSaveImage.ToolTipTranslateCode = "SaveImagoAsFile";
@@ -277,7 +279,7 @@ namespace AlbeLor.Controls
             this.btnPlay.Size = new System.Drawing.Size(23, 24);
             this.btnPlay.TabIndex = 11;
             this.btnPlay.Tag = "";
-            this.btnPlay.Text = "btnPlay";
+            this.btnPlay.Text = " ";
             this.btnPlay.TextTranslateCode = null;
             this.btnPlay.TextTranslated = false;
             this.btnPlay.UseVisualStyleBackColor = false;

@@ -771,7 +771,7 @@ namespace AlbeLor.Controls
             this.cLoadImage.Name = "cLoadImage";
             this.cLoadImage.Size = new System.Drawing.Size(23, 23);
             this.cLoadImage.TabIndex = 50;
-            this.cLoadImage.Text = "cLoadImage";
+            this.cLoadImage.Text = " ";
             this.cLoadImage.TextTranslateCode = null;
             this.cLoadImage.TextTranslated = false;
             this.cLoadImage.ToolTipTranslateCode = "LoadPlayerPhoto";

@@ -70,6 +70,7 @@ namespace AlbeLor.Controls
 				cBase.Text = DBCurrent.Translator.SimpleWords[cBase.TextTranslateCode];
 				cRecordsPage.Text = DBCurrent.Translator.SimpleWords[cRecordsPage.TextTranslateCode];
 				cPerformance.Text = DBCurrent.Translator.SimpleWords[cPerformance.TextTranslateCode];
+				cFilesPage.Text = DBCurrent.Translator.SimpleWords[cFilesPage.TextTranslateCode];
 			}
 		}
 

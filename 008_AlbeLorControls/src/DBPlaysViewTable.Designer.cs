@@ -142,7 +142,7 @@ namespace AlbeLor.Controls
             this.cSaveImageButton.Size = new System.Drawing.Size(23, 24);
             this.cSaveImageButton.TabIndex = 18;
             this.cSaveImageButton.Tag = "";
-            this.cSaveImageButton.Text = "cSaveImageButton";
+            this.cSaveImageButton.Text = " ";
             this.cSaveImageButton.TextTranslateCode = null;
             this.cSaveImageButton.TextTranslated = false;
             this.cSaveImageButton.ToolTipTranslateCode = "SaveImagoAsFile";

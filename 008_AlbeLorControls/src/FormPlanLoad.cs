@@ -87,7 +87,7 @@ namespace AlbeLor.Controls
 
     private void Translate()
     {
-      this.Text = "PlanLoad";
+      this.Text = DBControlsWorker.Translate("PlanLoad");
     }
 
     private float GetTotal()
