@@ -1,4 +1,5 @@
 using System.Collections.Generic;
+using System.IO;
 using Xunit;
 
 namespace AlbeLor.Tests
@@ -14,6 +15,21 @@ using System; using System.Linq; using System.Reflection; using System.Windows.F
 class Drive {
 	const BindingFlags Any = BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Static;
 	static object Field(object o, string name) { return o.GetType().GetField(name, Any).GetValue(o); }
+	static System.Collections.Generic.SortedSet<string> missing = new System.Collections.Generic.SortedSet<string>();
+	// Looks each code up as the controls do (SimpleWords); a code without its own entry would show as itself.
+	static void Code(string language, string code) { if (code != null && code.Trim() != """" && !DBCurrent.Translator.SimpleWords.ContainsKey(code)) missing.Add(language + "":"" + code); }
+	static void Missing(string language, Control c) {
+		AlbeLor.Controls.ITextTranslator t = c as AlbeLor.Controls.ITextTranslator;
+		if (t != null) Code(language, t.TextTranslateCode);
+		if (c is AlbeLor.Controls.DBButton) Code(language, ((AlbeLor.Controls.DBButton)c).ToolTipTranslateCode);
+		if (c is ToolStrip) foreach (ToolStripItem i in ((ToolStrip)c).Items) Missing(language, i);
+		foreach (Control child in c.Controls) Missing(language, child);
+	}
+	static void Missing(string language, ToolStripItem i) {
+		if (i is AlbeLor.Controls.ITextTranslator) Code(language, ((AlbeLor.Controls.ITextTranslator)i).TextTranslateCode);
+		if (i is ToolStripDropDownItem) foreach (ToolStripItem s in ((ToolStripDropDownItem)i).DropDownItems) Missing(language, s);
+	}
+	static Control Find(Control c, string name) { foreach (Control x in c.Controls) { if (x.Name == name) return x; Control f = Find(x, name); if (f != null) return f; } return null; }
 	[STAThread] static void Main(string[] args) {
 		if (args[0] == ""welcome"") {
 			Form form = (Form)Assembly.LoadFrom(""AlbeLorStartUp.exe"").GetType(""Albelor.StartUp.Program"").GetMethod(""LoadAlbeLorStartForm"", Any).Invoke(null, null);
@@ -51,6 +67,32 @@ class Drive {
 				Console.WriteLine(item + ""="" + ((ToolStripItem)Field(main, item)).Enabled);
 			foreach (string item in new[] { ""msiPurchase"", ""msiActivation"", ""msiResetUser"" })
 				Console.WriteLine(item + ""="" + ((ToolStripItem)Field(main, item)).Available);
+		} else if (args[0] == ""keys"") {
+			// Every caption code of the main window with each module, of its menus and of Options, in both languages.
+			foreach (string language in new[] { ""EN"", ""CS"" }) {
+				DBCurrent.ResetTranslator(language);
+				FormMain main = new FormMain();
+				typeof(FormMain).GetMethod(""IntiModulesLogic"", Any).Invoke(main, null);
+				foreach (ToolStripItem item in ((ToolStrip)Field(main, ""tstMain"")).Items) {
+					if (item.Tag == null || item.Tag.ToString() == ""Drawing"") continue;
+					typeof(FormMain).GetMethod(""tsbChooseModule_Click"", Any).Invoke(main, new object[] { item, EventArgs.Empty });
+					Missing(language, main);
+				}
+				AlbeLor.Controls.FormOptions options = new AlbeLor.Controls.FormOptions();
+				options.Init();
+				// The pages fill themselves from this timer once the dialog shows.
+				typeof(AlbeLor.Controls.FormOptions).GetMethod(""cShowContentTimer_Tick"", Any).Invoke(options, new object[] { null, EventArgs.Empty });
+				Missing(language, options);
+				ComboBox sports = (ComboBox)Find(options, ""cChosenSport"");
+				Console.WriteLine(""sports"" + language + ""="" + string.Join("","", ((System.Collections.IList)sports.DataSource).Cast<object>().Select(i => sports.GetItemText(i)).ToArray()));
+			}
+			Console.WriteLine(""missing="" + string.Join("" "", missing.ToArray()));
+		} else if (args[0] == ""content"") {
+			FormMain main = new FormMain();
+			foreach (string language in new[] { ""EN"", ""CS"" }) {
+				DBCurrent.ResetTranslator(language);
+				typeof(FormMain).GetMethod(""MenuItemTimer_Click"", Any).Invoke(main, new object[] { new AlbeLor.Controls.DBMenuTimer { MenuItemParam = ""Content"" }, EventArgs.Empty });
+			}
 		} else {
 			FormMain main = new FormMain();
 			typeof(FormMain).GetMethod(""IntiModulesLogic"", Any).Invoke(main, null);
@@ -94,6 +136,44 @@ class Drive {
 			Dictionary<string, string> result = Run("modules");
 			foreach (string module in new[] { "Plays", "TextPractises", "Explorer", "Plan", "PlanDepository", "Diary", "Cards", "Video", "Tactics" })
 				Assert.Equal("DBModule" + module + "Control", result["module" + module]);
+		}
+
+		[Fact]
+		public void EveryCaptionCodeOfTheMainWindowModulesAndOptionsHasATextInEnglishAndCzech()
+		{
+			Dictionary<string, string> result = Run("keys");
+			Assert.Equal("", result["missing"]);
+			// The sport None has its own text; the key None stays the unlicensed title.
+			Assert.StartsWith("General,Ice hockey,", result["sportsEN"]);
+			Assert.StartsWith("Obecný,Lední hokej,", result["sportsCS"]);
+		}
+
+		[Fact]
+		public void HelpContentHandsTheManualOfTheLanguageToTheDesktop()
+		{
+			// The desktop's opener (xdg-open) is replaced by one that writes down what it is handed.
+			string bin = Path.Combine(Path.GetTempPath(), "albelor-open-" + System.Guid.NewGuid().ToString("N"));
+			Directory.CreateDirectory(bin);
+			File.WriteAllText(Path.Combine(bin, "xdg-open"), "#!/bin/sh\necho \"$1\" >> \"$(dirname \"$0\")/opened\"\n");
+			System.Diagnostics.Process.Start("chmod", "+x " + Path.Combine(bin, "xdg-open")).WaitForExit();
+			string path = System.Environment.GetEnvironmentVariable("PATH");
+			System.Environment.SetEnvironmentVariable("PATH", bin + ":" + path);
+			try
+			{
+				Run("content");
+				string opened = Path.Combine(bin, "opened");
+				for (int i = 0; i < 50 && (!File.Exists(opened) || File.ReadAllLines(opened).Length < 2); i++) System.Threading.Thread.Sleep(100);
+				string[] files = File.ReadAllLines(opened);
+				System.Array.Sort(files);
+				Assert.Equal(2, files.Length);
+				Assert.EndsWith("/Data/Manual/CS/content.chm", files[0]);
+				Assert.EndsWith("/Data/Manual/EN/content.chm", files[1]);
+			}
+			finally
+			{
+				System.Environment.SetEnvironmentVariable("PATH", path);
+				Directory.Delete(bin, true);
+			}
 		}
 
 		[Fact]
