@@ -283,8 +283,8 @@ namespace AlbeLor.Controls
                 PictureBox preview = new PictureBox { Dock = DockStyle.Fill, SizeMode = PictureBoxSizeMode.Zoom };
                 DBConfirmButtonsControl buttons = new DBConfirmButtonsControl { Dock = DockStyle.Bottom };
                 foreach (string printType in printTypes)
-                    list.Items.Add(printType);
-                list.SelectedIndexChanged += (s, e) => preview.Image = DBPrintTypeInfo.GetExampleImage(list.SelectedItem.ToString());
+                    list.Items.Add(Translate(printType));
+                list.SelectedIndexChanged += (s, e) => preview.Image = DBPrintTypeInfo.GetExampleImage(printTypes[list.SelectedIndex]);
                 list.DoubleClick += (s, e) => f.DialogResult = DialogResult.OK;
                 f.Text = Translate("Print");
                 f.ClientSize = new Size(400, 300);
@@ -295,7 +295,7 @@ namespace AlbeLor.Controls
                 buttons.Init();
                 list.SelectedIndex = 0;
                 if (f.ShowDialog() == DialogResult.OK && list.SelectedItem != null)
-                    return list.SelectedItem.ToString();
+                    return printTypes[list.SelectedIndex];
                 return null;
             }
         }
