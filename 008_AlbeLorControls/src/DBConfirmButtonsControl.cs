@@ -5,14 +5,16 @@ using System.Windows.Forms;
 namespace AlbeLor.Controls
 {
     /// <summary>
-    /// Radek tlacitek OK a Zrusit dialogu. Tlacitka nesou DialogResult.OK/Cancel (formular se
-    /// zavre, pokud handler nevrati DialogResult na None) a hlasi volbu udalosti ConfirmButtonsClick.
+    /// Radek tlacitek OK a Zrusit dialogu. Zrusit nese DialogResult.Cancel; OK nastavi formulari
+    /// DialogResult.OK az v Button_Click (formular se zavre, pokud handler nevrati DialogResult na
+    /// None). Volbu hlasi udalost ConfirmButtonsClick.
     /// </summary>
     [DefaultEvent("ConfirmButtonsClick")]
     public class DBConfirmButtonsControl : UserControl
     {
         private DBButton cOKButton;
         private DBButton cCancelButton;
+        private bool okPending;
 
         public event DBFonfirmButtonsDelegate ConfirmButtonsClick;
 
@@ -61,7 +63,32 @@ namespace AlbeLor.Controls
 
         private void Button_Click(object sender, EventArgs e)
         {
-            OnConfirmButtonsClick(((Button)sender).DialogResult);
+            Form form = FindForm();
+            if (sender != cOKButton || form == null)
+            {
+                OnConfirmButtonsClick(((Button)sender).DialogResult);
+                return;
+            }
+            // Mono zavre modalni formular uz pri nastaveni DialogResult: handler proto bezi v jeho
+            // FormClosing a None z handleru zavreni zrusi. Jinde (.NET, nemodalni) bezi handler az tady.
+            okPending = true;
+            form.FormClosing += Form_FormClosing;
+            form.DialogResult = DialogResult.OK;
+            form.FormClosing -= Form_FormClosing;
+            if (okPending)
+            {
+                okPending = false;
+                OnConfirmButtonsClick(DialogResult.OK);
+            }
+        }
+
+        private void Form_FormClosing(object sender, FormClosingEventArgs e)
+        {
+            Form form = (Form)sender;
+            form.FormClosing -= Form_FormClosing;
+            okPending = false;
+            OnConfirmButtonsClick(DialogResult.OK);
+            e.Cancel = form.DialogResult == DialogResult.None;
         }
 
         private void InitializeComponent()
@@ -73,7 +100,6 @@ namespace AlbeLor.Controls
             // cOKButton
             // 
             this.cOKButton.Anchor = AnchorStyles.Top | AnchorStyles.Right;
-            this.cOKButton.DialogResult = DialogResult.OK;
             this.cOKButton.Location = new System.Drawing.Point(94, 0);
             this.cOKButton.Name = "cOKButton";
             this.cOKButton.Size = new System.Drawing.Size(75, 20);

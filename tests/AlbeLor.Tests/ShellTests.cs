@@ -19,25 +19,29 @@ class Drive {
 			Form form = (Form)Assembly.LoadFrom(""AlbeLorStartUp.exe"").GetType(""Albelor.StartUp.Program"").GetMethod(""LoadAlbeLorStartForm"", Any).Invoke(null, null);
 			Console.WriteLine(""form="" + (form == null ? ""null"" : form.GetType().FullName));
 		} else if (args[0] == ""authorize"") {
-			int boxes = 0; bool typed = false;
+			int boxes = 0, step = 0; string kept = null, messages = """";
 			Timer timer = new Timer(); timer.Interval = 300;
 			timer.Tick += delegate {
 				foreach (Form f in new System.Collections.Generic.List<Form>(Application.OpenForms.Cast<Form>())) {
 					if (f is FormSimpleRegistration) {
-						if (!typed && f.Visible) {
-							typed = true;
-							((Control)Field(f, ""cUserKey"")).Text = ""ABCD1234EFGH5678"";
+						// A short key first: its message leaves the dialog open with the key typed; then the whole key.
+						if (f.Visible && step == boxes && step < 2) {
+							Control key = (Control)Field(f, ""cUserKey"");
+							if (step == 1) kept = key.Text;
+							key.Text = step++ == 0 ? ""ABCD"" : ""ABCD1234EFGH5678"";
 							// Posted, so that the tick ends before Activate opens its message box.
 							Button activate = ((AlbeLor.Controls.DBConfirmButtonsControl)Field(f, ""cConfirmButtons"")).OKButton;
 							f.BeginInvoke((MethodInvoker)delegate { activate.PerformClick(); });
 						}
-					} else if (f.Visible) { boxes++; f.Close(); }
+					} else if (f.Visible) { boxes++; messages += Field(f, ""msgbox_text"") + ""|""; f.Close(); }
 				}
 			};
 			timer.Start();
 			FormMain.AuthorizeUser();
-			Console.WriteLine(""typed="" + typed);
+			Console.WriteLine(""typed="" + (step == 2));
 			Console.WriteLine(""boxes="" + boxes);
+			Console.WriteLine(""kept="" + kept);
+			Console.WriteLine(""messages="" + messages);
 			Console.WriteLine(""mode="" + DBCurrent.RunTime.ApplicationMode);
 			Console.WriteLine(""confirmed="" + DBCurrent.LocalSettings.LicenceConfirmed.Value);
 			Console.WriteLine(""userID="" + DBCurrent.LocalSettings.UserID.Value);
@@ -82,7 +86,9 @@ class Drive {
 		{
 			Dictionary<string, string> result = Run("authorize");
 			Assert.Equal("True", result["typed"]);
-			Assert.Equal("1", result["boxes"]);
+			Assert.Equal("2", result["boxes"]);
+			Assert.StartsWith("ABCD-", result["kept"]);
+			Assert.StartsWith("User key is not filled corectly.|", result["messages"]);
 			Assert.Equal("None", result["mode"]);
 			Assert.Equal("False", result["confirmed"]);
 			Assert.Equal(12, result["userID"].Length);
