@@ -3,8 +3,6 @@
 set -euo pipefail
 cd "$(dirname "$0")/.."
 export MONO_IOMAP=all
-# The program's file dialogs open in the desktop folder; Mono only shows an error where it is missing.
-mkdir -p "$HOME/Desktop"
 dotnet build AlbeLor.slnx
 tools/start-services.sh
 xvfb-run -a dotnet test tests/AlbeLor.Tests --no-build

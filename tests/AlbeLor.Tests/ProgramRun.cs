@@ -42,6 +42,9 @@ namespace AlbeLor.Tests
 
 			ProcessStartInfo psi = new ProcessStartInfo("mono", "Run.exe " + args) { WorkingDirectory = root, UseShellExecute = false, RedirectStandardOutput = true };
 			psi.EnvironmentVariables["XDG_CONFIG_HOME"] = Path.Combine(root, "config");
+			// A home of its own: Mono's file dialogs keep their last folder there (mwf_config) and open in its Desktop.
+			psi.EnvironmentVariables["HOME"] = root;
+			Directory.CreateDirectory(Path.Combine(root, "Desktop"));
 			psi.EnvironmentVariables["MONO_IOMAP"] = "all";
 			Dictionary<string, string> values = new Dictionary<string, string>();
 			bool killed = false;
