@@ -130,7 +130,7 @@ class Drive {
 			Assert.Equal("True", result["typed"]);
 			Assert.Equal("2", result["boxes"]);
 			Assert.StartsWith("ABCD-", result["kept"]);
-			Assert.StartsWith("User key is not filled corectly.|", result["messages"]);
+			Assert.StartsWith("The serial number is not filled in correctly.|", result["messages"]);
 			Assert.Equal("None", result["mode"]);
 			Assert.Equal("False", result["confirmed"]);
 			Assert.Equal(12, result["userID"].Length);
