@@ -361,12 +361,18 @@ namespace AlbeLor.GraphicsVectorLogic
 		/// <param name="size">The size by which to multiple normalized values.</param>
 		public virtual void Compute(Size? size)
 		{
-			// Point lists are rebuilt only after Invalidate, so repeated draws reuse the last
-			// result.
-			if (this.invalidated) {
+			// Point lists are rebuilt after Invalidate or for another size (a saved or printed
+			// image), so repeated draws at one size reuse the last result.
+			if (this.invalidated || size != this.computedSize) {
+				this.computedSize = size;
 				Compute (size, this.Points);
 			}
 		}
+		
+		/// <summary>
+		/// The size the point lists were last computed for.
+		/// </summary>
+		private Size? computedSize;
 		
 		/// <summary>
 		/// Sets the size constrains.
@@ -404,6 +410,7 @@ namespace AlbeLor.GraphicsVectorLogic
 			// Cleared first so that a miss leaves no segment selected. The hit tolerance is
 			// Precision * 9, which is 2.97 with the default Precision.
 			this.SelectedSegmentIndex = -1;
+			this.Compute (size);
 			foreach (SegmentI segment in this.segmentsI) {
 				foreach (Point p in segment) {
 					DB2DVector newP = new DB2DVector 
@@ -530,9 +537,7 @@ namespace AlbeLor.GraphicsVectorLogic
 		public override void DrawShape(Size? size, Graphics drawingTool, float penZoomValue)
 		{	
 			// Recomputed before drawing so the fill and outline use the current points.
-			if (this.invalidated) {
-				this.Compute (size, this.Points);
-			}
+			this.Compute (size);
 
 			if (this.Fill) {
 				

@@ -174,10 +174,18 @@ class Run {
 			Say(""newPlayGround"", ml.ModuleData.SelectedPlay.Name + "","" + ml.ModuleData.SelectedPlay.PlayGroundKey + "","" + ml.ModuleData.Plays[0].PlayGroundKey);
 			names.Enqueue(""yes""); tabs.OnDeleteSelectedTab(ml.ModuleData.SelectedPlayIndex); Application.DoEvents();
 			Say(""deletedPlay"", string.Join(""|"", ml.ModuleData.PlaysNames));
+			// An arrow from a new player to another (the board is not the saved image's size).
+			Draw(table, board, ""Forward"", 0.15f, 0.6f); Draw(table, board, ""Defender"", 0.55f, 0.6f);
+			Find<DBVectorImageButton>(table, b => b.ShapeGroup == DBVectorShapeGroup.Curve).PerformClick();
+			foreach (float x in new[] { 0.15f, 0.55f }) { Mouse(board, ""OnMouseDown"", MouseButtons.Left, x, 0.6f); Mouse(board, ""OnMouseUp"", MouseButtons.Left, x, 0.6f); }
+			for (int i = 0; i < 2; i++) { Mouse(board, ""OnMouseDown"", MouseButtons.Right, 0.55f, 0.6f); Mouse(board, ""OnMouseUp"", MouseButtons.Right, 0.55f, 0.6f); }
 			string png = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString(""N"") + "".png"");
 			names.Clear(); names.Enqueue(png);
 			Call(main.ActivModuleControl, ""SaveImage"");
 			Say(""image"", File.Exists(png) ? new Bitmap(png).Width.ToString() : ""missing"");
+			// Rows (fractions of the height) where the saved image is dark along the arrow, before its end.
+			Bitmap saved = new Bitmap(png);
+			Say(""arrow"", string.Join("";"", new[] { 0.25, 0.4, 0.52 }.Select(x => string.Join("","", Enumerable.Range(saved.Height / 10, saved.Height * 8 / 10).Where(y => saved.GetPixel((int)(x * saved.Width), y).GetBrightness() < 0.5f).Select(y => Math.Round((double)y / saved.Height, 2)).Distinct()))));
 			try { Call(main.ActivModuleControl, ""SaveImageToClipBoard""); Say(""clipboard"", Clipboard.ContainsImage()); } catch (Exception e) { Say(""clipboard"", e.GetBaseException().Message); }
 			DBModulePlan plan = (DBModulePlan)DBModuleWorker.GetModuleLogic(""Plan""); plan.CreateData(""Monday""); plan.SaveFile(""PLAN01"");
 			DBFileSystemLevel plans = DBCurrent.FileSystemManager.ModuleLevels[""Plan""];
@@ -361,6 +369,8 @@ class Run {
 			Assert.Equal("Green,FreePlayGroundGreen,FreePlayGround", v["newPlayGround"]);
 			Assert.Equal("Renamed|Play", v["deletedPlay"]);
 			Assert.Equal("750", v["image"]);
+			// The arrow between the two players at 0.6 of the height in the saved image too.
+			Assert.Equal("0.6;0.6;0.6", v["arrow"]);
 			Assert.Equal("True", v["clipboard"]);
 			// Added to the chosen plan, and the main window switches to the plan.
 			Assert.Equal("DBModulePlanControl,1", v["plan"]);
