@@ -125,8 +125,8 @@ namespace AlbeLor.Modules
             {
                 return;
             }
-            // Bitmaps are turned into picture data and then cleared before saving, so only the
-            // serializable data is written.
+            // Bitmaps are turned into picture data before saving (only the picture data is
+            // serialized); the bitmaps stay, as a print after the save draws them.
             foreach (DBPlanDepositoryItem item in ModuleData.Items)
             {
                 if (item.PlaysData != null)
@@ -136,7 +136,6 @@ namespace AlbeLor.Modules
                         if (play.BackgroundImage != null && play.BackgroundImage.Bitmap != null)
                         {
                             play.BackgroundImage.PictureData = play.BackgroundImage.ConvertBitmapToPictureData(play.BackgroundImage.Bitmap);
-                            play.BackgroundImage.Bitmap = null;
                         }
                     }
                 }
@@ -147,7 +146,6 @@ namespace AlbeLor.Modules
                         if (textPractise.Picture != null && textPractise.Picture.Bitmap != null)
                         {
                             textPractise.Picture.PictureData = textPractise.Picture.ConvertBitmapToPictureData(textPractise.Picture.Bitmap);
-                            textPractise.Picture.Bitmap = null;
                         }
                     }
                 }

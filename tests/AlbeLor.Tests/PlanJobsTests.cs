@@ -211,9 +211,10 @@ class Run {
 			Answer(""FormPlanHeader"", f => { Say(""archiveHeader"", C<TextBox>(f, ""cPlace"").ReadOnly + "","" + C(f, ""cPlace"").Text); Later(f, () => C<Button>(f, ""cOKButton"").PerformClick()); });
 			Click(C(Module, ""cPlanHeaderButton""));
 		});
+		// Print to PDF saves the typed evaluation first; the saved plan's pictures are still drawn.
+		Pdf(""archivePdf"", ""cPlanTemplate1"");
 		Reopen(""PlanDepository"", ""Plan"");
 		Do(() => Say(""evaluation"", Archive.Evaluation + "","" + Block()));
-		Pdf(""archivePdf"", ""cPlanTemplate1"");
 		Do(() => {
 			// Template 1: the rows the evaluation adds lie below everything else on the page.
 			int[] with = Page(""PlanTemplate1""); Archive.Evaluation = """"; int[] without = Page(""PlanTemplate1"");
