@@ -61,5 +61,33 @@ namespace AlbeLor.Tests
 			Assert.False(values.ContainsKey("error"), values.ContainsKey("error") ? values["error"] : null);
 			return values;
 		}
+
+		/// <summary>
+		/// Runs <paramref name="run"/> with the desktop's opener (xdg-open) replaced by one that writes down what it is
+		/// handed, and returns those lines sorted, once <paramref name="count"/> have come (the opener runs on its own).
+		/// </summary>
+		public static string[] Opened(int count, Action run)
+		{
+			string bin = Path.Combine(Path.GetTempPath(), "albelor-open-" + Guid.NewGuid().ToString("N"));
+			Directory.CreateDirectory(bin);
+			File.WriteAllText(Path.Combine(bin, "xdg-open"), "#!/bin/sh\necho \"$1\" >> \"$(dirname \"$0\")/opened\"\n");
+			Process.Start("chmod", "+x " + Path.Combine(bin, "xdg-open")).WaitForExit();
+			string path = Environment.GetEnvironmentVariable("PATH");
+			Environment.SetEnvironmentVariable("PATH", bin + ":" + path);
+			try
+			{
+				run();
+				string opened = Path.Combine(bin, "opened");
+				for (int i = 0; i < 50 && (!File.Exists(opened) || File.ReadAllLines(opened).Length < count); i++) System.Threading.Thread.Sleep(100);
+				string[] lines = File.Exists(opened) ? File.ReadAllLines(opened) : new string[0];
+				Array.Sort(lines);
+				return lines;
+			}
+			finally
+			{
+				Environment.SetEnvironmentVariable("PATH", path);
+				Directory.Delete(bin, true);
+			}
+		}
 	}
 }

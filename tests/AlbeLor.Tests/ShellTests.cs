@@ -157,29 +157,10 @@ class Drive {
 		[Fact]
 		public void HelpContentHandsTheManualOfTheLanguageToTheDesktop()
 		{
-			// The desktop's opener (xdg-open) is replaced by one that writes down what it is handed.
-			string bin = Path.Combine(Path.GetTempPath(), "albelor-open-" + System.Guid.NewGuid().ToString("N"));
-			Directory.CreateDirectory(bin);
-			File.WriteAllText(Path.Combine(bin, "xdg-open"), "#!/bin/sh\necho \"$1\" >> \"$(dirname \"$0\")/opened\"\n");
-			System.Diagnostics.Process.Start("chmod", "+x " + Path.Combine(bin, "xdg-open")).WaitForExit();
-			string path = System.Environment.GetEnvironmentVariable("PATH");
-			System.Environment.SetEnvironmentVariable("PATH", bin + ":" + path);
-			try
-			{
-				Run("content");
-				string opened = Path.Combine(bin, "opened");
-				for (int i = 0; i < 50 && (!File.Exists(opened) || File.ReadAllLines(opened).Length < 2); i++) System.Threading.Thread.Sleep(100);
-				string[] files = File.ReadAllLines(opened);
-				System.Array.Sort(files);
-				Assert.Equal(2, files.Length);
-				Assert.EndsWith("/Data/Manual/CS/content.chm", files[0]);
-				Assert.EndsWith("/Data/Manual/EN/content.chm", files[1]);
-			}
-			finally
-			{
-				System.Environment.SetEnvironmentVariable("PATH", path);
-				Directory.Delete(bin, true);
-			}
+			string[] files = ProgramRun.Opened(2, () => Run("content"));
+			Assert.Equal(2, files.Length);
+			Assert.EndsWith("/Data/Manual/CS/content.chm", files[0]);
+			Assert.EndsWith("/Data/Manual/EN/content.chm", files[1]);
 		}
 
 		[Fact]

@@ -507,28 +507,8 @@ class Run {
 		[Fact]
 		public void AboutHelpHomePageAndPurchasePageOpen()
 		{
-			// The desktop's opener (xdg-open) is replaced by one that writes down the addresses it is handed.
-			string bin = Path.Combine(Path.GetTempPath(), "albelor-open-" + System.Guid.NewGuid().ToString("N"));
-			Directory.CreateDirectory(bin);
-			File.WriteAllText(Path.Combine(bin, "xdg-open"), "#!/bin/sh\necho \"$1\" >> \"$(dirname \"$0\")/urls\"\n");
-			System.Diagnostics.Process.Start("chmod", "+x " + Path.Combine(bin, "xdg-open")).WaitForExit();
-			string path = System.Environment.GetEnvironmentVariable("PATH");
-			System.Environment.SetEnvironmentVariable("PATH", bin + ":" + path);
-			try
-			{
-				Assert.False(ProgramRun.Run(Source, "about").ContainsKey("message"));
-				// The opener runs on its own: wait for both addresses, in either order.
-				string urls = Path.Combine(bin, "urls");
-				for (int i = 0; i < 50 && (!File.Exists(urls) || File.ReadAllLines(urls).Length < 2); i++) System.Threading.Thread.Sleep(100);
-				string[] opened = File.ReadAllLines(urls);
-				System.Array.Sort(opened);
-				Assert.Equal(new[] { "http://127.0.0.1:8092/", "http://127.0.0.1:8092/PayPal/PayPalGate.aspx" }, opened);
-			}
-			finally
-			{
-				System.Environment.SetEnvironmentVariable("PATH", path);
-				Directory.Delete(bin, true);
-			}
+			string[] opened = ProgramRun.Opened(2, () => Assert.False(ProgramRun.Run(Source, "about").ContainsKey("message")));
+			Assert.Equal(new[] { "http://127.0.0.1:8092/", "http://127.0.0.1:8092/PayPal/PayPalGate.aspx" }, opened);
 		}
 
 		[Fact]
