@@ -351,6 +351,7 @@ namespace AlbeLor.Controls
                     // The first level holds the video type name, matching PlayVideo, which parses
                     // the first parent level back as the type.
                     DBCurrent.RunTime.Modules[moduleID].SelectedFileLevels[0] = videoType.ToString();
+                    ((DBModuleVideo)DBCurrent.RunTime.Modules[moduleID].ModuleLogic).VideoType = videoType.Value;
                     string filename = DBControlsWorker.GetModuleFileNameDialog(moduleID, DBPractisesBrowserType.PractisesBrowser);
 
                     // Video record

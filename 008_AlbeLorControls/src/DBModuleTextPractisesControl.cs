@@ -500,6 +500,7 @@ namespace AlbeLor.Controls
                     }
                     // Select needed level
                     DBCurrent.RunTime.Modules[activModuleID].SelectedFileLevels[0] = selectedVideoType.ToString();
+                    ((DBModuleVideo)DBCurrent.RunTime.Modules[activModuleID].ModuleLogic).VideoType = selectedVideoType.Value;
 
                     // Request
                     string modulePath = DBControlsWorker.GetModuleFileNameDialog(activModuleID, DBPractisesBrowserType.PractisesBrowser);

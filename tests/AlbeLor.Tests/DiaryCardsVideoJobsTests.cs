@@ -164,6 +164,27 @@ class Run {
 			});
 			Call(main, ""MenuItemTimer_Click"", new DBMenuTimer { MenuItemParam = ""PractisesBrowser"" }, EventArgs.Empty);
 		}
+		if (job == ""LinkAddress"") {
+			string opened = Desktop();
+			DBFileSystemLevel root = DBCurrent.FileSystemManager.ModuleLevels[""Plays""];
+			main.SetActiveModule(""Plays"");
+			DBControlsWorker.CreateModuleItem(false, root, ""A""); DBControlsWorker.CreateModuleItem(false, root[""A""], ""B""); DBControlsWorker.CreateModuleItem(true, root[""A""][""B""], ""P"");
+			((DBModuleBase)DBCurrent.RunTime.ActivModule.ModuleLogic).TryOpenFile(root[""A""][""B""][new DBFileKey(""P"")].FileName);
+			main.ActivModuleControl.SetReturnedFromBrowsingDialog(true); main.ActivModuleControl.LoadValues();
+			// File > Link to video on a new install: Remote video, then a new category and a new video in the video browser, whose dialog asks for an address.
+			answers.Enqueue(f => { ((RadioButton)F(f, ""cRemoteVideoType"")).Checked = true; f.DialogResult = DialogResult.OK; Call(f, ""cConfirmButtons_ConfirmButtonsClick"", DialogResult.OK); });
+			answers.Enqueue(f => f.BeginInvoke((MethodInvoker)delegate {
+				Control browser = (Control)F(f, ""cPractisesBrowser""), categories = (Control)F(browser, ""cLevel1Browser""), videos = (Control)F(browser, ""cLevel2Browser"");
+				((Control)F(categories, ""cNewItemName"")).Text = ""Web""; Click(categories, ""cNewItemButton_Click"");
+				((TabControl)F(browser, ""cLevelsTab"")).SelectedIndex = 1;
+				((Control)F(videos, ""cNewItemName"")).Text = ""Match""; Click(videos, ""cNewItemButton_Click"");
+				f.DialogResult = DialogResult.OK;
+			}));
+			answers.Enqueue(f => { TextBox path = (TextBox)F(f, ""cVideoPath""); Say(""asked"", path.Text); path.Text = ""http://127.0.0.1/match.mp4""; f.DialogResult = DialogResult.OK; Call(f, ""cConfirmButtons_ConfirmButtonsClick"", DialogResult.OK); });
+			Menu(""LinkToVideo"");
+			System.Threading.Thread.Sleep(1000);
+			Say(""opened"", string.Join("","", System.IO.File.ReadAllLines(opened)));
+		}
 		if (job == ""Explorer"") {
 			DBFileSystemLevel root = DBCurrent.FileSystemManager.ModuleLevels[""Plays""];
 			main.SetActiveModule(""Plays"");
@@ -251,6 +272,14 @@ class Run {
 			Dictionary<string, string> r = ProgramRun.Run(Source, "VideoBrowser");
 			Assert.Equal("Category,Video", r["tabs"]);
 			Assert.Equal("Drills", r["listed"]);
+		}
+
+		[Fact]
+		public void LinkToVideoCreatesARemoteVideoFromItsAddress()
+		{
+			Dictionary<string, string> r = ProgramRun.Run(Source, "LinkAddress");
+			Assert.Equal("http://", r["asked"]);
+			Assert.Equal("http://127.0.0.1/match.mp4", r["opened"]);
 		}
 
 		[Fact]
