@@ -327,6 +327,8 @@ namespace AlbeLor.Controls
         {
             // Coordinates are relative to the picture box. They match this control's coordinates
             // only while the board sits at 0,0, as Resize places it.
+            // A press on the board gives the table the keyboard focus, so that its keys arrive in KeyDown.
+            Focus();
             OnMouseDown(e);
         }
 

@@ -44,6 +44,8 @@ class Run {
 		menu.Close(); Application.DoEvents();
 		return found != null;
 	}
+	// Presses a key where the keyboard focus is, as the window hands it on (a click on the board gives the board's table the focus).
+	static void Key(Keys key) { Call(Find<Control>(main, c => c.Focused), ""OnKeyDown"", new KeyEventArgs(key)); Application.DoEvents(); }
 	static void Drag(DBVectorDrawPictureBox board, float x, float y, float x2, float y2) {
 		Mouse(board, ""OnMouseDown"", MouseButtons.Left, x, y);
 		for (int i = 1; i <= 5; i++) Mouse(board, ""OnMouseMove"", MouseButtons.Left, x + (x2 - x) * i / 5, y + (y2 - y) * i / 5);
@@ -157,14 +159,14 @@ class Run {
 			Mouse(board, ""OnMouseDown"", MouseButtons.Left, 0.3f, 0.4f); Mouse(board, ""OnMouseUp"", MouseButtons.Left, 0.3f, 0.4f);
 			DB2DVectorCompositeShapeBase p = (DB2DVectorCompositeShapeBase)ml.ModuleData.SelectedPlay.Shapes[0];
 			double zoom = p.TransformationsInfo.ZoomInfo.ZoomX, size = ml.ModuleData.SelectedPlay.ShapesSize;
-			board.ProcessKeyDown(new KeyEventArgs(Keys.Shift | Keys.Add));
+			Key(Keys.Shift | Keys.Add);
 			Say(""resized"", zoom + ""->"" + p.TransformationsInfo.ZoomInfo.ZoomX + "","" + size + ""->"" + ml.ModuleData.SelectedPlay.ShapesSize);
 			Mouse(board, ""OnMouseDown"", MouseButtons.Left, 0.3f, 0.4f); Mouse(board, ""OnMouseUp"", MouseButtons.Left, 0.3f, 0.4f);
 			board.ProcessKeyDown(new KeyEventArgs(Keys.Control | Keys.X));
 			Say(""cut"", Count(ml));
 			board.ProcessKeyDown(new KeyEventArgs(Keys.Control | Keys.V));
 			Say(""pasted"", Count(ml));
-			board.ProcessKeyDown(new KeyEventArgs(Keys.Control | Keys.Z));
+			Key(Keys.Control | Keys.Z);
 			Say(""undoKey"", Count(ml));
 			board.ProcessKeyDown(new KeyEventArgs(Keys.Control | Keys.Y));
 			Say(""redoKey"", Count(ml));

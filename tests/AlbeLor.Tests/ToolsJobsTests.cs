@@ -450,7 +450,7 @@ class Run {
 
 			Assert.Equal("Corner", run["restored"]);
 			Assert.Equal("The file Corner already exists. Overwrite it?", run["question"]);
-			Assert.Equal("Export success ful.|Import success ful.|Import success ful.", run["messages"]);
+			Assert.Equal("Export successful.|Import successful.|Import successful.", run["messages"]);
 		}
 
 		[Fact]
@@ -485,7 +485,7 @@ class Run {
 			Assert.Equal("Corner:OK,True", run["downloaded"]);
 			Assert.Equal("Corner:LocalFileWasDeleted", run["deletedHere"]);
 			Assert.Equal("", run["deleted"]);
-			Assert.Contains("Invalid password.|Login successfull.", run["messages"]);
+			Assert.Contains("Invalid password.|Login successful.", run["messages"]);
 			Assert.Equal("pw", run["loggedIn"]);
 		}
 

@@ -64,7 +64,7 @@ namespace AlbeLor {
             // 
             this.lblText.AutoSize = true;
             this.lblText.Location = new System.Drawing.Point(7, 3);
-            this.lblText.Margin = new System.Windows.Forms.Padding(2, 3, 2, 1);
+            this.lblText.Margin = new System.Windows.Forms.Padding(2, 0, 2, 1);
             this.lblText.Name = "lblText";
             this.lblText.Size = new System.Drawing.Size(38, 13);
             this.lblText.TabIndex = 1;
