@@ -53,13 +53,17 @@ namespace AlbeLor.Global
         }
 
         /// <summary>
-        /// Drops the oldest snapshot without changing dataIndex.
+        /// Drops the oldest snapshot; dataIndex changes only if it pointed past the remaining list.
         /// </summary>
         public void RemoveLast()
         {
             if (innerData.Count > 0)
             {
                 innerData.RemoveAt(innerData.Count - 1);
+                if (dataIndex >= innerData.Count)
+                {
+                    dataIndex = innerData.Count - 1;
+                }
             }
         }
 
