@@ -151,7 +151,7 @@ namespace AlbeLor.Global
             {
                 List<string> keys = new List<string>(levelKeys);
                 keys.RemoveAt(0);
-                return SubLevels[levelKeys[0]][keys];
+                return SubLevels[levelKeys[0]].GetLevel(keys);
             }
         }
 
