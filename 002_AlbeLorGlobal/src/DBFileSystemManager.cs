@@ -4,6 +4,7 @@ using AlbeLor.XmlLogic;
 using System.IO;
 using System.Xml.Serialization;
 using System.Web;
+using System.Threading;
 
 namespace AlbeLor.Global
 {
@@ -49,8 +50,8 @@ namespace AlbeLor.Global
         private static int sessionIndex = 0;
         public static string GetRealFileName()
         {
-            sessionIndex++;
-            return (DateTime.Now.Ticks + sessionIndex).ToString("X");
+            int index = Interlocked.Increment(ref sessionIndex);
+            return (DateTime.Now.Ticks + index).ToString("X");
         }
 
         /// <summary>
