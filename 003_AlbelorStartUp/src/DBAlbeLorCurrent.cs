@@ -147,11 +147,12 @@ namespace Albelor.StartUp
 
 			try
 			{
+				// Goes through the property, which loads or creates the cached object first.
+				DBAlbeLorLocalSettings settings = LocalSettingsInData;
 				// FileMode.Create truncates an existing file, so a shorter document leaves no
 				// stale trailing bytes.
 				fs = new FileStream(LocalSettingsFilePathInData, FileMode.Create);
-				// Goes through the property, which loads or creates the cached object first.
-				xml.Serialize(fs, LocalSettingsInData);
+				xml.Serialize(fs, settings);
 			}
 			finally
 			{
