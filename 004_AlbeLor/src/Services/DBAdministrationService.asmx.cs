@@ -412,10 +412,12 @@ namespace AlbeLor.Services
         public string[] GetLog(string logFileName)
         {
             string logSearchPath = Server.MapPath("~/App_Data");
-            StreamReader reader = new StreamReader(Path.Combine(logSearchPath, logFileName));
             List<string> result = new List<string>();
-            while (!reader.EndOfStream)
-                result.Add(reader.ReadLine());
+            using (StreamReader reader = new StreamReader(Path.Combine(logSearchPath, Path.GetFileName(logFileName))))
+            {
+                while (!reader.EndOfStream)
+                    result.Add(reader.ReadLine());
+            }
 
             return result.ToArray();
         }
