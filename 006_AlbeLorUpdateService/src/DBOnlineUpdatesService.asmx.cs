@@ -36,7 +36,7 @@ namespace AlbeLor.UpdateService
             Version version = new Version(versionString);
             string[] updatesList = GetUpdatesList(version.ToString());
 
-            bool updateFound = updatesList.Length > 0;
+            bool updateFound = updatesList != null && updatesList.Length > 0;
             return updateFound;
         }
         #endregion CheckUpdate
