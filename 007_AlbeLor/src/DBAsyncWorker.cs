@@ -1,5 +1,6 @@
 using System;
 using System.Security.Permissions;
+using AlbeLor.LogLogic;
 
 namespace AlbeLor
 {
@@ -23,7 +24,7 @@ namespace AlbeLor
             if (AsyncMethod != null)
             {
                 // Runs AsyncMethod on a thread-pool thread; WorkCompleted is called there too.
-                AsyncMethod.BeginInvoke(new AsyncCallback(WorkCompleted), null);
+                AsyncMethod.BeginInvoke(new AsyncCallback(WorkCompleted), AsyncMethod);
             }
         }
         
@@ -31,7 +32,19 @@ namespace AlbeLor
         private void WorkCompleted(IAsyncResult asyncResult)
         {
             // Handlers run off the UI thread and must marshal before touching controls.
-            OnAsyncWorkComleted();
+            AsynCallDelegate method = (AsynCallDelegate)asyncResult.AsyncState;
+            bool succeeded = false;
+            try
+            {
+                // An exception rethrown here would end the process, as it runs on a pool thread.
+                succeeded = method.EndInvoke(asyncResult);
+            }
+            catch (Exception ex)
+            {
+                DBLogWorker.LogError("Nastala chyba pri asynchronni operaci", ex);
+            }
+            if (succeeded)
+                OnAsyncWorkComleted();
         }
     }
 }
