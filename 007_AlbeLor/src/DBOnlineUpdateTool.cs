@@ -23,6 +23,11 @@ namespace AlbeLor {
         /// </summary>
         private static IAsyncResult updateAsyncResult;
 
+        /// <summary>
+        /// Urcuje, zda posledni stahovani aktualizace skoncilo chybou.
+        /// </summary>
+        private bool downloadFailed;
+
 
 
 
@@ -128,6 +133,7 @@ namespace AlbeLor {
         /// Stahne novejsi aktualizace do adresare aktualizaci.
         /// </summary>
         public void DownloadUpdates(Version version) {
+            this.downloadFailed = false;
             try {
                 List<string> updatesList = GetUpdatesList(version);
                 string ftpDirectory = "";
@@ -157,6 +163,7 @@ namespace AlbeLor {
                     Directory.Delete(AlbeLorUpdatesDirectory, true);
                 }
 
+                this.downloadFailed = true;
                 this.OnUpdateDownloadCompleted(DBOnlineUpdateResult.Error, ex.ToString());
             }
         }
@@ -255,6 +262,9 @@ namespace AlbeLor {
         /// </summary>
         /// <param name="asyncResult">Objekt - kontext volani jako parametr metody BeginInvoke.</param>
         private void DownloadCompleted(IAsyncResult asyncResult) {
+            if (this.downloadFailed) {
+                return;
+            }
             if (asyncResult.IsCompleted) {
                 this.OnUpdateDownloadCompleted(DBOnlineUpdateResult.OK, string.Empty);
             } else {
