@@ -50,8 +50,10 @@ namespace AlbeLor
 			{
 				if (Directory.GetFiles(AlbeLorUpdatesDirectory).Length > 0)
 				{
-					DBControlsWorker.ShowQuestion(DBCurrent.Translator.Messages.UpdatesRestartQuestion.Text);
-					System.Windows.Forms.Application.Restart();
+					if (DBControlsWorker.ShowQuestion(DBCurrent.Translator.Messages.UpdatesRestartQuestion.Text))
+					{
+						System.Windows.Forms.Application.Restart();
+					}
 				}
 			}
 		}
@@ -743,7 +745,7 @@ namespace AlbeLor
 					DBControlsWorker.ShowErrorMessage(DBCurrent.Translator.Messages.ClusterNotFound.Text, null);
 					return -1;
 				}
-				return 0;
+				return -1;
 			}
 			catch (Exception ex)
 			{
