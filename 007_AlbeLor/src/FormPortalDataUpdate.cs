@@ -175,7 +175,7 @@ DBCurrent.Translator.Messages.DontOwnAccessRules));
                 DBFileSystemLevel moduleLevel0 = moduleRow["Level"] as DBFileSystemLevel;
                 // The table's Level column holds local levels, so only their LevelKey is used to
                 // find the matching level in the portal tree.
-                DBFileSystemLevel moduleLevel = this.currentPortalFileSystemManager.ModuleLevels[moduleLevel0.LevelKey];
+                DBFileSystemLevel moduleLevel = this.currentPortalFileSystemManager == null ? null : this.currentPortalFileSystemManager.ModuleLevels[moduleLevel0.LevelKey];
                 this.RefreshItems(moduleLevel, this.cPortalItems);
             }
             else
