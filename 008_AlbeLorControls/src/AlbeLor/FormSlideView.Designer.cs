@@ -97,7 +97,6 @@ namespace AlbeLor
             this.cCanvas.Visible = false;
             this.cCanvas.MouseDoubleClick += new System.Windows.Forms.MouseEventHandler(this.ucPlayGround_MouseDoubleClick);
             this.cCanvas.MouseDown += new System.Windows.Forms.MouseEventHandler(this.cCanvas_MouseDown);
-            this.cCanvas.Click += new System.EventHandler(this.cPicture_Click);
             //
             // cPicture
             //
