@@ -119,28 +119,28 @@ namespace AlbeLor {
         }
 
         private void txtText_KeyDown(object sender, KeyEventArgs e) {
-            if (e.KeyCode == Keys.Return)
+            if (e.KeyCode == Keys.Return && !txtText.Multiline)
                 cbcButtons_ConfirmButtonsClick(DialogResult.OK);
 
             if (e.KeyCode == Keys.Escape)
                 cbcButtons_ConfirmButtonsClick(DialogResult.Cancel);
-
-            switch (textValidationType) {
-                // Kompatibilita s FTP klienty
-                case DBTextValidationType.FtpFileName:
-                    // KeyValue is the key code, not the typed character. Backspace (8) and other
-                    // control codes pass, so editing keys keep working.
-                    var c = char.ConvertFromUtf32(e.KeyValue)[0];
-                    if (!char.IsLetterOrDigit(c) && !char.IsControl(c)) {
-                        // Suppressing the key here also stops KeyPress, so the character never
-                        // reaches the text box.
-                        e.SuppressKeyPress = true;
-                    }
-                    break;
-            }
         }
 
         private void txtText_KeyPress(object sender, KeyPressEventArgs e) {
+            switch (textValidationType) {
+                // Kompatibilita s FTP klienty
+                case DBTextValidationType.FtpFileName:
+                    // KeyChar is the typed character. Backspace (8) and other control codes
+                    // pass; editing keys such as arrows or Delete do not raise KeyPress.
+                    var ch = e.KeyChar;
+                    if (!char.IsLetterOrDigit(ch) && !char.IsControl(ch)) {
+                        // Handling the key here keeps the character from reaching the text box.
+                        e.Handled = true;
+                        return;
+                    }
+                    break;
+            }
+
             // A null array blocks nothing. Replacing KeyChar with '\0' drops the typed character.
             if (prohibitedChars != null) {
                 foreach (char c in prohibitedChars) {
