@@ -247,7 +247,7 @@ namespace AlbeLor.Controls
             this.cDataSharingName.Name = "cDataSharingName";
             this.cDataSharingName.Size = new System.Drawing.Size(110, 20);
             this.cDataSharingName.TabIndex = 1;
-            this.cDataSharingName.KeyDown += new System.Windows.Forms.KeyEventHandler(this.cDataSharingName_KeyDown);
+            this.cDataSharingName.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.cDataSharingName_KeyPress);
             // 
             // cSharedPasswordLabel
             // 
@@ -267,7 +267,7 @@ namespace AlbeLor.Controls
             this.cSharedPassword.Name = "cSharedPassword";
             this.cSharedPassword.Size = new System.Drawing.Size(110, 20);
             this.cSharedPassword.TabIndex = 1;
-            this.cSharedPassword.KeyDown += new System.Windows.Forms.KeyEventHandler(this.cDataSharingName_KeyDown);
+            this.cSharedPassword.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.cDataSharingName_KeyPress);
             // 
             // cBackupNotificationLabel
             // 

@@ -94,14 +94,13 @@ namespace AlbeLor.Controls
         #endregion
 
         /// <summary>
-        /// Shared by the name and password boxes. Keys whose code converts to neither a letter, a
-        /// digit nor a control character are suppressed.
+        /// Shared by the name and password boxes. Typed characters that are neither a letter, a
+        /// digit nor a control character are dropped; editing and caret movement keys type none.
         /// </summary>
-        private void cDataSharingName_KeyDown(object sender, KeyEventArgs e)
+        private void cDataSharingName_KeyPress(object sender, KeyPressEventArgs e)
         {
-            char c = char.ConvertFromUtf32((int)e.KeyValue)[0];
-            if (!char.IsLetterOrDigit(c) && !char.IsControl(c))
-                e.SuppressKeyPress = true;
+            if (!char.IsLetterOrDigit(e.KeyChar) && !char.IsControl(e.KeyChar))
+                e.Handled = true;
         }
 
 
