@@ -20,7 +20,17 @@ namespace AlbeLor.Controls
         {
             get
             {
-                return DataSource as List<string>;
+                List<DBKeyValuePair> items = DataSource as List<DBKeyValuePair>;
+                if (items == null)
+                {
+                    return null;
+                }
+                List<string> keys = new List<string>();
+                foreach (DBKeyValuePair item in items)
+                {
+                    keys.Add((string)item.Key);
+                }
+                return keys;
             }
             set
             {
