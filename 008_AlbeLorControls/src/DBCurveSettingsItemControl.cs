@@ -77,7 +77,9 @@ namespace AlbeLor.Controls
             CurveSetting.Visible = cLineVisible.Checked;
 
             // index
-            CurveSetting.Index = int.Parse(cLineIndex.Text);
+            int index;
+            if (int.TryParse(cLineIndex.Text, out index))
+                CurveSetting.Index = index;
 
             // name
             if (cLineName.Text != DBControlsWorker.Translate(CurveSetting.Name))
