@@ -95,6 +95,8 @@ namespace AlbeLor.Controls {
                     cYear.SelectedItem = value.Year;
                     this.eventsEnabled = true;
                 } catch (Exception) {
+                } finally {
+                    this.eventsEnabled = true;
                 }
             }
         }
