@@ -319,7 +319,10 @@ namespace AlbeLor.Controls
                             OnSelectedPlayChanging();
                             OnSwitchTab(DBMoveButtonsType.Left);
                             SelectedIndex -= 1;
+                            UnselectTabs();
+                            Tabs[SelectedIndex].Selected = true;
                             OnSelectedPlayChanged(SelectedIndex);
+                            Invalidate();
                         }
                     }
                     else
@@ -329,7 +332,10 @@ namespace AlbeLor.Controls
                             OnSelectedPlayChanging();
                             OnSwitchTab(DBMoveButtonsType.Right);
                             SelectedIndex += 1;
+                            UnselectTabs();
+                            Tabs[SelectedIndex].Selected = true;
                             OnSelectedPlayChanged(SelectedIndex);
+                            Invalidate();
                         }
                     }
                 }
