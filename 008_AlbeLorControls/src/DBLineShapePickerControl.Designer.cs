@@ -244,7 +244,7 @@ namespace AlbeLor.Controls
             this.cLineSolidButton.Name = "cLineSolidButton";
             this.cLineSolidButton.Shape = null;
             this.cLineSolidButton.ShapeGroup = GraphicsVectorLogic.DBVectorShapeGroup.LineType;
-            this.cLineSolidButton.ShapeKey = "Whitmore";
+            this.cLineSolidButton.ShapeKey = "";
             this.cLineSolidButton.Size = new System.Drawing.Size(23, 23);
             this.cLineSolidButton.TabIndex = 1;
             this.cLineSolidButton.Text = " ";
