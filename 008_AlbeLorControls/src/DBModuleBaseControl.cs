@@ -95,14 +95,13 @@ namespace AlbeLor.Controls
     }
     public DBModuleBaseControl( DBModuleBase moduleLogic, string fileName ) : this( moduleLogic )
     {
-      InitializeComponent();
       Open( fileName );
     }
 
     public void OnSwitchModuleWithWorkingMode( string moduleID, DBModuleWorkingMode workingMode, params object[] initialData )
     {
       if( this.SwitchModule != null )
-        this.SwitchModule( this, new DBSwitchModuleEventArgs( moduleID, workingMode, null ) );
+        this.SwitchModule( this, new DBSwitchModuleEventArgs( moduleID, workingMode, initialData ) );
     }
 
     /// <summary>
