@@ -87,8 +87,9 @@ namespace AlbeLor.Controls
 
 		public override void ReleaseContext()
 		{
-			// Only the plays browser has its asynchronous drawing stopped here.
+			// Both browsers have their asynchronous drawing stopped here.
 			cPlaysExplorer.AbortAsyncDraw();
+			cTextPractisesExplorer.AbortAsyncDraw();
 			base.ReleaseContext();
 		}
 
