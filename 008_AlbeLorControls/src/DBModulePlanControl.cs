@@ -174,9 +174,9 @@ namespace AlbeLor.Controls
             if (DBControlsWorker.ShowRemoveQuestion(DBCurrent.Translator.SimpleWords.TextBlock, ""))
             {
                 DBPlanTextBlock textBlock = (sender as Button).Tag as DBPlanTextBlock;
-                // The panel control is removed by the block's list index, so this must happen
-                // before the block leaves the list.
-                cTextBlockPanel.Controls.RemoveAt(ModuleData.TextBlocks.IndexOf(textBlock));
+                // The panel control that shows this block is looked up and removed before the
+                // block leaves the list.
+                cTextBlockPanel.Controls.Remove(GetTextBlockItemControl(cTextBlockPanel.Controls, textBlock));
                 ModuleData.TextBlocks.Remove(textBlock);
                 RefreshTextBlockItems(false);
                 ModuleData.ForceDataChanged();
@@ -436,9 +436,9 @@ namespace AlbeLor.Controls
 
             if (DBControlsWorker.ShowRemoveQuestion(item.PractiseName, ""))
             {
-                // This removes by position and assumes the order of the panel controls matches
-                // PractiseNumber order. That is true when the panel was filled in list order.
-                cPictureItemsPanel.Controls.RemoveAt(item.PractiseNumber - 1);
+                // The panel control that shows this item is looked up and removed, whatever its
+                // position in the panel.
+                cPictureItemsPanel.Controls.Remove(GetPictureItemControl(cPictureItemsPanel.Controls, item) as Control);
                 ModuleData.Items.Remove(item);
                 RefreshPictureItems(false);
                 ModuleData.ForceDataChanged();
