@@ -169,7 +169,7 @@ namespace AlbeLor.Controls
 
         private void RefreshTextBlockItems()
         {
-            this.cTextBlockPanel.Controls.Clear();
+            this.ClearItems(this.cTextBlockPanel);
 
             // Refresh data only if file exists
             if (this.moduleLogic.HasData)
@@ -225,7 +225,7 @@ namespace AlbeLor.Controls
             this.offsetY = 0;
             if (resetPanel)
             {
-                this.cPictureItemsPanel.Controls.Clear();
+                this.ClearItems(this.cPictureItemsPanel);
             }
 
             // Refresh items only if file exists
@@ -249,7 +249,7 @@ namespace AlbeLor.Controls
         /// </summary>
         private void RefreshPictureItemsDefault()
         {
-            this.cPictureItemsPanel.Controls.Clear();
+            this.ClearItems(this.cPictureItemsPanel);
 
             // Refresh pictures only if file exists
             if (this.moduleLogic.HasData)
@@ -280,7 +280,7 @@ namespace AlbeLor.Controls
         /// </summary>
         private void RefreshPictureItemsType2()
         {
-            this.cPictureItemsPanel.Controls.Clear();
+            this.ClearItems(this.cPictureItemsPanel);
 
             // Forward order is used here because these controls are placed by Location in
             // ResizePictureItemsType2, not by docking.
@@ -300,6 +300,20 @@ namespace AlbeLor.Controls
             }
 
             this.ResizePictureItemsType2();
+        }
+
+        /// <summary>
+        /// Removes and disposes all controls in the panel
+        /// </summary>
+        private void ClearItems(Panel panel)
+        {
+            Control[] oldItems = new Control[panel.Controls.Count];
+            panel.Controls.CopyTo(oldItems, 0);
+            panel.Controls.Clear();
+            foreach (Control oldItem in oldItems)
+            {
+                oldItem.Dispose();
+            }
         }
 
         /// <summary>
