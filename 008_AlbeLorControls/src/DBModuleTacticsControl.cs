@@ -528,6 +528,7 @@ namespace AlbeLor.Controls
       this.cPlayDescription.ScrollBars = System.Windows.Forms.ScrollBars.Vertical;
       this.cPlayDescription.Size = new System.Drawing.Size(300, 119);
       this.cPlayDescription.TabIndex = 4;
+      this.cPlayDescription.TextChanged += new System.EventHandler(this.TextBox_TextChanged);
       // 
       // cPlayDescriptionLabel
       // 
