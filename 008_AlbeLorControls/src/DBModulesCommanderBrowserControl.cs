@@ -514,7 +514,7 @@ namespace AlbeLor.Controls
                 // Otevření aktualnícho prvku
                 if (item.Text.Trim() != "[..]" && IsOnFileLevel && EnableFileOpening)
                 {
-                    DBCurrent.RunTime.ActivModule.SelectedFileLevels = currentDirectories;
+                    DBCurrent.RunTime.ActivModule.SelectedFileLevels = new List<string>(currentDirectories);
                     DBCurrent.RunTime.ExchangeFileName = ActualFileLevel[item.Text, DBFileSystemValue.Key];
 
                     // The file name is appended after the directory names, so the stored list
@@ -580,7 +580,7 @@ namespace AlbeLor.Controls
                 {
                     if (EnableFileOpening)
                     {
-                        DBCurrent.RunTime.ActivModule.SelectedFileLevels = currentDirectories;
+                        DBCurrent.RunTime.ActivModule.SelectedFileLevels = new List<string>(currentDirectories);
                         DBCurrent.RunTime.ExchangeFileName = ActualFileLevel[item.Text, DBFileSystemValue.Key];
 
                         DBCurrent.RunTime.ActivModule.SelectedFileLevels.Add(ActualFileLevel[item.Text, DBFileSystemValue.Name]);
