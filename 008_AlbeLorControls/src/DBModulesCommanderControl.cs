@@ -165,7 +165,7 @@ namespace AlbeLor.Controls
 				case DBCommanderButtons.Rename:
                     // The parent entry "[..]" cannot be renamed, moved, removed, added or opened.
                     // Editing actions are refused outside full mode.
-                    if (!this.ActivBrowser.ActualFileLevel.SelectedFileName.Contains("[..]"))
+                    if (!String.IsNullOrEmpty(this.ActivBrowser.ActualFileLevel.SelectedFileName) && !this.ActivBrowser.ActualFileLevel.SelectedFileName.Contains("[..]"))
                     {
                         if (DBCurrent.RunTime.ApplicationMode != DBApplicationMode.Full)
                         {
@@ -230,7 +230,7 @@ namespace AlbeLor.Controls
                     }
                     break;
                 case DBCommanderButtons.Move:
-                    if (!this.ActivBrowser.ActualFileLevel.SelectedFileName.Contains("[..]"))
+                    if (!String.IsNullOrEmpty(this.ActivBrowser.ActualFileLevel.SelectedFileName) && !this.ActivBrowser.ActualFileLevel.SelectedFileName.Contains("[..]"))
                     {
                         if (DBCurrent.RunTime.ApplicationMode != DBApplicationMode.Full)
                         {
@@ -274,7 +274,7 @@ namespace AlbeLor.Controls
                     }
                     break;
 				case DBCommanderButtons.Remove:
-                    if (!this.ActivBrowser.ActualFileLevel.SelectedFileName.Contains("[..]"))
+                    if (String.IsNullOrEmpty(this.ActivBrowser.ActualFileLevel.SelectedFileName) || !this.ActivBrowser.ActualFileLevel.SelectedFileName.Contains("[..]"))
                     {
                         if (DBCurrent.RunTime.ApplicationMode != DBApplicationMode.Full)
                         {
@@ -292,7 +292,7 @@ namespace AlbeLor.Controls
 					break;
 
                 case DBCommanderButtons.AddToPlan:
-                    if (!this.ActivBrowser.ActualFileLevel.SelectedFileName.Contains("[..]"))
+                    if (!String.IsNullOrEmpty(this.ActivBrowser.ActualFileLevel.SelectedFileName) && !this.ActivBrowser.ActualFileLevel.SelectedFileName.Contains("[..]"))
                     {
                         if (DBCurrent.RunTime.ApplicationMode != DBApplicationMode.Full)
                         {
@@ -321,7 +321,7 @@ namespace AlbeLor.Controls
 
 				// Opening is the one action that is not blocked in demo mode.
 				case DBCommanderButtons.Open:
-                    if (!this.ActivBrowser.ActualFileLevel.SelectedFileName.Contains("[..]"))
+                    if (!String.IsNullOrEmpty(this.ActivBrowser.ActualFileLevel.SelectedFileName) && !this.ActivBrowser.ActualFileLevel.SelectedFileName.Contains("[..]"))
                     {
                         this.ActivBrowser.OpenItem();
                     }
