@@ -70,7 +70,7 @@ namespace AlbeLor.Controls
 
                RefreshContent();
                if (performanceItems != null && performanceItems.Count > 0)
-                  ucPerformanceItem.PerformanceItem = performanceItems[0];
+                  ucPerformanceItem.PerformanceItem = SelectedPerformanceItem;
             }
          }
       }
