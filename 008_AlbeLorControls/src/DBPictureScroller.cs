@@ -152,6 +152,8 @@ namespace AlbeLor.Controls
             // RowsCount must be at least 1, because zero makes the division and modulo throw
             // DivideByZeroException.
             int i = 0, j = 0;
+            if (VectorShapes == null)
+                return;
             foreach (var iter in VectorShapes)
             {
                 Point location = Point.Empty;
@@ -221,7 +223,10 @@ namespace AlbeLor.Controls
 
             // Разрешен DragAndDrop?
             if (AllowDragAndDrop)
+            {
                 button.MouseDown += new MouseEventHandler(button_MouseDown);
+                button.MouseMove += new MouseEventHandler(button_MouseMove);
+            }
 
             // добавляем кнопку в контейнер
             Controls.Add(button);
@@ -234,7 +239,19 @@ namespace AlbeLor.Controls
         /// </summary>
         private void button_MouseDown(object sender, MouseEventArgs e)
         {
-            (sender as DBVectorImageButton).DoDragDrop((sender as DBVectorImageButton).ShapeKey, DragDropEffects.Move);
+            Size dragSize = SystemInformation.DragSize;
+            dragBox = new Rectangle(new Point(e.X - dragSize.Width / 2, e.Y - dragSize.Height / 2), dragSize);
+        }
+
+        private Rectangle dragBox = Rectangle.Empty;
+
+        private void button_MouseMove(object sender, MouseEventArgs e)
+        {
+            if (e.Button != MouseButtons.None && dragBox != Rectangle.Empty && !dragBox.Contains(e.X, e.Y))
+            {
+                dragBox = Rectangle.Empty;
+                (sender as DBVectorImageButton).DoDragDrop((sender as DBVectorImageButton).ShapeKey, DragDropEffects.Move);
+            }
         }
 
         /// <summary>
