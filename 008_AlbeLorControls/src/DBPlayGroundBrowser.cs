@@ -197,6 +197,10 @@ namespace AlbeLor.Controls
             {
                 // Every call rebuilds all thumbnails. Invalidate clears the caption bars painted
                 // directly on the panel.
+                while (this.pnlContent.Controls.Count > 0)
+                {
+                    this.pnlContent.Controls[0].Dispose();
+                }
                 this.pnlContent.Controls.Clear();
                 this.pnlContent.Invalidate();
 
@@ -519,12 +523,13 @@ namespace AlbeLor.Controls
         {
             this.RefreshContent(this.ShapeType, playGroundName);
 
+            // SelectedShapeID is updated whether or not a handler is attached to
+            // SelectedShapeChanged, so the caption highlight and the ID passed on double-click
+            // follow the click.
+            this.SelectedShapeID = playGroundName;
+
             if (this.SelectedShapeChanged != null)
             {
-                // SelectedShapeID is only updated when a handler is attached to
-                // SelectedShapeChanged, so the caption highlight and the ID passed on double-click
-                // depend on there being a subscriber.
-                this.SelectedShapeID = playGroundName;
                 this.SelectedShapeChanged(this, new DBSelectedShapeChangedEventArgs(playGroundName, this.ShapeType));
             }
         }
