@@ -360,9 +360,13 @@ namespace AlbeLor.Controls
 		}
 		private void cLateShapePickerInitTimer_Tick(object sender, EventArgs e)
 		{
-			// Disabled first so the picker is added only once per Load. This assumes Load created
-			// a picker; when DBCurrent was not ready, cPlaysShapesPicker is still null here.
+			// Disabled first so the picker is added only once per Load. When DBCurrent was not
+			// ready, Load created no picker and nothing is added.
 			this.cLateShapePickerInitTimer.Enabled = false;
+			if (this.cPlaysShapesPicker == null)
+			{
+				return;
+			}
 			this.cPlaysShapesPicker.Dock = System.Windows.Forms.DockStyle.Fill;
 			this.cPlaysShapesPicker.Location = new System.Drawing.Point(1, 438);
 			this.cPlaysShapesPicker.Margin = new System.Windows.Forms.Padding(1, 0, 0, 0);
