@@ -140,6 +140,7 @@ namespace AlbeLor.Controls
             Int32 borderSize = 2;
 
             this.cContentPanel.Controls.Clear();
+            if (this.contentTable != null) { this.contentTable.Dispose(); this.contentTable = null; }
             if (this.directoryLevel != null)
             {
                 this.contentTable = new TableLayoutPanel();
@@ -222,7 +223,8 @@ namespace AlbeLor.Controls
                             {
                                 using (FileStream fileStream = new FileStream(pngPath, FileMode.Open, FileAccess.Read))
                                 {
-                                    Image image = Bitmap.FromStream(fileStream);
+                                    Image image;
+                                    using (Image streamImage = Bitmap.FromStream(fileStream)) { image = new Bitmap(streamImage); }
 
                                     // A cached image is shown as the background right away, so the
                                     // drawing itself is postponed.
