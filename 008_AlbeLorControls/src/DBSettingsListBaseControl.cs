@@ -61,14 +61,18 @@ namespace AlbeLor.Controls {
 
             #region control parsing
             TextBox box = sender as TextBox;
-            // An emptied box is left as is, so nothing shifts and its stored index stays.
-            if (string.IsNullOrEmpty(box.Text)) {
-                return;
-            }
-            int index = int.Parse(box.Text);
             // The box must sit two parents below an IIndexControl, and that control's Tag must
             // already be a key in indeces, or the lookups below throw.
             string key = (box.Parent.Parent as IIndexControl).IndexBox.Tag.ToString();
+            // An emptied or non-numeric box gets its stored index back, so nothing shifts.
+            int index;
+            if (!int.TryParse(box.Text, out index)) {
+                int storedIndex;
+                if (indeces.TryGetValue(key, out storedIndex)) {
+                    box.Text = storedIndex.ToString();
+                }
+                return;
+            }
             #endregion
 
             #region reenter correct values
