@@ -55,6 +55,7 @@ namespace AlbeLor.Controls
                 // This is negative for player buttons and is read only in the object branch.
                 int objectNdx = sportInfo == null ? 0 : cPlayerGroupsPanel.Controls.IndexOf(button) - playerGroups.Count;
 
+                button.Visible = true;
                 if (sportInfo == null || playerNdx >= (playerGroups.Count + objectsGroups.Count))
                 {
                     button.Visible = false;
