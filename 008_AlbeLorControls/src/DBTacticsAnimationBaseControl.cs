@@ -312,7 +312,7 @@ namespace AlbeLor.Controls
         private void ClearGrips(ISelectableShape shape)
         {
             IAnimationShape animationShape = shape as IAnimationShape;
-            if (animationShape.Animation != null)
+            if (animationShape != null && animationShape.Animation != null)
             {
                 if (animationShape.Animation.MasterGrips != null)
                     foreach (long gripID in animationShape.Animation.MasterGrips.IDs)
@@ -359,7 +359,7 @@ namespace AlbeLor.Controls
                         IAnimationShape slaveAnimationShape = slaveItem as IAnimationShape;
                         // A slave already gripped at this frame loses that grip on both ends
                         // first, so one frame holds at most one grip per slave.
-                        if (slaveAnimationShape.Animation.ContainsSlaveGrip((int)currentFrameIndex))
+                        if (slaveAnimationShape != null && slaveAnimationShape.Animation != null && slaveAnimationShape.Animation.ContainsSlaveGrip((int)currentFrameIndex))
                         {
                             long sgripID = slaveAnimationShape.Animation.RemoveGrip((int)currentFrameIndex);
                             if (sgripID != -1)
@@ -446,7 +446,7 @@ namespace AlbeLor.Controls
             foreach (ISelectableShape shape in ModuleData.SelectedPlay.Shapes)
             {
                 IAnimationShape masterShape = shape as IAnimationShape;
-                if (masterShape.IsAnimation && masterShape.Animation.IsGrippedMaster(frameIndex))
+                if (masterShape != null && masterShape.IsAnimation && masterShape.Animation.IsGrippedMaster(frameIndex))
                 {
                     List<long> gripIDs = masterShape.Animation.GetGripIDs((int)currentFrameIndex);
                     Dictionary<long, IAnimationShape> slaves = FindShapeBySlaveGripIDs(gripIDs);
@@ -544,7 +544,7 @@ namespace AlbeLor.Controls
             framesCount = 0;
             if (AnimationController != null)
             {
-                if (ModuleData != null)
+                if (HasData)
                 {
                     framesCount = ModuleData.SelectedPlay.GetHighestFrameIndex();
                     AnimationController.FramesCount = framesCount;
