@@ -2,6 +2,7 @@ using System;
 using System.ComponentModel;
 using System.Windows.Forms;
 using System.Drawing;
+using System.Globalization;
 
 using AlbeLor.XmlLogic ;
 
@@ -102,11 +103,11 @@ namespace AlbeLor.Controls
         public float GetValue()
         {
             float value = float.MinValue;
-            if (float.TryParse(Text.Replace(".", ","), out value))
+            if (float.TryParse(Text.Replace(".", ","), NumberStyles.Float, CultureInfo.CurrentCulture, out value))
             {
                 return value;
             }
-            if (float.TryParse(Text.Replace(",", "."), out value))
+            if (float.TryParse(Text.Replace(",", "."), NumberStyles.Float, CultureInfo.CurrentCulture, out value))
             {
                 return value;
             }
