@@ -127,7 +127,7 @@ namespace AlbeLor.Controls
             this.cDataSharingName.Name = "cDataSharingName";
             this.cDataSharingName.Size = new System.Drawing.Size(110, 20);
             this.cDataSharingName.TabIndex = 1;
-            this.cDataSharingName.KeyDown += new System.Windows.Forms.KeyEventHandler(this.cDataSharingName_KeyDown);
+            this.cDataSharingName.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.cDataSharingName_KeyPress);
             // 
             // cDataSharingPassword
             // 

@@ -65,14 +65,13 @@ namespace AlbeLor.Controls
         #region event handlers
         #region controls
 
-        private void cDataSharingName_KeyDown(object sender, KeyEventArgs e)
+        private void cDataSharingName_KeyPress(object sender, KeyPressEventArgs e)
         {
-            // The key code is read as a character. Only codes that map to a letter, digit or
-            // control character reach the name box, and all other keys are suppressed.
-            char keyChar = Char.ConvertFromUtf32(e.KeyValue)[0];
-            if (!Char.IsLetterOrDigit(keyChar) && !Char.IsControl(keyChar))
+            // Only typed letters, digits and control characters reach the name box; editing and
+            // navigation keys type no character and keep working.
+            if (!Char.IsLetterOrDigit(e.KeyChar) && !Char.IsControl(e.KeyChar))
             {
-                e.SuppressKeyPress = true;
+                e.Handled = true;
             }
         }
 
