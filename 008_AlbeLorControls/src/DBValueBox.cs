@@ -1,4 +1,5 @@
 using System;
+using System.Globalization;
 using System.Windows.Forms;
 
 namespace AlbeLor.Controls
@@ -37,11 +38,11 @@ namespace AlbeLor.Controls
         public float GetValue(float defaultValue)
         {
             float value = defaultValue;
-            if (float.TryParse(Text.Replace(".", ","), out value))
+            if (float.TryParse(Text.Replace(".", ","), NumberStyles.Float, NumberFormatInfo.CurrentInfo, out value))
             {
                 return value;
             }
-            if (float.TryParse(Text.Replace(",", "."), out value))
+            if (float.TryParse(Text.Replace(",", "."), NumberStyles.Float, NumberFormatInfo.CurrentInfo, out value))
             {
                 return value;
             }
