@@ -106,7 +106,7 @@ namespace AlbeLor.Controls
 
                 // The delegate runs on a pool thread, and AsyncWorkFinished is called on that
                 // thread when it returns.
-                operation.BeginInvoke(dialog.SelectedPath, AsyncWorkFinished, null);
+                operation.BeginInvoke(dialog.SelectedPath, AsyncWorkFinished, operation);
             }
             else
             {
@@ -122,7 +122,15 @@ namespace AlbeLor.Controls
         /// </summary>
         private void AsyncWorkFinished(IAsyncResult result)
         {
-            DBControlsWorker.ShowMessage(DBCurrent.Translator.Messages.OldVersionImportSuccessFul.Text.Replace("#", "\n"));
+            try
+            {
+                ((ParameterizedThreadStart)result.AsyncState).EndInvoke(result);
+                DBControlsWorker.ShowMessage(DBCurrent.Translator.Messages.OldVersionImportSuccessFul.Text.Replace("#", "\n"));
+            }
+            catch (Exception ex)
+            {
+                DBControlsWorker.ShowErrorMessage(ex.Message, ex);
+            }
 
             // Must be set before the button is enabled, or Close would be refused by FormClosing.
             workFinished = true;
