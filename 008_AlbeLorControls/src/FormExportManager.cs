@@ -371,6 +371,10 @@ namespace AlbeLor.Controls
                 DBLogWorker.LogError("Při pokusu exportovat soubor na FTP došlo k chybì!", exception);
                 DBControlsWorker.ShowErrorMessage(string.Format(DBCurrent.Translator.Errors.ExportError.Text, textDialog), exception);
             }
+            finally
+            {
+                DBCurrent.RunTime.IsSaving = false;
+            }
         }
 
         private void cExportedItemsList_KeyDown(object sender, KeyEventArgs e)
