@@ -236,6 +236,7 @@ namespace AlbeLor.Controls
                 // A non-null entry means a file with the same name already exists in the current
                 // folder.
                 DBFileSystemLevel actualFile = cItemsBrowser.ActualFileLevel.SubLevels[new DBFileKey(importModule.ModuleFile.FileData.Name)];
+                bool imported = false;
 
                 if (actualFile != null)
                 {
@@ -262,6 +263,7 @@ namespace AlbeLor.Controls
                                 importModule.SaveFile(newFile.FileName);
                                 cItemsBrowser.ActualFileLevel.SubLevels.Add(newFile);
                             }
+                            imported = true;
                             cItemsBrowser.Refresh();
                         }
                     }
@@ -273,7 +275,9 @@ namespace AlbeLor.Controls
                     string newFilePath = DBFileSystemManager.GetRealFileName();
                     if (!(importModule is DBModulePlan) || (importModule is DBModulePlan && ImportPractises(importModule)))
                     {
+                        importModule.AfterImport();
                         importModule.SaveFile(newFilePath);
+                        imported = true;
                         DBFileSystemLevel newFile = new DBFileSystemLevel(importModule.ModuleFile.FileData.Name, newFilePath);
                         cItemsBrowser.ActualFileLevel.SubLevels.Add(newFile);
                         cItemsBrowser.Refresh();
@@ -286,7 +290,7 @@ namespace AlbeLor.Controls
                     case "PlanDepository":
                         {
                             DBModulePlanDepository moduleDepository = importModule as DBModulePlanDepository;
-                            if (moduleDepository.ModuleData.PlanHeader != null)
+                            if (imported && moduleDepository.ModuleData.PlanHeader != null)
                             {
                                 // The team is the key of the folder the item ended up in. It is
                                 // set after the first save and saved again.
