@@ -169,6 +169,10 @@ namespace AlbeLor.Controls
                     {
                         // Rename: the file is saved under realFileName with the new name and added
                         // as a new level.
+                        if (string.IsNullOrEmpty(realFileName))
+                        {
+                            realFileName = DBFileSystemManager.GetRealFileName();
+                        }
                         module.ModuleFile.FileData.Name = newFileName;
                         string oldLink = module.ModuleFile.ExportLink;
                         module.ModuleFile.ExportLink = null;
