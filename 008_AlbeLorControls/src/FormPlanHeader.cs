@@ -117,8 +117,12 @@ namespace AlbeLor.Controls {
             }
 
             if (String.IsNullOrEmpty(PlanHeader.Number)) {
-                cNumber.Items.Add(DBCurrent.Translator.SimpleWords.ChooseNumberTU);
-                cNumber.SelectedIndex = 0;
+                if (cNumber.DataSource == null) {
+                    cNumber.Items.Add(DBCurrent.Translator.SimpleWords.ChooseNumberTU);
+                    cNumber.SelectedIndex = 0;
+                } else {
+                    cNumber.SelectedIndex = -1;
+                }
             } else {
                 RefreshNumbers();
                 cNumber.SelectedValue = PlanHeader.Number;
@@ -186,7 +190,15 @@ namespace AlbeLor.Controls {
         }
 
         private void cTeam_DropDown(object sender, EventArgs e) {
+            object selectedTeam = cTeam.SelectedValue;
+            object selectedNumber = cNumber.SelectedValue;
             this.RefreshTeams();
+            if (selectedTeam != null) {
+                cTeam.SelectedValue = selectedTeam;
+            }
+            if (selectedNumber != null) {
+                cNumber.SelectedValue = selectedNumber;
+            }
         }
 
         private void cTeam_SelectedIndexChanged(object sender, EventArgs e) {
