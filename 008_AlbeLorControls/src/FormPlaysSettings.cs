@@ -80,8 +80,8 @@ namespace AlbeLor.Controls
         {
             DBVectorImageButton button = sender as DBVectorImageButton;
             Point gridImageLocation = new Point(button.Left / buttonSize, button.Top / buttonSize);           
-            button.ShapeKey = button.Tag.ToString();
-            shapesGrid[gridImageLocation.X, gridImageLocation.Y] = button.Tag.ToString();
+            button.ShapeKey = button.Tag as string;
+            shapesGrid[gridImageLocation.X, gridImageLocation.Y] = button.Tag as string;
             button.Tag = null;
         }
                 
