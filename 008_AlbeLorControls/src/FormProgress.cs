@@ -65,6 +65,7 @@ namespace AlbeLor.Controls
             // Runs on the worker thread. The operation gets the worker so it can report progress
             // and see CancellationPending, and its return value becomes OperationResult.
             e.Result = operation(cBackgroundThread, parameters);
+            e.Cancel = cBackgroundThread.CancellationPending;
         }
 
         /// <summary>
@@ -102,9 +103,8 @@ namespace AlbeLor.Controls
             else
             {
                 DialogResult = DialogResult.OK;
+                OperationResult = e.Result;
             }
-
-            OperationResult = e.Result;
         }
         #endregion
 
