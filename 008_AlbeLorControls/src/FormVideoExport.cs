@@ -269,6 +269,7 @@ namespace AlbeLor.Controls
             // 100005.jpg. Names keep six digits up to index 449999.5, so lexical order matches
             // frame order.
             frame.Save(System.IO.Path.Combine(exportDir, (100000 + frameIndex * (1 / frameIndexIncrement)) + ".jpg"), ImageFormat.Jpeg);
+            frame.Dispose();
         }
 
         private void cVideoSizeLabel_Click(object sender, EventArgs e)
