@@ -100,6 +100,9 @@ namespace AlbeLor.Controls {
 			foreach (ISelectableShape shape in shapes) {
 				// Refreshed first so the modify points used by Add match the current size.
 				shape.UpdateModifyPoints(size);
+				if (this.Contains(shape)) {
+					continue;
+				}
 				// A centre strictly inside (0,1) is treated as relative and scaled by size before
 				// the hit test; other centres are tested as they are.
 				if (shape.CenterVector.VectorX < 1 &&
