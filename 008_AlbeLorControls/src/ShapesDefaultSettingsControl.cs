@@ -235,10 +235,13 @@ namespace AlbeLor.Controls
                 }
                 
                 this.selectedButton.ResetShape();
-                // ResetShape is followed by InitButtons to put back the default button texts. This
-                // also clears the edited flag on every button in both panels, not just the
-                // selected one.
+                // ResetShape is followed by InitButtons to put back the default button texts. The
+                // edited flags of the other buttons are kept across that call.
+                System.Collections.Generic.Dictionary<Control, object> editedFlags = new System.Collections.Generic.Dictionary<Control, object>();
+                foreach (Control btn in this.cDefaultShapesPanel.Controls) editedFlags[btn] = btn.Tag;
+                foreach (Control btn in this.cBasketBallShapesPanel.Controls) editedFlags[btn] = btn.Tag;
                 this.InitButtons();
+                foreach (System.Collections.Generic.KeyValuePair<Control, object> flag in editedFlags) flag.Key.Tag = flag.Value;
                 this.selectedButton.Tag = false;
                 this.selectedButton.Refresh();
                 this.RefreshDetail(this.selectedButton);
