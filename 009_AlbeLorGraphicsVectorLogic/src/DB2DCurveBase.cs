@@ -1328,6 +1328,8 @@ namespace AlbeLor.GraphicsVectorLogic
 					break;
 				}
 				
+				lastX = allPoints[j].X;
+				lastY = allPoints[j].Y;
 			}
 			
 			//Missing if collection has only one arc
@@ -2387,9 +2389,9 @@ namespace AlbeLor.GraphicsVectorLogic
 		/// <param name="newLocation">The new location.</param>
 		public void ChangePoint(Size? size, int index, Point newLocation)
 		{
-			// newLocation is stored as is, without dividing by size, unlike AppendPoint and
+			// newLocation is converted from pixels into 0..1 coordinates, as in AppendPoint and
 			// InsertPoint.
-			this.Points[index] = new DB2DVector(newLocation);
+			this.Points[index] = new DB2DVector(newLocation).Divide(size);
 			//Update source list of drawing points.
 			this.Invalidate ();
 		}
