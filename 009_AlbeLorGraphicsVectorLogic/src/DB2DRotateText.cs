@@ -70,6 +70,8 @@ namespace AlbeLor.GraphicsVectorLogic
             if (VectorsType == DBVectorsType.Absolut)
             {
                 drawingTool.TranslateTransform(X, Y);
+                X = 0;
+                Y = 0;
             }
 
             drawingTool.RotateTransform(Angle);
