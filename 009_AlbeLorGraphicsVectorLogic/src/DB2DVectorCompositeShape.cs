@@ -165,9 +165,13 @@ namespace AlbeLor.GraphicsVectorLogic
                     multiShapeIndex = value;
                     return;
                 }
-                // Wraps into range, e.g. 7 with 3 looks gives 1. A negative input stays negative
-                // under C# %.
+                // Wraps into range, e.g. 7 with 3 looks gives 1. A result below -1 is moved up by
+                // the count, so -1 still means "no look".
                 multiShapeIndex = value % ShapesCount;
+                if (multiShapeIndex < -1)
+                {
+                    multiShapeIndex += ShapesCount;
+                }
             }
         }
 
