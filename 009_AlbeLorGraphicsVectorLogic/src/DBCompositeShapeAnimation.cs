@@ -174,11 +174,13 @@ namespace AlbeLor.GraphicsVectorLogic
 
             if (SlaveGrips != null)
             {
-                // The slave ID is added whatever it is, so the list can hold one entry even when
-                // no slave grip matches the frame.
+                // The slave ID is added only when a slave grip matches the frame.
                 long id = this.SlaveGrips.GetGripID(frameIndex);
 
-                gripIDs.Add(id);
+                if (id != -1)
+                {
+                    gripIDs.Add(id);
+                }
             }
 
             return gripIDs;
