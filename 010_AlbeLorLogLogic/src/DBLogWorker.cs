@@ -398,14 +398,14 @@ namespace AlbeLor.LogLogic
 
                 int counter = 0;
 
-                // The loop ends at the first read shorter than the buffer, which is taken as the
-                // end of the data.
+                // The loop ends at the first read that returns no bytes, which marks the end of
+                // the data.
                 while (true)
                 {
                     int bytesRead = sourceReader.Read(buffer, n, bufferSize);
                     destinationWriter.Write(buffer, 0, bytesRead);
 
-                    if (bytesRead < bufferSize)
+                    if (bytesRead == 0)
                     {
                         break;
                     }
