@@ -389,21 +389,28 @@ namespace AlbeLor.Modules
             DrawString(translator["Position"], printingArea.Left + 13 * colWidth, printingArea.Top + (float)1.5 * sz.Height, 12, FontStyle.Bold, graphics);
             DrawString(translator["Phone"], printingArea.Left + 16 * colWidth, printingArea.Top + (float)1.5 * sz.Height, 12, FontStyle.Bold, graphics);
 
-            // Player i is drawn at dy + (i + 1) * row height, which puts the first player one row
-            // below the headings.
+            // The i-th player on a page is drawn at dy + (i + 1) * row height, which puts the
+            // first player one row below the headings.
             float dy = printingArea.Top + (float)1.5 * sz.Height;
             List<DBModuleCards> players = DBModuleWorker.GetPlayers(SelectedTeamName);
-            // Every player is drawn on one page and hasMorePages is never set, so a long roster
-            // runs past the bottom. printPlayerIndex is reset only through ResetPrintParams.
+            // Players that do not fit go on the next page. printPlayerIndex is reset only through
+            // ResetPrintParams.
+            int pageFirstIndex = printPlayerIndex;
             while (printPlayerIndex < players.Count)
             {
+                float rowY = dy + (printPlayerIndex - pageFirstIndex + 1) * sz.Height;
+                if (printPlayerIndex > pageFirstIndex && rowY + sz.Height > printingArea.Bottom)
+                {
+                    hasMorePages = true;
+                    break;
+                }
                 DBModuleFileDataPlayerCard player = players[printPlayerIndex].ModuleData;
 
-                DrawString(player.ToString(), printingArea.Left + 0 * colWidth, dy + (printPlayerIndex + 1) * sz.Height, 12, graphics);
-                DrawString(player.BirthDate.ToLongDateString(), printingArea.Left + 6 * colWidth, dy + (printPlayerIndex + 1) * sz.Height, 12, graphics);
-                DrawString(player.OtherInfo.JerseyNumber, printingArea.Left + (float)11.5 * colWidth, dy + (printPlayerIndex + 1) * sz.Height, 12, graphics);
-                DrawString(player.OtherInfo.Position, printingArea.Left + 13 * colWidth, dy + (printPlayerIndex + 1) * sz.Height, 12, graphics);
-                DrawString(player.PhoneContacts.CallPhoneNumber, printingArea.Left + 16 * colWidth, dy + (printPlayerIndex + 1) * sz.Height, 12, graphics);
+                DrawString(player.ToString(), printingArea.Left + 0 * colWidth, rowY, 12, graphics);
+                DrawString(player.BirthDate.ToLongDateString(), printingArea.Left + 6 * colWidth, rowY, 12, graphics);
+                DrawString(player.OtherInfo.JerseyNumber, printingArea.Left + (float)11.5 * colWidth, rowY, 12, graphics);
+                DrawString(player.OtherInfo.Position, printingArea.Left + 13 * colWidth, rowY, 12, graphics);
+                DrawString(player.PhoneContacts.CallPhoneNumber, printingArea.Left + 16 * colWidth, rowY, 12, graphics);
 
                 printPlayerIndex++;
             }
@@ -422,13 +429,20 @@ namespace AlbeLor.Modules
 
             float dy = printingArea.Top + (float)1.5 * sz.Height;
             List<DBModuleCards> players = DBModuleWorker.GetPlayers(SelectedTeamName);
+            int pageFirstIndex = printPlayerIndex;
             while (printPlayerIndex < players.Count)
             {
+                float rowY = dy + (printPlayerIndex - pageFirstIndex + 1) * sz.Height;
+                if (printPlayerIndex > pageFirstIndex && rowY + sz.Height > printingArea.Bottom)
+                {
+                    hasMorePages = true;
+                    break;
+                }
                 DBModuleFileDataPlayerCard player = players[printPlayerIndex].ModuleData;
 
-                DrawString(player.ToString(), printingArea.Left + 0 * colWidth, dy + (printPlayerIndex + 1) * sz.Height, 12, graphics);
-                DrawString(player.PhoneContacts.CallPhoneNumber, printingArea.Left + 7 * colWidth, dy + (printPlayerIndex + 1) * sz.Height, 12, graphics);
-                DrawString(player.ElectronicContacts.EmailAddress, printingArea.Left + 12 * colWidth, dy + (printPlayerIndex + 1) * sz.Height, 12, graphics);
+                DrawString(player.ToString(), printingArea.Left + 0 * colWidth, rowY, 12, graphics);
+                DrawString(player.PhoneContacts.CallPhoneNumber, printingArea.Left + 7 * colWidth, rowY, 12, graphics);
+                DrawString(player.ElectronicContacts.EmailAddress, printingArea.Left + 12 * colWidth, rowY, 12, graphics);
 
                 printPlayerIndex++;
             }
