@@ -249,6 +249,21 @@ namespace AlbeLor.Modules
     }
     #region Сохранение и загрузка
     private bool dataChanged = false;
+
+    public new void Add(DBDiaryRecord item)
+    {
+      base.Add(item);
+      dataChanged = true;
+    }
+
+    public new bool Remove(DBDiaryRecord item)
+    {
+      bool removed = base.Remove(item);
+      if (removed)
+        dataChanged = true;
+      return removed;
+    }
+
     public bool DataChanged
     {
       get 
