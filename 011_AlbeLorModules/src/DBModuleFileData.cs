@@ -968,7 +968,7 @@ namespace AlbeLor.Modules
         }
 
         /// <summary>
-        /// Unlike the player card, performance changes are not included here and are not cleared by
+        /// As in the player card, performance changes are included here and are cleared by
         /// ResetDataChanged.
         /// </summary>
         private bool dataChanged;
@@ -983,7 +983,8 @@ namespace AlbeLor.Modules
                     PhoneContacts.DataChanged ||
                     OtherInfo.DataChanged ||
                     ((Photo != null) ? Photo.DataChanged : false) ||
-                    Records.DataChanged);
+                    Records.DataChanged ||
+                    PerformanceInfo.DataChanged);
             }
         }
         public void ForceDataChanged()
@@ -1002,6 +1003,7 @@ namespace AlbeLor.Modules
                 Photo.ResetDataChanged();
             }
             Records.ResetDataChanged();
+            PerformanceInfo.ResetDataChanged();
         }
 
         /// <summary>
@@ -1014,7 +1016,7 @@ namespace AlbeLor.Modules
             {
                 if (this.SureName.CompareTo((obj as DBPlayerInfo).SureName) == 0)
                 {
-                    return this.FirstName.CompareTo((obj as DBPlayerInfo).FirstName);
+                    return string.Compare(this.FirstName, (obj as DBPlayerInfo).FirstName);
                 }
                 return this.SureName.CompareTo((obj as DBPlayerInfo).SureName);
             }
