@@ -568,10 +568,8 @@ namespace AlbeLor.Modules
             {
                 if( SelectedPlayIndex > 0 )
                 {
-                    // The play is taken through SelectedPlay (collection index) but removed and
-                    // reinserted by SelectedPlayIndex, so both indexes need to point at the same
-                    // play before this runs.
-                    DBPlaysItem selectedPlay = this.SelectedPlay;
+                    // The play is taken, removed and reinserted by SelectedPlayIndex.
+                    DBPlaysItem selectedPlay = this.Plays[ SelectedPlayIndex ];
 
                     this.Plays.RemoveAt( SelectedPlayIndex );
                     // Moves the selected play one place towards the start; SelectedPlayIndex
@@ -589,7 +587,7 @@ namespace AlbeLor.Modules
                 // at most Count - 1 after removal, which is a valid insert position.
                 if( SelectedPlayIndex < this.Plays.Count - 1 )
                 {
-                    DBPlaysItem selectedPlay = this.SelectedPlay;
+                    DBPlaysItem selectedPlay = this.Plays[ SelectedPlayIndex ];
 
                     this.Plays.RemoveAt( SelectedPlayIndex );
                     // Moves the selected play one place towards the end; SelectedPlayIndex is not
