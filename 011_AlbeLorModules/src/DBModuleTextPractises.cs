@@ -262,9 +262,9 @@ namespace AlbeLor.Modules
         descriptionSize = DrawString(this.ModuleData.Description, new RectangleF(printingArea.Left, y, printingArea.Width, practiseDescriptionHeight), 11f, graphics);
 
       int top = (int)Math.Round((pageIndex > 1 ? y : y + descriptionSize.Height + intervalVertical));
-      // First-page capacity: height left beside the description divided by one row (image plus
-      // gap).
-      int visiblePractisesCount1 = (int)Math.Truncate((float)((printingArea.Height - descriptionSize.Height) / (imageHeight + intervalVertical)));
+      // First-page capacity: height left below the description and above the page number divided
+      // by one row (image plus gap).
+      int visiblePractisesCount1 = (int)Math.Truncate((float)((printingArea.Bottom - numberHeight - top + intervalVertical) / (imageHeight + intervalVertical)));
 
       int practiseIndex = 0;
 
@@ -281,10 +281,13 @@ namespace AlbeLor.Modules
         graphics.DrawRectangle(new Pen(Color.LightGray), practiseExternalArea);
 
         // изменение размера картинки под размер элемента
-        practiseExternalArea = DBModuleWorker.GetZoomedRectangle(practiseExternalArea, practise.Picture.Bitmap.Size);
+        if (practise.Picture != null && practise.Picture.Bitmap != null)
+        {
+          practiseExternalArea = DBModuleWorker.GetZoomedRectangle(practiseExternalArea, practise.Picture.Bitmap.Size);
 
-        // Assumes every practise has a picture with a loaded bitmap; a missing one throws here.
-        graphics.DrawImage(practise.Picture.Bitmap, practiseExternalArea);
+          // A practise without a picture leaves only the empty frame.
+          graphics.DrawImage(practise.Picture.Bitmap, practiseExternalArea);
+        }
 
         int practiseCount = visiblePractisesCount;
 
