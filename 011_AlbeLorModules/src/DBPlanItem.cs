@@ -197,14 +197,14 @@ namespace AlbeLor.Modules
 			switch (FileLink.ModuleID)
 			{
 				case "Plays":
-					// Plays is null when the file could not be opened. This case expects it to
-					// have loaded.
-					Plays.RaisIndex();
+					// Plays is null when the file could not be opened; then nothing moves.
+					if (Plays != null)
+						Plays.RaisIndex();
 					break;
 				case "TextPractises":
 					// Keeps SelectedIndex below the list count. For 3 exercises the index stops at
 					// 2.
-					if (FileLink.SelectedIndex + 1 < TextPractises.Count)
+					if (TextPractises != null && FileLink.SelectedIndex + 1 < TextPractises.Count)
 						FileLink.SelectedIndex++;
 					break;
 			}
@@ -216,7 +216,8 @@ namespace AlbeLor.Modules
 			switch (FileLink.ModuleID)
 			{
 				case "Plays":
-					Plays.LowIndex();
+					if (Plays != null)
+						Plays.LowIndex();
 					break;
 				case "TextPractises":
 					if (FileLink.SelectedIndex - 1 >= 0)
