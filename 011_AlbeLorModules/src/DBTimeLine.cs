@@ -8,7 +8,7 @@ namespace AlbeLor.Modules
 {
   public class DBTimeLine : IDisposable
   {
-    private DBVideoExportType exportType = DBVideoExportType.Default;
+    private DBVideoExportType exportType = DBVideoExportType.wmv;
     private ITimeline timeline;
     private Size videoSize;
     private IGroup videoGroup;
@@ -26,11 +26,11 @@ namespace AlbeLor.Modules
       // interval of zero or below makes this meaningless.
       fps = (int)Math.Round(1000f / this.interval, 0);
 
-      // Only the Default export type builds a timeline; for other types the timeline and track
+      // Only the wmv export type builds a timeline; for other types the timeline and track
       // stay null.
       switch (this.exportType)
       {
-        case DBVideoExportType.Default:
+        case DBVideoExportType.wmv:
           timeline = new DefaultTimeline(fps);
 
           videoGroup = timeline.AddVideoGroup(32, this.videoSize.Width, this.videoSize.Height);
@@ -43,7 +43,7 @@ namespace AlbeLor.Modules
     {
       switch (exportType)
       {
-        case DBVideoExportType.Default:
+        case DBVideoExportType.wmv:
           // Each image lasts exactly one frame (1/fps seconds) on the track.
           videoTrack.AddImage(image, 0, 1f / fps);
           break;
@@ -54,7 +54,7 @@ namespace AlbeLor.Modules
     {
       switch (exportType)
       {
-        case DBVideoExportType.Default:
+        case DBVideoExportType.wmv:
       // An audio group with an empty track is added before rendering.
       IGroup audioGroup = timeline.AddAudioGroup();
         audioGroup.AddTrack();
