@@ -176,6 +176,8 @@ namespace AlbeLor.NetLogic
                 try
                 {
                     smtpClient.Send(mailMessage);
+                    sendingEmailResultText = Global.DBCurrent.Translator.Messages.EmailSendingPassed.Text;
+                    sendingEmailResultCode = 0; // bez chyby
                 }
                 catch (Exception ex)
                 {
