@@ -273,12 +273,36 @@ namespace AlbeLor.NetLogic
         public static void UploadFile(DBFtpConnectionSettings connectionInfo, Stream uploadingFileStream, String fileNameOnFtp, Byte iterationsCount)
         {
             Exception catchedExc = null;
-            // A retry appends again to whatever an earlier failed attempt left on the server, and
-            // reuses the same stream at its current Position.
+            // A retry continues from the byte after the data an earlier failed attempt already
+            // appended on the server, by moving the stream to the matching Position.
+            Int64 startPosition = uploadingFileStream.Position;
+            Int64 initialRemoteSize = 0;
+            try
+            {
+                // Only needed when a retry can follow, so a single attempt sends no extra SIZE.
+                if (iterationsCount > 1)
+                    initialRemoteSize = GetFileSize(connectionInfo, fileNameOnFtp);
+            }
+            catch (DBNetException)
+            {
+            }
             while (iterationsCount > 0) // smycka pro opakovani akce pop.
             {
                 try
                 {
+                    if (catchedExc != null)
+                    {
+                        // A failed attempt that left no remote file appended nothing.
+                        Int64 remoteSize = initialRemoteSize;
+                        try
+                        {
+                            remoteSize = GetFileSize(connectionInfo, fileNameOnFtp);
+                        }
+                        catch (DBNetException)
+                        {
+                        }
+                        uploadingFileStream.Position = startPosition + remoteSize - initialRemoteSize;
+                    }
                     UploadFile(connectionInfo, uploadingFileStream, fileNameOnFtp);
                     return;
                 }
@@ -408,9 +432,12 @@ namespace AlbeLor.NetLogic
         public static void DownloadFile(DBFtpConnectionSettings connectionInfo, String fileNameOnFtp, String localFilePath)
         {
             // Creates the local folder before anything else, so it remains even if the download
-            // fails. A bare file name gives an empty folder name, and CreateDirectory throws on
-            // that outside the try.
-            Directory.CreateDirectory(Path.GetDirectoryName(localFilePath));
+            // fails. A bare file name gives an empty folder name, and then no folder is created.
+            String localDirectory = Path.GetDirectoryName(localFilePath);
+            if (!String.IsNullOrEmpty(localDirectory))
+            {
+                Directory.CreateDirectory(localDirectory);
+            }
 
             FileStream newFile = null;
             try
