@@ -9,7 +9,7 @@ namespace AlbeLor.NetLogic
 {
     /// <summary>
     /// Sends the zipped error log to the web service in the background and deletes the log files
-    /// once the call completes.
+    /// once the call succeeds.
     /// </summary>
     public static class DBServiceWorker
     {
@@ -48,9 +48,9 @@ namespace AlbeLor.NetLogic
                 filePath = e.UserState.ToString();
             }
 
-            // Deletes the log file and its ".xml" companion whether the call succeeded, failed or
-            // was cancelled, because e.Error and e.Cancelled are never checked.
-            if (!String.IsNullOrEmpty(filePath))
+            // Deletes the log file and its ".xml" companion only when the call succeeded, so an
+            // unsent log is kept.
+            if (!String.IsNullOrEmpty(filePath) && e.Error == null && !e.Cancelled)
             {
                 if (File.Exists(filePath))
                 {
