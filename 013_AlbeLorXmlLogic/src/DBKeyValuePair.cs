@@ -38,6 +38,13 @@ namespace AlbeLor.XmlLogic
 
         #region Constructors
 
+        /// <summary>
+        /// Prazdny konstruktor.
+        /// </summary>
+        public DBKeyValuePair()
+        {
+        }
+
         /// <param name="key">Klic.</param>
         /// <param name="value">Hodnota;</param>
         public DBKeyValuePair(string key, string value)
