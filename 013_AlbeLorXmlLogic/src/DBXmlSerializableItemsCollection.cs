@@ -22,7 +22,7 @@ namespace AlbeLor.XmlLogic
         {
             foreach (DBXmlSerializableItem<ItemType> item in this)
             {
-                if(item.Value.GetHashCode() == value.GetHashCode())
+                if(EqualityComparer<ItemType>.Default.Equals(item.Value, value))
                 {
                     return true;
                 }
