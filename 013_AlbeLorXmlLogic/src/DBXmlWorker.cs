@@ -302,9 +302,9 @@ namespace AlbeLor.XmlLogic
                 ictDecrypt, CryptoStreamMode.Read);
 
             byte[] bytearrayinput = new byte[inFile.Length];
-            cryptostream.Read(bytearrayinput, 0, Convert.ToInt32(inFile.Length));
-
-            outFile.Write(bytearrayinput, 0, bytearrayinput.Length);
+            int bytesRead;
+            while ((bytesRead = cryptostream.Read(bytearrayinput, 0, bytearrayinput.Length)) > 0)
+                outFile.Write(bytearrayinput, 0, bytesRead);
             cryptostream.Close();
         }
 
@@ -392,7 +392,7 @@ namespace AlbeLor.XmlLogic
                 DBXmlSerializable deserializableData = null;
                 try
                 {
-                    fs = TryOpenFile(data, FileMode.Open);
+                    fs = filePath == data.FilePath ? TryOpenFile(data, FileMode.Open) : new FileStream(filePath, FileMode.Open, FileAccess.Read);
                     MemoryStream activeStream;
 
                     if (useCrypting)
