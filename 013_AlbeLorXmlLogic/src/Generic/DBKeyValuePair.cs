@@ -34,6 +34,10 @@ namespace AlbeLor.XmlLogic.Generic
             set { this.value = value; }
         }
 
+        public DBKeyValuePair()
+        {
+        }
+
         /// <param name="key">Klic.</param>
         /// <param name="value">Hodnota;</param>
         public DBKeyValuePair(KeyType key, ValueType value)
