@@ -1064,7 +1064,7 @@ namespace AlbeLor.Modules
         {
             DBTextPractiseItem currentTextPractise = this.ModuleDataItemSelectedTextPractise(itemIndex);
 
-            if (currentTextPractise != null)
+            if (currentTextPractise != null && currentTextPractise.Picture != null && currentTextPractise.Picture.Bitmap != null)
             {
                 Rectangle displayedImageRect = DBModuleWorker.GetZoomedRectangle(imageArea, currentTextPractise.Picture.Bitmap.Size);
                 graphics.DrawImage(currentTextPractise.Picture.Bitmap, displayedImageRect);
@@ -1704,7 +1704,7 @@ namespace AlbeLor.Modules
 
                                         DBTextPractiseItem currentTextPractiseItem = textPractise[this.printedSubPlanItemIndex];
 
-                                        if (currentTextPractiseItem != null)
+                                        if (currentTextPractiseItem != null && currentTextPractiseItem.Picture != null && currentTextPractiseItem.Picture.Bitmap != null)
                                         {
                                             Rectangle displayedImageRect = DBModuleWorker.GetZoomedRectangle(imageArea, currentTextPractiseItem.Picture.Bitmap.Size);
                                             graphics.DrawImage(currentTextPractiseItem.Picture.Bitmap, displayedImageRect);
