@@ -66,6 +66,10 @@ class Run {
 			Say(""equal"", Xml(data) == saved);
 			back.RemoveFile(""ex1"");
 			Say(""deleted"", back.ExistsXmlFile(""ex1"") + "","" + back.TryOpenFile(""ex1""));
+			// Play 2 was added last, so it is selected while the collection still marks play 1.
+			DBModuleFileDataPlays added = Data(m);
+			added.SwitchDownSelectedPlay();
+			Say(""switched"", string.Join(""|"", added.PlaysNames));
 		} else if (job == ""TextPractises"") {
 			Practises(""t1"");
 			DBModuleTextPractises back = Logic<DBModuleTextPractises>(""TextPractises"");
@@ -73,6 +77,12 @@ class Run {
 			DBTextPractiseItem item = back.ModuleData.TextPractises[0];
 			Say(""practise"", back.ModuleData.Name + "","" + item.Description);
 			Say(""picture"", item.Picture.Bitmap.Width + ""x"" + item.Picture.Bitmap.Height + "","" + (item.Picture.PictureData == null));
+			// A practise without a picture prints as an empty frame.
+			back.ModuleData.TextPractises.Add(new DBTextPractiseItem { Description = ""Stretch"" });
+			string pdf = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString(""N"") + "".pdf"");
+			back.PrintDocument.PrintPdf(pdf);
+			Say(""printed"", Regex.Matches(Encoding.ASCII.GetString(File.ReadAllBytes(pdf)), @""/Type\s*/Page\b(?!s)"").Count);
+			File.Delete(pdf);
 		} else if (job == ""Plan"") {
 			DBModulePlan plan = Logic<DBModulePlan>(""Plan"");
 			Plan(""plan1"");
@@ -199,6 +209,7 @@ class Run {
 			Assert.Equal("2,Play 2,IceHockey,1", run["plays"]);
 			Assert.Equal("True", run["equal"]);
 			Assert.Equal("False,False", run["deleted"]);
+			Assert.Equal("Play 2|Play", run["switched"]);
 		}
 
 		[Fact]
@@ -208,6 +219,7 @@ class Run {
 
 			Assert.Equal("Warm up,Skating", run["practise"]);
 			Assert.Equal("40x30,True", run["picture"]);
+			Assert.Equal("1", run["printed"]);
 		}
 
 		[Fact]
