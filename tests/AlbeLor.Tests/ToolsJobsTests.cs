@@ -122,6 +122,7 @@ class Run {
 				Type(""Corner copy""); press(""Corner kick"", DBCommanderButtons.Copy);
 				Type(""Corner moved""); press(""Corner copy"", DBCommanderButtons.Move);
 				Say(""before"", Names(u12));
+				commander.ActivBrowser.ActualFileLevel.SelectedFileName = null; commander.mcbManagementButtons_CommanderButtonsClick(DBCommanderButtons.Remove);
 				press(""Corner moved"", DBCommanderButtons.Remove);
 				press(""Corner kick"", DBCommanderButtons.Open);
 			});
