@@ -182,9 +182,9 @@ class Run {
 			C(C(Module, ""tbi1""), ""cPractiseContent"").Text = ""Stretching""; Click(C(C(Module, ""tbi1""), ""cUpButton""));
 			Say(""items"", string.Join("";"", PlanData.Items.Cast<DBPlanItem>().Select(i => i.PractiseNumber + "":"" + i.PractisesName + "":"" + i.Description).ToArray()));
 			Say(""blocks"", PlanData.TextBlocks.Count + "","" + PlanData.TextBlocks[0].PractiseContent);
-			Answer(""FormPlanLoad"", f => { ((DBValueBox)C(f, ""cValue11"")).Value = 10; Later(f, () => C<Button>(f, ""cOKButton"").PerformClick()); });
+			Answer(""FormPlanLoad"", f => { ((DBValueBox)C(f, ""cValue11"")).Value = 10; ((DBValueBox)C(f, ""cValue12"")).Value = 1.5f; Later(f, () => C<Button>(f, ""cOKButton"").PerformClick()); });
 			Click(C(Module, ""cLoadButton""));
-			Say(""load"", PlanData.PlanLoad.Game.CP);
+			Say(""load"", PlanData.PlanLoad.Game.CP + "";"" + PlanData.PlanLoad.Game.LA);
 		});
 		Menu(""cType2"");
 		Do(() => Say(""view"", PlanData.ViewType + "","" + C(Module, ""cPictureItemsPanel"").Controls[0].GetType().Name));
@@ -255,7 +255,7 @@ class Run {
 			Assert.Equal("3,Overlap - Third", run["step"]);
 			Assert.Equal("1:Triangle:Triangle drill;2:Overlap:Left wing", run["items"]);
 			Assert.Equal("2,Stretching", run["blocks"]);
-			Assert.Equal("10", run["load"]);
+			Assert.Equal("10;1.5", run["load"]);
 			Assert.Equal("Type2,DBPlanPictureItem2Control", run["view"]);
 			Assert.Equal("%PDF,1", run["planPdf"]);
 			Assert.Equal("True", run["minutesPrinted"]);
