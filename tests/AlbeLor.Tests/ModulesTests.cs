@@ -126,6 +126,10 @@ class Run {
 			Say(""performance"", DBCurrent.LocalSettings.CardsPerformances.GetItemById(performance.Id).Title + "","" + performance.Values[0].Value);
 			back.RemoveFile(""c1"");
 			Say(""removed"", File.Exists(photo));
+			// A team's player reports a performance edit as a change, as the card does.
+			DBPlayerInfo member = new DBPlayerInfo();
+			member.PerformanceInfo.Performances.AddPerformanceItem(""sprint"");
+			Say(""member"", member.DataChanged);
 		} else if (job == ""Video"") {
 			DBModuleVideo video = Logic<DBModuleVideo>(""Video"");
 			video.CreateData(""Goal"", new DBVideo(""/tmp/goal.avi""));
@@ -249,6 +253,7 @@ class Run {
 			Assert.Equal("True,16x20", run["photo"]);
 			Assert.Equal("Sprint 30 m,4.2", run["performance"]);
 			Assert.Equal("False", run["removed"]);
+			Assert.Equal("True", run["member"]);
 		}
 
 		[Fact]
