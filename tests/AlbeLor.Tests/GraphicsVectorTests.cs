@@ -154,6 +154,28 @@ namespace AlbeLor.Tests
         }
 
         [Fact]
+        public void RotatedTextInAbsoluteModeIsDrawnAtItsPoint()
+        {
+            DB2DRotateText text = new DB2DRotateText(new DB2DVector(0.5f, 0.5f), "W", 0) { VectorsType = DBVectorsType.Absolut };
+            text.AppearanceInfo.BrushColor = Color.Black;
+            using (Bitmap image = new Bitmap(size.Width, size.Height))
+            {
+                using (Graphics g = Graphics.FromImage(image))
+                {
+                    g.Clear(Color.White);
+                    text.Draw(size, g);
+                }
+                // the ink lies around the text's point (200,100), not around twice it
+                List<Point> ink = new List<Point>();
+                for (int x = 0; x < image.Width; x++)
+                    for (int y = 0; y < image.Height; y++)
+                        if (image.GetPixel(x, y).R < 128) ink.Add(new Point(x, y));
+                Assert.NotEmpty(ink);
+                Near(new PointF(200, 100), new PointF((float)ink.Average(p => p.X), (float)ink.Average(p => p.Y)), 20);
+            }
+        }
+
+        [Fact]
         public void PlayIsSavedAsImageWithItsLinesAndBorder()
         {
             DB2DStrightCurve line = new DB2DStrightCurve(Points(0.1f, 0.5f, 0.9f, 0.5f)) { LineType = DBLineType.Solid };
