@@ -109,6 +109,15 @@ class Run {
 					names.Dequeue();
 					shown.Add(""yes:"" + Field(f, ""msgbox_text""));
 					f.DialogResult = DialogResult.Yes;
+				} else if (f is FormSlideView && names.Count > 0 && names.Peek() == ""click"") {
+					// A left click on the board steps to the next play and leaves the slide view open.
+					names.Dequeue();
+					DBVectorDrawPictureBox b = ((DBPlayGroundTableControl)Field(f, ""cCanvas"")).PlayGround;
+					bool closing = false; f.FormClosing += delegate { closing = true; };
+					MouseEventArgs left = new MouseEventArgs(MouseButtons.Left, 1, 10, 10, 0);
+					Call(b, ""OnMouseDown"", left); Call(b, ""OnMouseUp"", left); Call(b, ""OnClick"", EventArgs.Empty);
+					Say(""slide"", closing + "","" + Field(f, ""selectedPlayIndex""));
+					f.Close();
 				} else if (!(f is FormVideoExport) && f.GetType().Name != ""DialogForm"") f.Close();
 			}
 		};
@@ -279,7 +288,7 @@ class Run {
 			names.Enqueue(""Second""); Top(table, DBDrawingTableTopBarButton.CopyPlay);
 			Say(""description"", ((Control)Field(main.ActivModuleControl, ""cDescription"")).Text);
 			Say(""plays"", ml.ModuleData.Plays.Count + "","" + ml.ModuleData.SelectedPlay.Name + "","" + Count(ml));
-			Top(table, DBDrawingTableTopBarButton.ShowSlideView);
+			names.Enqueue(""click""); Top(table, DBDrawingTableTopBarButton.ShowSlideView);
 			main.ActivModuleControl.SaveValues(); ml.SaveFile();
 			string saved = Xml(ml.ModuleData);
 			DBModulePlays back = (DBModulePlays)DBModuleWorker.GetModuleLogic(""Plays"");
@@ -340,6 +349,7 @@ class Run {
 			Assert.Equal("Pass and shoot", v["description"]);
 			Assert.Equal("2,Second,5", v["plays"]);
 			Assert.Equal("True,Pass and shoot", v["reopened"]);
+			Assert.Equal("False,1", v["slide"]);
 			Assert.Contains("FormSlideView", v["shown"]);
 		}
 
