@@ -239,6 +239,16 @@ class Run {
 			DBFtpWorker.DeleteFile(folder, ""Update_9_0_0.upd"");
 			DBFtpWorker.DeleteFile(folder, ""AlbeLorLocalSettings.xml"");
 			Menu(""OnlneUpdate"", null);
+			// A download that fails (an update file that does not load) reports the error alone.
+			DBFtpWorker.UploadFileSave(folder, new MemoryStream(new byte[] { 1, 2, 3 }), ""Update_9_0_1.upd"");
+			List<string> results = new List<string>();
+			DBOnlineUpdateTool tool = new DBOnlineUpdateTool();
+			tool.UpdateDownloadComleted += (s, e) => { lock (results) results.Add(e.Result.ToString()); };
+			tool.DownloadUpdatesAsync();
+			for (int i = 0; i < 200 && results.Count == 0; i++) System.Threading.Thread.Sleep(100);
+			System.Threading.Thread.Sleep(500);
+			lock (results) Say(""download"", string.Join("","", results));
+			DBFtpWorker.DeleteFile(folder, ""Update_9_0_1.upd"");
 		} else if (job == ""log"") {
 			Pick(zip + "".log"");
 			Menu(""ExportLogsFile"", null);
@@ -497,6 +507,7 @@ class Run {
 
 			Assert.Equal("Online update?", run["question"]);
 			Assert.Equal("Updates not available.", run["message"]);
+			Assert.Equal("Error", run["download"]);
 		}
 
 		[Fact]
