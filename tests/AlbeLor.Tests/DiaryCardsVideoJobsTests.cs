@@ -7,7 +7,7 @@ using Xunit;
 namespace AlbeLor.Tests
 {
 	/// <summary>
-	/// Diary, Cards, Video, Explorer and Drawing from the main window (issue 13): a program run by ProgramRun builds FormMain as
+	/// Diary, Cards, Video, Explorer and Drawing from the main window: a program run by ProgramRun builds FormMain as
 	/// the program does, opens the module with SetActiveModule (the Drawing module too, whose button FormMain hides) and
 	/// drives its control; dialogs are answered from a timer in the order queued. Needs the SMTP sink (tools/start-services.sh).
 	/// </summary>

@@ -7,7 +7,7 @@ using Xunit;
 namespace AlbeLor.Tests
 {
 	/// <summary>
-	/// Plays and Tactics from the main window (issue 11): a program run by ProgramRun builds FormMain as the program does,
+	/// Plays and Tactics from the main window: a program run by ProgramRun builds FormMain as the program does,
 	/// opens an exercise of the module in edit mode, and drives the module control: the shape picker and the board
 	/// (mouse events), the drawing table's top bar, the timeline, the menu actions; dialogs are answered from a timer.
 	/// </summary>

@@ -5,7 +5,7 @@ using Xunit;
 namespace AlbeLor.Tests
 {
 	/// <summary>
-	/// The main window's tools (issue 14): each job starts in FormMain's own menu handler (MenuItemTimer_Click with the
+	/// The main window's tools: each job starts in FormMain's own menu handler (MenuItemTimer_Click with the
 	/// menu's parameter) inside a program run by ProgramRun; a timer answers the dialogs as a user would (by their own
 	/// buttons and handlers) and message boxes are read and closed. Licence-only commands run with the mode set here.
 	/// With SHOTS=folder in the environment every dialog is also saved as a screenshot of the display.
