@@ -391,17 +391,17 @@ namespace AlbeLor.Controls
                     
                     switch (this.ShapeType)
                     {
-                        case DBCompositeShapeType.GarteRa:
+                        case DBCompositeShapeType.PlayGround:
                             // The settings are read only when DBCurrent is ready; until then
-                            // GarteRa keeps the 5:3 default.
+                            // PlayGround keeps the 5:3 default.
                             if (DBCurrent.IsReady)
                             {
                                 scaleX = DBCurrent.Settings.Modules.PlayGroundScaleX.Value;
                                 scaleY = DBCurrent.Settings.Modules.PlayGroundScaleY.Value;
                             }
                             break;
-                        case DBCompositeShapeType.Key58430:
-                            // Key58430 uses a square board.
+                        case DBCompositeShapeType.CompositeShape:
+                            // CompositeShape uses a square board.
                             scaleX = 1;
                             scaleY = 1;
                             break;
