@@ -106,9 +106,9 @@ namespace AlbeLor.Modules
                 int version = reader.ReadInt32();
                 // Version 999, 100 to 104 and 105 to 123 are rejected. Only 130 to 155 is
                 // converted; 124 to 129 and anything above 155 fall through to the final null.
-                if (version == 999 || (version >= Ver1From && version <= Ver1To) || (version >= 105 && version <= 123))
+                if (version == 999 || (version >= Ver1From && version <= Ver1To) || (version >= Ver2GMFrom && version <= Ver2GMTo))
                     return null;
-                if (version >= 130 && version <= Ver2To)
+                if (version >= Ver3GMFrom && version <= Ver2To)
                 {
                     // The order of these reads follows the file layout: description, keywords,
                     // figures, lines, one skipped byte, then the playground name. Reordering them
@@ -350,7 +350,7 @@ namespace AlbeLor.Modules
                 GetString(reader, null);
             }
 
-            if (version >= 105 && version <= Ver2To)
+            if (version >= Ver2From && version <= Ver2To)
             {
                 DBDefaultShapeType figureType = (DBDefaultShapeType)reader.ReadByte();
 
@@ -616,7 +616,7 @@ namespace AlbeLor.Modules
         {
             DB2DBezierCurve curve = new DB2DBezierCurve();
             // Lines from before version 105 read nothing and return null.
-            if (version >= 105)
+            if (version >= Ver2From)
             {
                 reader.ReadInt32();
                 int argb = reader.ReadInt32();
