@@ -298,6 +298,9 @@ class Run {
 		}
 		if (job == ""Tactics"") {
 			DBModuleTactics ml = (DBModuleTactics)Open(""Tactics"", ""T1"");
+			ml.SaveFile();
+			((Control)Field(main.ActivModuleControl, ""cPlayDescription"")).Text = ""Pass and go"";
+			Say(""described"", ml.DataChanged);
 			DBTacticsDrawingTable table = (DBTacticsDrawingTable)Field(main.ActivModuleControl, ""cTacticsDrawing"");
 			DBVectorDrawPictureBox board = table.PlayGround;
 			Draw(table, board, ""Forward"", 0.2f, 0.5f);
@@ -357,6 +360,8 @@ class Run {
 		public void Tactics_RecordKeyFramesAnimateAndExportVideo()
 		{
 			Dictionary<string, string> v = ProgramRun.Run(Source, "Tactics");
+			// The play description alone marks the exercise changed, so it is saved.
+			Assert.Equal("True", v["described"]);
 			Assert.Equal("2,Forward", v["shapes"]);
 			// Key frames 0 (0.2, 0.5) and 4 (0.8, 0.3): frame 2 lies half way.
 			string[] middle = v["middle"].Split(',');
