@@ -55,8 +55,8 @@ namespace AlbeLor.Controls
         {
             if (TextPractise != null)
             {
-                // Assumes every item has a Picture.
-                cPicture.BackgroundImage = TextPractise.Picture.Bitmap;
+                // An item without a picture shows none.
+                cPicture.BackgroundImage = TextPractise.Picture == null ? null : TextPractise.Picture.Bitmap;
                 cDescription.Text = TextPractise.Description;
             }
         }
