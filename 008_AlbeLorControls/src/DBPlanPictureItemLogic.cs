@@ -129,8 +129,8 @@ namespace AlbeLor.Controls
                     this.control.PractiseIndexLabel.TextTranslateCode = "PictureNumber";
                     this.Control.PlaysPicture.Visible = false;
                     this.Control.Picture.Visible = true;
-                    // Without a selected practise the previous background image is left in place.
-                    if (this.Control.DepositoryItem.TextPractisesData.SelectedPractise != null)
+                    // Without a selected practise or its picture the previous background image is left in place.
+                    if (this.Control.DepositoryItem.TextPractisesData.SelectedPractise != null && this.Control.DepositoryItem.TextPractisesData.SelectedPractise.Picture != null)
                     {
                         DBPicture picture = this.Control.DepositoryItem.TextPractisesData.SelectedPractise.Picture;
                         // Raw picture data takes precedence; the cached bitmap is only used when
@@ -235,7 +235,8 @@ namespace AlbeLor.Controls
                         // Assumes SelectedIndex lies within TextPractises; an index at or past
                         // Count throws here.
                         Int32 index = this.Control.PlanItem.FileLink.SelectedIndex;
-                        this.Control.Picture.BackgroundImage = this.Control.PlanItem.TextPractises[index].Picture.Bitmap;
+                        DBPicture picture = this.Control.PlanItem.TextPractises[index].Picture;
+                        this.Control.Picture.BackgroundImage = picture == null ? null : picture.Bitmap;
                         this.Control.PractiseIndex.Index.Text = (index + 1).ToString();
                     }
                     break;
