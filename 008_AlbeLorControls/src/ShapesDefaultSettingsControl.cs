@@ -46,7 +46,7 @@ namespace AlbeLor.Controls
         /// </summary>
         public void Init()
         {
-            this.InitButtons();
+            this.InitButtons(true);
 
             this.changeEventsEnabled = false;
             
@@ -58,7 +58,7 @@ namespace AlbeLor.Controls
         /// <summary>
         /// Inits buttons with drawing
         /// </summary>
-        private void InitButtons()
+        private void InitButtons(bool clearEditedFlags)
         {
             // set default texts for buttons
             this.cForwardButton.Shape.Text = "1";
@@ -72,6 +72,8 @@ namespace AlbeLor.Controls
             this.cBBDefenderChangedStandingButton.Shape.Text = "1";
             this.cBBDefenderStressedStandingButton.Shape.Text = "1";
 
+            if (!clearEditedFlags)
+                return;
             // reset all 
             foreach (DBVectorImageButton btn in this.cDefaultShapesPanel.Controls)
             {
@@ -236,12 +238,8 @@ namespace AlbeLor.Controls
                 
                 this.selectedButton.ResetShape();
                 // ResetShape is followed by InitButtons to put back the default button texts. The
-                // edited flags of the other buttons are kept across that call.
-                System.Collections.Generic.Dictionary<Control, object> editedFlags = new System.Collections.Generic.Dictionary<Control, object>();
-                foreach (Control btn in this.cDefaultShapesPanel.Controls) editedFlags[btn] = btn.Tag;
-                foreach (Control btn in this.cBasketBallShapesPanel.Controls) editedFlags[btn] = btn.Tag;
-                this.InitButtons();
-                foreach (System.Collections.Generic.KeyValuePair<Control, object> flag in editedFlags) flag.Key.Tag = flag.Value;
+                // edited flags of the other buttons are kept.
+                this.InitButtons(false);
                 this.selectedButton.Tag = false;
                 this.selectedButton.Refresh();
                 this.RefreshDetail(this.selectedButton);
