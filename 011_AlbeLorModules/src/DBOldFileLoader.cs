@@ -108,7 +108,7 @@ namespace AlbeLor.Modules
                 // converted; 124 to 129 and anything above 155 fall through to the final null.
                 if (version == 999 || (version >= Ver1From && version <= Ver1To) || (version >= Ver2GMFrom && version <= Ver2GMTo))
                     return null;
-                if (version >= Ver3GMFrom && version <= Ver2To)
+                if (version >= Ver3GMFrom && version <= Ver3GMTo)
                 {
                     // The order of these reads follows the file layout: description, keywords,
                     // figures, lines, one skipped byte, then the playground name. Reordering them
