@@ -131,13 +131,10 @@ namespace AlbeLor.Global
             { return this["String"]; }
         }
 
-        /// <summary>
-        /// This reads the "String" key, so it returns the same text as AutomaticSend.
-        /// </summary>
         public string Cancel
         {
             get
-            { return this["String"]; }
+            { return this["Cancel"]; }
         }
 
         public string New

@@ -21,6 +21,7 @@ class Start { static void Main(string[] args) {
 	Console.WriteLine(""cards="" + (DBCurrent.FileSystemManager.ModuleLevels[DBCurrent.Settings.Modules.CardsID.Value] != null));
 	Console.WriteLine(""text="" + string.Format(DBCurrent.Translator.Messages.RemoveQuestion.Text, ""Plan1""));
 	Console.WriteLine(""module="" + DBCurrent.RunTime.ActivModuleID);
+	Console.WriteLine(""cancel="" + DBCurrent.Translator.SimpleWords.Cancel);
 	Console.WriteLine(""name="" + DBCurrent.LocalSettings.FirstName.Value);
 	Console.WriteLine(""backups="" + (Directory.Exists(Path.Combine(Path.GetDirectoryName(DBCurrent.FileSystemManager.FilePath), ""Backup"")) ? Directory.GetFiles(Path.Combine(Path.GetDirectoryName(DBCurrent.FileSystemManager.FilePath), ""Backup"")).Length : 0));
 	if (args.Length > 0) { DBCurrent.LocalSettings.FirstName.Value = args[0]; DBCurrent.SaveAll(); }
@@ -38,6 +39,7 @@ class Start { static void Main(string[] args) {
 			Assert.Equal("True", first["cards"]);
 			Assert.Contains("Plan1", first["text"]);
 			Assert.Equal("Plays", first["module"]);
+			Assert.Equal("Cancel", first["cancel"]);
 			Assert.Equal("", first["name"]);
 			Assert.Equal("0", first["backups"]);
 
