@@ -28,12 +28,16 @@ namespace AlbeLor.Controls
 
         /// <summary>
         /// The order matters: the combo boxes must be in logic.Items before their events are linked
-        /// and the logic is initialised.
+        /// and the logic is initialised. Reset has registered them again already, and their events
+        /// stay linked from the first Init.
         /// </summary>
         public override void Init()
         {
-            this.AddControlsToLogic();
-            this.logic.LinkControlsEvents();
+            if (this.logic.Items.Count == 0)
+            {
+                this.AddControlsToLogic();
+                this.logic.LinkControlsEvents();
+            }
             this.logic.Init();
         }
 

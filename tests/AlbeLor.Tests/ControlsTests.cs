@@ -88,6 +88,10 @@ class Run {
 			form.Controls.Add(panel);
 			form.Show();
 			Application.DoEvents();
+			DBModuleFileBrowser3Control browser = new DBModuleFileBrowser3Control();
+			browser.Init(new[] { ""Category"", ""SubCategory"", ""Name"" });
+			browser.Reset();
+			Say(""browserLists"", browser.Logic.Items.Count);
 			confirm.ConfirmButtonsClick += r => Say(""confirm"", r);
 			move.MoveButtonClick += (s, e) => Say(""move"", ((Control)s).Tag + "","" + e.MoveButtonsType);
 			change.SelectedPlayChanged += (s, e) => Say(""change"", e.MoveButtonsType);
@@ -154,6 +158,7 @@ class Run {
 			Assert.Equal("Remove", run["commander"]);
 			Assert.Equal("1,Down", run["blockMove"]);
 			Assert.Equal("True", run["blockDelete"]);
+			Assert.Equal("3", run["browserLists"]);
 		}
 	}
 }
