@@ -20,15 +20,14 @@ namespace AlbeLor.Controls
     public DBPlanItem PlanItem
     {
       get { return planItem; }
-      // The value must not be null: TextBlocks is read from it after the picture control has
-      // already been given it.
+      // A null value clears both children.
       set
       {
         planItem = value;
 
         this.ucPlayContent.PlanItem = planItem;
 
-        this.ucTextBlocks.TextBlocks = planItem.TextBlocks;
+        this.ucTextBlocks.TextBlocks = planItem != null ? planItem.TextBlocks : null;
       }
     }
 
