@@ -147,11 +147,11 @@ namespace AlbeLor.Controls
                     curveSetting.Name = curveSetting.Linetype.ToString();
                     curveSetting.IsUserDefined = false;
                 }
-            }
 
-            // Runs whether or not the question was confirmed, so rows are rebuilt from stored
-            // settings and unsaved row edits are lost.
-            RefreshContent();
+                // Rows are rebuilt from the stored settings only when the question was confirmed,
+                // so a declined question keeps unsaved row edits.
+                RefreshContent();
+            }
         }
 
         #endregion

@@ -171,6 +171,9 @@ class Run {
 				((CheckBox)Find(playground, ""cVisibleCheck"")).Checked = false;
 				((CheckBox)Find(Find(f, ""cPlayersSettings""), ""cVisibleCheck"")).Checked = false;
 				((CheckBox)Find(f, ""cTacticsCurvesVisibility"")).Checked = true;
+				Control curves = Find(Find(f, ""cCurvesSettings""), ""cContentPanel""), row = curves.Controls[0];
+				answer = DialogResult.No; Call(Find(f, ""cCurvesSettings""), ""cDefaultCurvesNameButton_Click"", null, EventArgs.Empty); answer = DialogResult.Yes;
+				Say(""curvesKept"", curves.Controls[0] == row);
 				Shoot(""FormOptions-changed"");
 				((DBConfirmButtonsControl)Find(f, ""cConfirmButtons"")).OKButton.PerformClick();
 			});
@@ -440,7 +443,9 @@ class Run {
 			string root = Path.Combine(Path.GetTempPath(), "albelor-options-" + System.Guid.NewGuid().ToString("N"));
 			try
 			{
-				Assert.Equal("True", ProgramRun.Run(Source, "options", root)["czech"]);
+				Dictionary<string, string> options = ProgramRun.Run(Source, "options", root);
+				Assert.Equal("True", options["czech"]);
+				Assert.Equal("True", options["curvesKept"]);
 				Dictionary<string, string> run = ProgramRun.Run(Source, "read", root);
 
 				Assert.Equal("CS,True,127.0.0.1:3128,coach1,1.5", run["kept"]);
