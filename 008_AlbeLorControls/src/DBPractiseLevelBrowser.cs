@@ -89,7 +89,8 @@ namespace AlbeLor.Controls
 
         public override void Reset()
         {
-            if (levelIndex < DBCurrent.RunTime.ActivModule.ControlsCount)
+            // The designer sets LevelIndex before the runtime is loaded, as the constructor knows.
+            if (DBCurrent.IsReady && levelIndex < DBCurrent.RunTime.ActivModule.ControlsCount)
             {
                 base.Reset();
                 // The handler is attached after base.Reset, so the buttons track every later file
