@@ -565,6 +565,12 @@ namespace AlbeLor.Controls
             }
             catch (Exception exception)
             {
+                // A lock taken above is given back; in a batch the outer call holds it.
+                if (useLock)
+                {
+                    DBClusterLock clusterLock;
+                    DBClusterWorker.ReleaseLock(out clusterLock);
+                }
                 DBLogWorker.LogError("Nastala chyba při kopírování dat z clusteru: {0}!", exception, ClusterSettings.GlobalIdentifier);
                 DBControlsWorker.ShowErrorMessage(DBCurrent.Translator.Messages.ClusterComunicationError.Text, exception, ClusterSettings.GlobalIdentifier);
             }
@@ -662,6 +668,12 @@ namespace AlbeLor.Controls
             }
             catch (Exception exception)
             {
+                // A lock taken above is given back; in a batch the outer call holds it.
+                if (useLock)
+                {
+                    DBClusterLock clusterLock;
+                    DBClusterWorker.ReleaseLock(out clusterLock);
+                }
                 DBLogWorker.LogError("Nastala chyba při mazáni dat z clusteru: {0}!", exception, ClusterSettings.GlobalIdentifier);
                 DBControlsWorker.ShowErrorMessage(DBCurrent.Translator.Messages.ClusterComunicationError.Text, exception, ClusterSettings.GlobalIdentifier);
             }
@@ -773,6 +785,9 @@ namespace AlbeLor.Controls
             }
             catch (Exception exception)
             {
+                // A lock taken above is given back, so others are not kept out of the cluster.
+                DBClusterLock clusterLock;
+                DBClusterWorker.ReleaseLock(out clusterLock);
                 DBLogWorker.LogError("Nastala chyba při synchronizaci dat s clusterem: {0}!", exception, ClusterSettings.GlobalIdentifier);
                 DBControlsWorker.ShowErrorMessage(DBCurrent.Translator.Messages.ClusterComunicationError.Text, exception, ClusterSettings.GlobalIdentifier);
             }
@@ -871,6 +886,12 @@ namespace AlbeLor.Controls
             }
             catch (Exception exception)
             {
+                // A lock taken above is given back; in a batch the outer call holds it.
+                if (useLock)
+                {
+                    DBClusterLock clusterLock;
+                    DBClusterWorker.ReleaseLock(out clusterLock);
+                }
                 DBLogWorker.LogError("Nastala chyba při kopírování dat na cluster: {0}!", exception, ClusterSettings.GlobalIdentifier);
                 DBControlsWorker.ShowErrorMessage(DBCurrent.Translator.Messages.ClusterComunicationError.Text, exception, ClusterSettings.GlobalIdentifier);
             }

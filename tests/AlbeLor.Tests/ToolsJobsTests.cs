@@ -286,6 +286,13 @@ class Run {
 				Func<string> states = () => string.Join("","", grid.Rows.Cast<DataGridViewRow>().Select(r => r.Cells[""cPractiseNameColumn""].Value + "":"" + r.Cells[""cClusterStateColumn""].Value).ToArray());
 				Action<string> act = column => { Call(f, ""cPractisesGrid_CellContentClick"", grid, new DataGridViewCellEventArgs(grid.Columns[column].Index, 0)); Click(f, ""cSynchronizeButton""); };
 				Say(""created"", states());
+				// The local file is gone and its header unknown: the run fails and gives the cluster's lock back.
+				string path = Path.Combine(DBCurrent.RunTime.ActivModule.DepositoryDirectory, u12[new DBFileKey(""Corner"")].FileName + "".xml"");
+				File.Move(path, path + "".away""); u12[new DBFileKey(""Corner"")].FileInfo = null;
+				act(""cUploadActionColumn"");
+				Say(""lockAfterFailure"", DBClusterWorker.Service.GetLock(DBClusterWorker.LockFileName) == null);
+				File.Move(path + "".away"", path);
+				Click(f, ""cReloadButton"");
 				act(""cUploadActionColumn"");
 				Say(""uploaded"", states());
 				// As on a computer that never had it: the file is only on the cluster.
@@ -496,6 +503,7 @@ class Run {
 			Dictionary<string, string> run = ProgramRun.Run(Source, "cluster licensed");
 
 			Assert.Equal("Corner:ClusterFileCreated", run["created"]);
+			Assert.Equal("True", run["lockAfterFailure"]);
 			Assert.Equal("Corner:OK", run["uploaded"]);
 			Assert.Equal("Corner:LocalFileCreated", run["onlyOnCluster"]);
 			Assert.Equal("Corner:OK,True", run["downloaded"]);
