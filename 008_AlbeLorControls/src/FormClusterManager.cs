@@ -1047,7 +1047,7 @@ namespace AlbeLor.Controls
                     break;
                 case DBLogInResult.NotExists:
                     this.Text = DBControlsWorker.Translate("ClusterManager");
-                    this.tlpContent.RowStyles[1].Height = 0f;
+                    this.tlpContent.RowStyles[1].Height = 77f;
                     break;
                 case DBLogInResult.InvalidPassword:
                     // This message is shown every time the form state is updated while the result

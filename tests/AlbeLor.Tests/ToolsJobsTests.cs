@@ -323,6 +323,11 @@ class Run {
 				f.Close();
 			});
 			Menu(""ClusterManager"", null);
+			// A saved cluster that does not exist, and the user declines to create it: log-in and creation stay shown.
+			DBCurrent.LocalSettings.UserGroupsSettings.ClusterSettings.GlobalIdentifier = cluster + ""x"";
+			answer = DialogResult.No;
+			On(""FormClusterManager"", f => { Say(""declined"", Find(f, ""cHeaderPanel"").Height > 0); f.Close(); });
+			Menu(""ClusterManager"", null);
 		} else if (job == ""plan"") {
 			string plans = DBCurrent.Settings.Modules.PlanID.Value, practises = DBCurrent.RunTime.ActivModuleID;
 			DBCurrent.RunTime.ActivModuleID = plans;
@@ -511,6 +516,7 @@ class Run {
 			Assert.Equal("", run["deleted"]);
 			Assert.Contains("Invalid password.|Login successful.", run["messages"]);
 			Assert.Equal("pw", run["loggedIn"]);
+			Assert.Equal("True", run["declined"]);
 		}
 
 		[Fact]
