@@ -719,8 +719,8 @@ namespace AlbeLor.Controls
             {
 
                 // Uses the button stored in OnMouseDown, because double-click arguments do not
-                // carry it.
-                if (drawMode == DBDrawMode.Play && mouseEventArgs.Button == MouseButtons.Left)
+                // carry it. A board with no data has no shapes to pick, as in OnMouseDown.
+                if (Data != null && drawMode == DBDrawMode.Play && mouseEventArgs.Button == MouseButtons.Left)
                 {
                     if (String.IsNullOrEmpty(SelectedShapeKey))
                     {
