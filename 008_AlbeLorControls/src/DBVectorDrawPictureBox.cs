@@ -1777,7 +1777,7 @@ namespace AlbeLor.Controls
                 {
                     backgroundImage = new Bitmap(Width, Height);
                     G = Graphics.FromImage(backgroundImage);
-                    if (Data is DBPlaysItem)
+                    if (Data is DBPlaysItem && (Data as DBPlaysItem).BackGroundShape != null)
                     {
                         G.FillRectangle(new SolidBrush((Data as DBPlaysItem).BackGroundShape.BackColor.Color), 0, 0, Width, Height);
                     }
