@@ -1450,7 +1450,7 @@ namespace AlbeLor.Controls
                     if (!isMoution || drawMode == DBDrawMode.ZoomedCompositeShape)
                     {
                         G = Graphics.FromImage(backgroundImage);
-                        if ((Data is DBModuleFileDataDrawing && DBCurrent.RunTime.ActivModule.WorkingMode == DBModuleWorkingMode.Edit) || (Data != null && drawMode == DBDrawMode.Preview && drawMode == DBDrawMode.Button))
+                        if ((Data is DBModuleFileDataDrawing && DBCurrent.RunTime.ActivModule.WorkingMode == DBModuleWorkingMode.Edit) || (Data != null && (drawMode == DBDrawMode.Preview || drawMode == DBDrawMode.Button)))
                         {
                             if (Data is DBModuleFileDataDrawing)
                                 DrawShape((Data as DBModuleFileDataDrawing).ParentPlayGround, G);
