@@ -1357,16 +1357,19 @@ namespace AlbeLor.Controls
                     bool isMoution = (bool)isMoutionX;
                     if (!HasData)
                     {
-                        DrawEmptyImage();
+                        SetOnWindowThread(DrawEmptyImage);
                         return;
                     }
                     else
                     {
-                        BackgroundImageLayout = ImageLayout.Zoom;
-                        if (this.BackColor != Color.White)
+                        SetOnWindowThread(() =>
                         {
-                            this.BackColor = Color.White;
-                        }
+                            BackgroundImageLayout = ImageLayout.Zoom;
+                            if (this.BackColor != Color.White)
+                            {
+                                this.BackColor = Color.White;
+                            }
+                        });
                     }
 
                     Graphics G;
@@ -1423,6 +1426,10 @@ namespace AlbeLor.Controls
                     // always in the zoomed editor.
                     if (!isMoution || backgroundImage == null || drawMode == DBDrawMode.ZoomedCompositeShape)
                     {
+                        if (backgroundImage != null)
+                        {
+                            backgroundImage.Dispose();
+                        }
                         if (BackGroundPicture == null)
                         {
                             backgroundImage = new Bitmap(Width, Height);
@@ -1621,13 +1628,40 @@ namespace AlbeLor.Controls
                     }
 
                     G.Dispose();
-                    BackgroundImage = drawedImage;
+                    // The picture shown so far is an earlier render of this control (or its empty
+                    // placeholder), so it is released once replaced.
+                    SetOnWindowThread(() =>
+                    {
+                        Image shownImage = BackgroundImage;
+                        BackgroundImage = drawedImage;
+                        if (shownImage != null)
+                        {
+                            shownImage.Dispose();
+                        }
+                    });
 
                     timeWatcher.WriteLine(String.Format("Paint finished: Async {0}, ThreadID: {1}", DrawAsync, System.Threading.Thread.CurrentThread.ManagedThreadId), "Drawing");
                 }
             }
             catch (Exception)
             {
+            }
+        }
+
+        /// <summary>
+        /// Changes this control's properties on the thread that owns its window. A DrawAsync render
+        /// runs on a pool thread, which must not change them itself, so there the change is posted
+        /// and runs when the window's thread gets to it.
+        /// </summary>
+        private void SetOnWindowThread(MethodInvoker change)
+        {
+            if (InvokeRequired)
+            {
+                BeginInvoke(change);
+            }
+            else
+            {
+                change();
             }
         }
 
@@ -1686,7 +1720,13 @@ namespace AlbeLor.Controls
             contentInvalidated = false;
             try
             {
-                OnDrawAsyncFinished((backgroundImage.Clone()) as Image);
+                Image image;
+                // Copied under the render lock, as the next render releases the layer it replaces.
+                lock ("PaintPicture")
+                {
+                    image = backgroundImage.Clone() as Image;
+                }
+                OnDrawAsyncFinished(image);
             }
             catch
             {
@@ -1775,6 +1815,10 @@ namespace AlbeLor.Controls
                 Graphics G;
                 if ((backgroundImage == null) | refreshPlayGround)
                 {
+                    if (backgroundImage != null)
+                    {
+                        backgroundImage.Dispose();
+                    }
                     backgroundImage = new Bitmap(Width, Height);
                     G = Graphics.FromImage(backgroundImage);
                     if (Data is DBPlaysItem && (Data as DBPlaysItem).BackGroundShape != null)
@@ -1782,6 +1826,7 @@ namespace AlbeLor.Controls
                         G.FillRectangle(new SolidBrush((Data as DBPlaysItem).BackGroundShape.BackColor.Color), 0, 0, Width, Height);
                     }
                     DrawBackground(G);
+                    G.Dispose();
                 }
 
                 Image drawedImage = (Bitmap)backgroundImage.Clone();
@@ -1805,7 +1850,12 @@ namespace AlbeLor.Controls
                 }
 
                 G.Dispose();
+                Image shownImage = BackgroundImage;
                 BackgroundImage = drawedImage;
+                if (shownImage != null)
+                {
+                    shownImage.Dispose();
+                }
                 timeWatcher.WriteLine("Paint finished", "Animation");
             }
             contentInvalidated = false;
