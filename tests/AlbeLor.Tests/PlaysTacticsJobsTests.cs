@@ -75,6 +75,7 @@ class Run {
 		} catch (Exception e) { Say(""error"", e.ToString().Replace(Environment.NewLine, "" | "")); }
 	}
 	static int Count(DBModulePlays ml) { return ml.ModuleData.SelectedPlay.Shapes.Count; }
+	static bool Disposed(Image image) { try { return image.Width < 0; } catch (ArgumentException) { return true; } }
 	static string Xml(object data) { return System.Text.Encoding.UTF8.GetString(AlbeLor.XmlLogic.DBXmlWorker.SerializeToXmlBytes(data)); }
 	static Queue<string> names = new Queue<string>();
 	static List<string> shown = new List<string>();
@@ -259,6 +260,15 @@ class Run {
 			DBTacticsViewTable view = (DBTacticsViewTable)Field(main.ActivModuleControl, ""cPlaysView"");
 			view.SetAnimationPosition(4);
 			Say(""view"", view.Visible + "","" + table.Visible + "","" + player.CenterVector.VectorY);
+			// A playground drawn over another shows that one under it in a preview (its border 0.02 in from the left edge).
+			DBVectorDrawPictureBox preview = new DBVectorDrawPictureBox { DrawMode = DBDrawMode.Preview, Size = new Size(300, 200) };
+			main.Controls.Add(preview);
+			preview.Data = new DBModuleFileDataDrawing { BackGroundShape = new DB2DVectorCompositeShape(), ParentPlayGroundName = ""FreePlayGround"" };
+			Say(""parent"", ((Bitmap)preview.BackgroundImage).GetPixel(6, 100).GetBrightness() < 0.5f);
+			// A play on a picture, with no playground, animates frame by frame.
+			DBPlaysItem picturePlay = new DBPlaysItem(); picturePlay.BackgroundImage = new DBPicture { Bitmap = new Bitmap(30, 20) };
+			preview.DrawMode = DBDrawMode.Play; preview.Data = picturePlay;
+			try { preview.RefreshAnimation(true); Image frame = preview.BackgroundImage; preview.RefreshAnimation(true); Say(""pictureFrames"", Disposed(frame)); } catch (Exception e) { Say(""pictureFrames"", e.GetType().Name); }
 			Call(view, ""vdpgCanvas_MouseDoubleClick"", view, new MouseEventArgs(MouseButtons.Left, 2, 10, 10, 0));
 			Say(""shown"", string.Join("","", shown.Distinct()));
 		}
@@ -294,6 +304,19 @@ class Run {
 			DBModulePlays back = (DBModulePlays)DBModuleWorker.GetModuleLogic(""Plays"");
 			back.OpenFile(ml.RealFileName);
 			Say(""reopened"", (Xml(back.ModuleData) == saved) + "","" + back.ModuleData.Description);
+			// A repaint releases the pictures it replaces; a board with no data ignores a double click; a board drawing
+			// on a pool thread (as the plan's pictures do) shows its picture from the window's thread.
+			Image before = board.BackgroundImage, layer = (Image)Field(board, ""backgroundImage"");
+			board.RePaintContent(false);
+			Say(""released"", Disposed(before) + "","" + Disposed(layer) + "","" + Disposed(board.BackgroundImage));
+			DBVectorDrawPictureBox empty = new DBVectorDrawPictureBox(), async = new DBVectorDrawPictureBox { DrawAsync = true };
+			main.Controls.Add(empty); main.Controls.Add(async);
+			try { Mouse(empty, ""OnMouseDown"", MouseButtons.Left, 0.5f, 0.5f); Call(empty, ""OnDoubleClick"", EventArgs.Empty); Say(""empty"", ""ok""); } catch (Exception e) { Say(""empty"", e.GetBaseException().GetType().Name); }
+			int ui = System.Threading.Thread.CurrentThread.ManagedThreadId, setOn = 0;
+			async.BackgroundImageChanged += delegate { setOn = System.Threading.Thread.CurrentThread.ManagedThreadId; };
+			async.Data = back.ModuleData.SelectedPlay;
+			for (int i = 0; i < 50 && setOn == 0; i++) { System.Threading.Thread.Sleep(100); Application.DoEvents(); }
+			Say(""async"", (setOn == ui) + "","" + (async.BackgroundImage != null));
 			Say(""shown"", string.Join("","", shown.Distinct()));
 		}
 		if (job == ""Tactics"") {
@@ -352,6 +375,10 @@ class Run {
 			Assert.Equal("Pass and shoot", v["description"]);
 			Assert.Equal("2,Second,5", v["plays"]);
 			Assert.Equal("True,Pass and shoot", v["reopened"]);
+			// The replaced picture and static layer are released, the new picture is kept.
+			Assert.Equal("True,True,False", v["released"]);
+			Assert.Equal("ok", v["empty"]);
+			Assert.Equal("True,True", v["async"]);
 			Assert.Equal("False,1", v["slide"]);
 			Assert.Contains("FormSlideView", v["shown"]);
 		}
@@ -430,6 +457,8 @@ class Run {
 			string[] view = v["view"].Split(',');
 			Assert.Equal("True,False", view[0] + "," + view[1]);
 			Assert.InRange(double.Parse(view[2]), 0.29, 0.31);
+			Assert.Equal("True", v["parent"]);
+			Assert.Equal("True", v["pictureFrames"]);
 			Assert.Contains("FormSlideView", v["shown"]);
 		}
 	}
