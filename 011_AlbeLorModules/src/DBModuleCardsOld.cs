@@ -126,9 +126,9 @@ namespace AlbeLor.Modules
         }
         private void PrintCardsType1(Rectangle printingArea, Graphics graphics, ref bool hasMorePages)
         {
-            // player starts as null and is never assigned here, so the first field access in this
-            // method throws before anything is printed.
-            DBModuleFileDataPlayerCard player = null;
+            // The card is the player selected in the team: level 1 of the selection holds the
+            // player's name as the list shows it (surname, then first name).
+            DBModuleFileDataPlayerCard player = new DBModuleFileDataPlayerCard(ModuleData.Teams[SelectedTeamName].Players.Find(p => p.ToString() == DBCurrent.RunTime.ActivModule.SelectedFileLevels[1]));
             DBTranslatorSimpleWords translator = DBCurrent.Translator.SimpleWords;
             int rowHeight = (int)Math.Round(printingArea.Height / 1000f * 10);
             // colWidth already includes Left, so colWidth / 2 places the value column at a quarter
@@ -201,7 +201,7 @@ namespace AlbeLor.Modules
             // Integer division comes first, so a width of 100 gives 33 * 4 = 132, not 133.
             int photoHeight = photoWidth / 3 * 4;
             Rectangle photoRect = new Rectangle(printingArea.Right - photoWidth, printingArea.Top, photoWidth, photoHeight);
-            if (player.Photo != null)
+            if (player.Photo != null && player.Photo.Bitmap != null)
             {
                 // The photo is fitted inside the 3:4 box at the top right, using the bitmap's own
                 // size.

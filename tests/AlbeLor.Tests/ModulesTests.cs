@@ -130,6 +130,21 @@ class Run {
 			DBPlayerInfo member = new DBPlayerInfo();
 			member.PerformanceInfo.Performances.AddPerformanceItem(""sprint"");
 			Say(""member"", member.DataChanged);
+			// The old teams file prints the selected player's card, photo (as read from the file) included.
+			DBModuleCardsOld old = new DBModuleCardsOld();
+			old.CreateData(""Teams"");
+			old.ModuleData.Teams.AddTeam(""U12"");
+			old.ModuleData.Teams[""U12""].Players.Add(new DBPlayerInfo { SureName = ""Svoboda"", FirstName = ""Petr"" });
+			old.ModuleData.Teams[""U12""].Players.Add(new DBPlayerInfo { SureName = ""Novak"", FirstName = ""Jan"", Photo = new DBPicture { PictureData = new DBPicture().ConvertBitmapToPictureData(new Bitmap(16, 20)) } });
+			DBCurrent.RunTime.ActivModuleID = ""Cards"";
+			DBCurrent.RunTime.ActivModule.SelectedFileLevels.Clear();
+			DBCurrent.RunTime.ActivModule.SelectedFileLevels.Add(""U12"");
+			DBCurrent.RunTime.ActivModule.SelectedFileLevels.Add(""Novak Jan"");
+			string pdf = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString(""N"") + "".pdf"");
+			old.PrintDocument.PrintType = ""CardsType1"";
+			old.PrintDocument.PrintPdf(pdf);
+			Say(""oldCard"", Regex.Matches(Encoding.ASCII.GetString(File.ReadAllBytes(pdf)), @""/Type\s*/Page\b(?!s)"").Count);
+			File.Delete(pdf);
 		} else if (job == ""Video"") {
 			DBModuleVideo video = Logic<DBModuleVideo>(""Video"");
 			video.CreateData(""Goal"", new DBVideo(""/tmp/goal.avi""));
@@ -254,6 +269,7 @@ class Run {
 			Assert.Equal("Sprint 30 m,4.2", run["performance"]);
 			Assert.Equal("False", run["removed"]);
 			Assert.Equal("True", run["member"]);
+			Assert.Equal("1", run["oldCard"]);
 		}
 
 		[Fact]
