@@ -47,6 +47,7 @@ namespace AlbeLor.Modules
                 // The plan itself goes in under the active module ID, not under the moduleID
                 // argument.
                 AddExportItem(DBCurrent.RunTime.ActivModuleID, plan, true);
+                DBModuleFileDataPlan exportedPlan = this[Count - 1].FileData.FileData as DBModuleFileDataPlan;
                 foreach(DBPlanItem planItem in plan.ModuleData.Items)
                 {
                     DBModuleBase mod = DBModuleWorker.GetModuleLogic(planItem.FileLink.ModuleID) as DBModuleBase;
@@ -69,6 +70,12 @@ namespace AlbeLor.Modules
                         mod.ModuleFile.ExportLink = plan.ModuleFile.ExportSuperLink;
                         AddExportItem(mod.ModuleID, mod, true);
                         mod.ModuleFile.ExportLink = null;
+                    }
+                    else
+                    {
+                        // The file is not exported, so the exported plan's item keeps no file name;
+                        // the import passes over it when it matches files to items.
+                        exportedPlan.Items[plan.ModuleData.Items.IndexOf(planItem)].FileLink.RealFileName = null;
                     }
                 }
             }
@@ -124,9 +131,10 @@ namespace AlbeLor.Modules
 
         /// <summary>
         /// The index counts every item with the link, whatever its module, so it has to follow the
-        /// plan's item order. For example, items A(Plays) and B(Text) with the link and moduleID
-        /// Text give index 1 for B. Each match gets a new real file name, which is written into the
-        /// plan item and also used as the dictionary key.
+        /// plan's item order; plan items without a file name were not exported and are passed over.
+        /// For example, items A(Plays) and B(Text) with the link and moduleID Text give index 1 for
+        /// B. Each match gets a new real file name, which is written into the plan item and also
+        /// used as the dictionary key.
         /// </summary>
         public Dictionary<string, DBExportItem> GetItemsWithExportLink(DBModulePlan plan, string exportLink, string moduleID)
         {
@@ -137,6 +145,8 @@ namespace AlbeLor.Modules
             {
                 if (exportLink == item.FileData.ExportLink)
                 {
+                    while (moduleData.Items[index].FileLink.RealFileName == null)
+                        index++;
                     if (item.ModuleID == moduleID)
                     {
                         String realFileName = DBFileSystemManager.GetRealFileName();

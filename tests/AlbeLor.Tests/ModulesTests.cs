@@ -166,6 +166,8 @@ class Run {
 			Say(""playground"", play.BackGroundShape.BaseShapes.Shapes.Count);
 		} else if (job == ""Export"") {
 			DBModulePlan plan = Plan(""plan1"");
+			// The first item's file is gone: it stays out of the export, and the other items keep their own files.
+			plan.ModuleData.Items.Insert(0, new DBPlanItem(""Plays"", ""gone""));
 			DBCurrent.RunTime.ActivModuleID = ""Plan"";
 			DBExportItemCollection items = new DBExportItemCollection();
 			items.AddExportItem(""Plan"", plan);
@@ -193,7 +195,7 @@ class Run {
 			imported.SaveFile(""plan2"");
 			DBModulePlan back = Logic<DBModulePlan>(""Plan"");
 			back.OpenFile(""plan2"");
-			DBPlanItem plays = back.ModuleData.Items[0], text = back.ModuleData.Items[1];
+			DBPlanItem plays = back.ModuleData.Items[1], text = back.ModuleData.Items[2];
 			Say(""imported"", plays.PractisesName + "","" + plays.Plays.Count + "","" + text.PractisesName + "","" + text.SelectedTextPractise.Picture.Bitmap.Width);
 			Say(""newLinks"", plays.FileLink.RealFileName != ""p1"" && text.FileLink.RealFileName != ""t1"");
 		} else if (job == ""Pdf"") {
