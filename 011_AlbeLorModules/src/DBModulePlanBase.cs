@@ -2417,7 +2417,7 @@ namespace AlbeLor.Modules
             {
                 DBPlaysItem plays = ModuleDataItemSelectedPlay(printedPlanItemIndex);
 
-                string practiseNumberName = string.Format("#{0}" + '/' + "{1}'", this.ModuleDataItemPractiseNumber(printedPlanItemIndex), ModuleDataItemsCount);
+                string practiseNumberName = string.Format("#{0}" + '/' + "{1}'", this.ModuleDataItemPractiseNumber(printedPlanItemIndex), this.ModuleDataItemPractiseTime(printedPlanItemIndex));
                 SizeF practiseNumberSize = graphics.MeasureString(practiseNumberName, new Font("Microsoft Sans Serif", 10));
                 // Left items put their label after the picture. Right items put it just before
                 // their picture, measured so that the label ends where the picture starts.

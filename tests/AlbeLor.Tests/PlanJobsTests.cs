@@ -190,8 +190,8 @@ class Run {
 		Do(() => Say(""view"", PlanData.ViewType + "","" + C(Module, ""cPictureItemsPanel"").Controls[0].GetType().Name));
 		Menu(""cDefault"");
 		Pdf(""planPdf"", ""cPlanTemplate2"");
-		// Template 2 writes each item's minutes: another time, another page.
-		Do(() => { int[] page = Page(""PlanTemplate2""); PlanData.Items[0].PractiseTime = ""25""; Say(""minutesPrinted"", !Page(""PlanTemplate2"").SequenceEqual(page)); });
+		// Templates 2 and 3 write each item's minutes: another time, another page.
+		Do(() => { int[] page = Page(""PlanTemplate2""), page3 = Page(""PlanTemplate3""); PlanData.Items[0].PractiseTime = ""25""; Say(""minutesPrinted"", !Page(""PlanTemplate2"").SequenceEqual(page) + "","" + !Page(""PlanTemplate3"").SequenceEqual(page3)); });
 		Do(() => {
 			Answer(""FormPlanHeader"", f => Later(f, () => C<Button>(f, ""cNewTeamButton"").PerformClick()));
 			Answer(""FormTextDialogBox"", f => { C(f, ""txtText"").Text = ""Team A""; Later(f, () => C<Button>(f, ""cOKButton"").PerformClick()); });
@@ -258,7 +258,7 @@ class Run {
 			Assert.Equal("10;1.5", run["load"]);
 			Assert.Equal("Type2,DBPlanPictureItem2Control", run["view"]);
 			Assert.Equal("%PDF,1", run["planPdf"]);
-			Assert.Equal("True", run["minutesPrinted"]);
+			Assert.Equal("True,True", run["minutesPrinted"]);
 			Assert.Equal("1,Overlap", run["deleted"]);
 		}
 
