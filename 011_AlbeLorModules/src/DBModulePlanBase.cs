@@ -941,10 +941,10 @@ namespace AlbeLor.Modules
 
         /// <summary>
         /// Draws as much of notePrintingText as fits between y and the bottom of the area. Words
-        /// are dropped from the end one at a time, and the dropped tail is kept in notePrintingText
-        /// for the next page. It returns the drawn height, or 0 when nothing was drawn or y is
-        /// already inside the bottom margin. It sets hasMorePages when text remains and never
-        /// clears it.
+        /// (characters, once no space is left) are dropped from the end one at a time, and the
+        /// dropped tail is kept in notePrintingText for the next page. It returns the drawn
+        /// height, or 0 when nothing was drawn or y is already inside the bottom margin. It sets
+        /// hasMorePages when text remains and never clears it.
         /// </summary>
         protected int DrawUnlimitedString(float x, float y, float width, Rectangle printingArea, float fontSize, Brush color, ref bool hasMorePages, Graphics graphics)
         {
@@ -971,6 +971,11 @@ namespace AlbeLor.Modules
                             // part keeps its reading order.
                             noteRemainingText = notePrintingText.Substring(notePrintingText.LastIndexOf(' ')) + noteRemainingText;
                             notePrintingText = notePrintingText.Remove(notePrintingText.LastIndexOf(' '));
+                        }
+                        else
+                        {
+                            noteRemainingText = notePrintingText.Substring(notePrintingText.Length - 1) + noteRemainingText;
+                            notePrintingText = notePrintingText.Remove(notePrintingText.Length - 1);
                         }
                         measureSize = graphics.MeasureString(notePrintingText, font, new SizeF(width, float.MaxValue));
                     }

@@ -83,6 +83,8 @@ class Run {
 		Logic.PrintDocument.PrintType = type; Logic.PrintDocument.PrintToPdf += keep; Logic.PrintDocument.PrintAndSendPdf(new MemoryStream()); Logic.PrintDocument.PrintToPdf -= keep;
 		return px;
 	}
+	// The pages a print run of the given layout gives.
+	static int Count(string type) { int n = 0; EventHandler<PrintToPdfEventArgs> page = (s, e) => n++; Logic.PrintDocument.PrintType = type; Logic.PrintDocument.PrintToPdf += page; Logic.PrintDocument.PrintAndSendPdf(new MemoryStream()); Logic.PrintDocument.PrintToPdf -= page; return n; }
 	// The practises browser hands back the chosen practise; its lists are the browser's own job.
 	static void Choose(string fileName) { Answer(""FormPractisesBrowser"", f => { f.Disposed += delegate { DBCurrent.RunTime.ExchangeFileName = fileName; }; f.DialogResult = DialogResult.OK; }); }
 	// Two timers: Mono does not tick a timer again while its own handler waits in a modal dialog.
@@ -220,6 +222,11 @@ class Run {
 			int[] with = Page(""PlanTemplate1""); Archive.Evaluation = """"; int[] without = Page(""PlanTemplate1"");
 			Say(""evaluationBelow"", Enumerable.Range(0, with.Length).First(i => with[i] != without[i]) / 1239 > Array.FindLastIndex(without, p => p != -1) / 1239);
 		});
+		// A note of lines without spaces, longer than a page, flows on to the next pages (the evaluation has its own).
+		Do(() => {
+			Archive.Evaluation = ""Passing improved"";
+			Archive.Note = string.Join(""\n"", Enumerable.Repeat(""Passing"", 150).ToArray()); Say(""longNotePages"", Count(""PlanTemplate5""));
+		});
 		Do(() => Select(""Plan"", ""Team A"", ""Tuesday"")); EditMode();
 		Do(() => { Click(C(C(Module, ""pi0""), ""cDeleteButton"")); Say(""deleted"", PlanData.Items.Count + "","" + PlanData.Items[0].PractisesName); });
 	}
@@ -275,6 +282,7 @@ class Run {
 			Assert.Equal("Passing improved,True,False", run["evaluation"]);
 			Assert.Equal("%PDF,1", run["archivePdf"]);
 			Assert.Equal("True", run["evaluationBelow"]);
+			Assert.Equal("4", run["longNotePages"]);
 		}
 	}
 }
