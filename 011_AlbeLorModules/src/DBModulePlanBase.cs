@@ -922,6 +922,10 @@ namespace AlbeLor.Modules
                     isNotePrinted = true;
                 }
             }
+            else if (printedPlanItemIndex == ModuleDataItemsCount)
+            {
+                isNotePrinted = true;
+            }
 
             // Second call after the forced page break: print the evaluation on the fresh page.
             if (isEvaluationSkipedToNextPage)
@@ -1820,6 +1824,10 @@ namespace AlbeLor.Modules
                         this.isNotePrinted = true;
                     }
                 }
+                else if (this.printedPlanItemIndex == ModuleDataItemsCount)
+                {
+                    this.isNotePrinted = true;
+                }
             }
             else
             {
@@ -1828,7 +1836,7 @@ namespace AlbeLor.Modules
 
             // The load table comes after all items and the whole note. It is drawn once per run,
             // as tracked by isPlanLoadPrinted.
-            if (this.ModuleDataPlanLoad != null && this.printedPlanItemIndex == ModuleDataItemsCount && this.isNotePrinted && !isPlanLoadPrinted)
+            if (this.printedPlanItemIndex == ModuleDataItemsCount && this.isNotePrinted && !isPlanLoadPrinted)
             {
                 if (printingArea.Top < heightOffset)
                 {
@@ -1980,6 +1988,10 @@ namespace AlbeLor.Modules
                 {
                     this.isNotePrinted = true;
                 }
+            }
+            else if (this.printedPlanItemIndex == ModuleDataItemsCount)
+            {
+                this.isNotePrinted = true;
             }
 
             if (isEvaluationSkipedToNextPage)
@@ -2497,6 +2509,10 @@ namespace AlbeLor.Modules
                 {
                     this.isNotePrinted = true;
                 }
+            }
+            else if (this.printedPlanItemIndex == ModuleDataItemsCount)
+            {
+                this.isNotePrinted = true;
             }
 
             if (isEvaluationSkipedToNextPage)

@@ -222,9 +222,11 @@ class Run {
 			int[] with = Page(""PlanTemplate1""); Archive.Evaluation = """"; int[] without = Page(""PlanTemplate1"");
 			Say(""evaluationBelow"", Enumerable.Range(0, with.Length).First(i => with[i] != without[i]) / 1239 > Array.FindLastIndex(without, p => p != -1) / 1239);
 		});
-		// A note of lines without spaces, longer than a page, flows on to the next pages (the evaluation has its own).
+		// The evaluation gets a page of its own after the plan, with a note and without one.
 		Do(() => {
-			Archive.Evaluation = ""Passing improved"";
+			Archive.Evaluation = ""Passing improved""; string pages = Count(""PlanTemplate6"") + "","" + Count(""PlanTemplate10"");
+			Archive.Note = """"; Say(""evaluationPages"", pages + "";"" + string.Join("","", new[] { ""5"", ""6"", ""7"", ""10"", ""2"", ""3"" }.Select(t => Count(""PlanTemplate"" + t).ToString()).ToArray()));
+			// A note of lines without spaces, longer than a page, flows on to the next pages.
 			Archive.Note = string.Join(""\n"", Enumerable.Repeat(""Passing"", 150).ToArray()); Say(""longNotePages"", Count(""PlanTemplate5""));
 		});
 		Do(() => Select(""Plan"", ""Team A"", ""Tuesday"")); EditMode();
@@ -282,6 +284,7 @@ class Run {
 			Assert.Equal("Passing improved,True,False", run["evaluation"]);
 			Assert.Equal("%PDF,1", run["archivePdf"]);
 			Assert.Equal("True", run["evaluationBelow"]);
+			Assert.Equal("2,3;2,2,2,3,2,2", run["evaluationPages"]);
 			Assert.Equal("4", run["longNotePages"]);
 		}
 	}
